@@ -5,7 +5,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Xamarin.Controls;
 using System.Collections.Generic;
 using Android.Graphics;
 

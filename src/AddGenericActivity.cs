@@ -9,7 +9,6 @@ using Android.Widget;
 using Java.Lang;
 using Java.Interop;
 using Java.IO;
-using Xamarin.Controls;
 using Android.Gms.Analytics;
 
 namespace BrileDex.Android

@@ -1,11 +1,9 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
-using BrileDex.Android.Models;
 using Android.Graphics;
 using Java.IO;
 using System.Data.SqlClient;
-using BrileDex.Android.Data;
 
 namespace BrileDex.Android
 {

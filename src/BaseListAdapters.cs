@@ -7,7 +7,6 @@ using Android.Runtime;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using BrileDex.WebService; // service reference namespace
 
 namespace BrileDex.Android
 {		

@@ -7,7 +7,6 @@ using Android.Widget;
 using Android.OS;
 using BrileDex.Android;
 using Android.Graphics;
-using Xamarin.Controls;
 
 namespace BrileDex.Android
 {

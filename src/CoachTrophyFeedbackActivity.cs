@@ -8,7 +8,6 @@ using Android.Widget;
 using Android.OS;
 using BrileDex.Android;
 using Android.Graphics;
-using Xamarin.Controls;
 using System.Data;
 
 namespace BrileDex.Android

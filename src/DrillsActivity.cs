@@ -4,8 +4,6 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using BrileDex.Android.Models;
-using BrileDex.Android.Data;
 
 namespace BrileDex.Android
 {

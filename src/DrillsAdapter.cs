@@ -74,7 +74,7 @@ namespace BrileDex.Android
                     int MaxDrills = 0;
 
                     //here we limit for free (0) to 1 drill
-                    if (Settings.Subscriptionlevel == Android.TALNEVAN_Webservice.SubscriptionLevel.Free)
+                    if (Settings.Subscriptionlevel == Android.TALNEVAN_Webservice.SubscriptionLevel.Bronze)
                     {
                         MaxDrills = 1;
                     }

@@ -10,7 +10,6 @@ using Android.Text;
 using Android.Text.Format;
 using Android.Widget;
 
-using Xamarin.Controls;
 
 namespace BrileDex.Android
 {

@@ -12,7 +12,6 @@ using Android.Text.Method;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using Xamarin.Controls;
 
 namespace BrileDex.Android
 {

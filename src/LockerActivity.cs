@@ -798,7 +798,7 @@ namespace BrileDex.Android
 			}
 			// Stats appear only for Gold subscriptions, and only for coach, assistant coach and
 			// manager. Managers get different artwork from the two coach roles.
-			if (Settings.Subscriptionlevel == SubscriptionLevel.Gold) {
+			if (Settings.Subscriptionlevel == TALNEVAN_Webservice.SubscriptionLevel.Gold) {
 				if (Settings._CurrentUserRole == "Coach"||
 					Settings._CurrentUserRole == "AssistantCoach" ||
 					Settings._CurrentUserRole == "Manager"){

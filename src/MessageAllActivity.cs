@@ -7,7 +7,6 @@ using Android.Views;
 using Android.Widget;
 using System.Collections.Generic;
 using Android.Graphics;
-using Xamarin;
 using System.Collections;
 
 using Android.Gms.Analytics;

@@ -10,8 +10,6 @@ using Android.Widget;
 using BrileDex.Android;
 using Android.Telephony;
 using BrileDex;
-using BrileDex.Models;
-using BrileDex.WebService;
 using Android.Content.PM;
 using System.Threading;
 
@@ -31,7 +29,7 @@ namespace BrileDex.Android
 			base.OnCreate(bundle);
 			 
 			//Build the Activaiton "Screenview" to send to GA for this screen
-			BrileDex.Settings.GATracker.SetScreenName("Android Invite Type List");
+			Settings.GATracker.SetScreenName("Android Invite Type List");
 			//Build the Activaiton "Screenview" to send to GA for this screen
 			var gabuilder = new global::Android.Gms.Analytics.HitBuilders.AppViewBuilder();
 			//Build the dictionary of parameters
@@ -45,7 +43,7 @@ namespace BrileDex.Android
 				appParams.Add(parm.ToString(), appView[parm].ToString());
 			}//end foreach parm....
 			//Send the screenview hit
-			BrileDex.Settings.GATracker.Send(appParams);
+			Settings.GATracker.Send(appParams);
 
             SetContentView(Resource.Layout.MessageType);
 
@@ -158,7 +156,7 @@ namespace BrileDex.Android
             base.OnCreate(bundle);
 			 
 			//Build the Activaiton "Screenview" to send to GA for this screen
-			BrileDex.Settings.GATracker.SetScreenName("Android Player Message View");
+			Settings.GATracker.SetScreenName("Android Player Message View");
 			//Build the Activaiton "Screenview" to send to GA for this screen
 			var gabuilder = new global::Android.Gms.Analytics.HitBuilders.AppViewBuilder();
 			//Build the dictionary of parameters
@@ -172,7 +170,7 @@ namespace BrileDex.Android
 				appParams.Add(parm.ToString(), appView[parm].ToString());
 			}//end foreach parm....
 			//Send the screenview hit
-			BrileDex.Settings.GATracker.Send(appParams);
+			Settings.GATracker.Send(appParams);
 
 			SetContentView(Resource.Layout.MessageUserSelectPlayer);
 
@@ -404,7 +402,7 @@ namespace BrileDex.Android
             base.OnCreate(bundle);
 			 
 			//Build the Activaiton "Screenview" to send to GA for this screen
-			BrileDex.Settings.GATracker.SetScreenName("Android Parents Message View");
+			Settings.GATracker.SetScreenName("Android Parents Message View");
 			//Build the Activaiton "Screenview" to send to GA for this screen
 			var gabuilder = new global::Android.Gms.Analytics.HitBuilders.AppViewBuilder();
 			//Build the dictionary of parameters
@@ -418,7 +416,7 @@ namespace BrileDex.Android
 				appParams.Add(parm.ToString(), appView[parm].ToString());
 			}//end foreach parm....
 			//Send the screenview hit
-			BrileDex.Settings.GATracker.Send(appParams);
+			Settings.GATracker.Send(appParams);
 
             SetContentView(Resource.Layout.MessageUserSelectParent);
 
@@ -637,7 +635,7 @@ namespace BrileDex.Android
             base.OnCreate(bundle);
 			 
 			//Build the Activaiton "Screenview" to send to GA for this screen
-			BrileDex.Settings.GATracker.SetScreenName("Android Managers Message View");
+			Settings.GATracker.SetScreenName("Android Managers Message View");
 			//Build the Activaiton "Screenview" to send to GA for this screen
 			var gabuilder = new global::Android.Gms.Analytics.HitBuilders.AppViewBuilder();
 			//Build the dictionary of parameters
@@ -651,7 +649,7 @@ namespace BrileDex.Android
 				appParams.Add(parm.ToString(), appView[parm].ToString());
 			}//end foreach parm....
 			//Send the screenview hit
-			BrileDex.Settings.GATracker.Send(appParams);
+			Settings.GATracker.Send(appParams);
 
             SetContentView(Resource.Layout.MessageUserSelectManager);
 

@@ -87,7 +87,7 @@ namespace BrileDex.Android
                 else
                 {
                     //Player Role
-                    addNewOpponentButton.Visibility = Android.Views.ViewStates.Gone;
+                    addNewOpponentButton.Visibility = global::Android.Views.ViewStates.Gone;
                 }
                 
             }

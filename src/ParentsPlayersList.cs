@@ -9,7 +9,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using System.Data;
-using BrileDex.WebService;
 using Android.Gms.Analytics;
 using Android.Gms.Analytics.HitBuilders;
 

@@ -167,7 +167,7 @@ namespace BrileDex.Android
                 {
                     playerDetailDialPhone.Click += delegate
                     {
-                        var uri = Android.Net.Uri.Parse("tel:" + _player.Phone1);
+                        var uri = global::Android.Net.Uri.Parse("tel:" + _player.Phone1);
                         var intent = new Intent(Intent.ActionView, uri);
                         
                         this.StartActivity(intent);
@@ -286,8 +286,8 @@ namespace BrileDex.Android
             // Photos are kept in a "BrileDex" folder under the shared Pictures directory;
             // Mkdirs also creates any missing parent folders.
             _dir = new Java.IO.File(
-                Android.OS.Environment.GetExternalStoragePublicDirectory(
-                    Android.OS.Environment.DirectoryPictures), "BrileDex");
+                global::Android.OS.Environment.GetExternalStoragePublicDirectory(
+                    global::Android.OS.Environment.DirectoryPictures), "BrileDex");
             if (!_dir.Exists())
             {
                 _dir.Mkdirs();
@@ -299,7 +299,7 @@ namespace BrileDex.Android
             Intent intent = new Intent(MediaStore.ActionImageCapture);
             // A GUID in the file name keeps each capture from overwriting an earlier one.
             _file = new File(_dir, String.Format("myPhoto_{0}.jpg", Guid.NewGuid()));
-            intent.PutExtra(MediaStore.ExtraOutput, Android.Net.Uri.FromFile(_file));
+            intent.PutExtra(MediaStore.ExtraOutput, global::Android.Net.Uri.FromFile(_file));
             StartActivityForResult(intent, 0);
         }
         /// <summary>
@@ -313,7 +313,7 @@ namespace BrileDex.Android
             // Make it available in the gallery
 
             Intent mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);
-            Android.Net.Uri contentUri = Android.Net.Uri.FromFile(_file);
+            global::Android.Net.Uri contentUri = global::Android.Net.Uri.FromFile(_file);
             mediaScanIntent.SetData(contentUri);
             SendBroadcast(mediaScanIntent);
 

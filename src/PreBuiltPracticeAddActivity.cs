@@ -14,7 +14,6 @@ namespace BrileDex.Android
 	using global::Android.Widget;
 
 	using BrileDex.Android.TALNEVAN_Webservice;
-	using BrileDex.Model;
 
 	[Activity(Label = "PreBuilt Practice")]
 	public class PreBuiltPracticeAddActivity : Activity

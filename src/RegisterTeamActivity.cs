@@ -9,7 +9,6 @@ using Android.Graphics;
 using Android.Database;
 using Android.Provider;
 using Java.IO;
-using BrileDex.WebService;
 
 namespace BrileDex.Android
 {

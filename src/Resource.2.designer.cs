@@ -2201,6 +2201,1260 @@ namespace BrileDex.Android
 			
 			// aapt resource value: 0x7f0c001e
 			public const int wrap_content = 2131492894;
+			
+			// aapt resource value: 0x7f0c02db
+			public const int AddDetailBackButton = 2131493595;
+			
+			// aapt resource value: 0x7f0c02dc
+			public const int AddDetailDateTextView = 2131493596;
+			
+			// aapt resource value: 0x7f0c02dd
+			public const int AddDetailDurationSpinner = 2131493597;
+			
+			// aapt resource value: 0x7f0c02de
+			public const int AddDetailNotesEditText = 2131493598;
+			
+			// aapt resource value: 0x7f0c02df
+			public const int AddDetailPickADate = 2131493599;
+			
+			// aapt resource value: 0x7f0c02e0
+			public const int AddDetailRecurringDateEndPickADate = 2131493600;
+			
+			// aapt resource value: 0x7f0c02e1
+			public const int AddDetailRecurringDateEndTextView = 2131493601;
+			
+			// aapt resource value: 0x7f0c02e2
+			public const int AddDetailRecurringTypeSpinner = 2131493602;
+			
+			// aapt resource value: 0x7f0c02e3
+			public const int AddDetailSaveButton = 2131493603;
+			
+			// aapt resource value: 0x7f0c02e4
+			public const int AddDetailTeamLocationSpinner = 2131493604;
+			
+			// aapt resource value: 0x7f0c02e5
+			public const int AddDetailTeamOpponentSpinner = 2131493605;
+			
+			// aapt resource value: 0x7f0c02e6
+			public const int AddDetailTimeSpinner = 2131493606;
+			
+			// aapt resource value: 0x7f0c02e7
+			public const int AddEventDetailButtonBack = 2131493607;
+			
+			// aapt resource value: 0x7f0c02e8
+			public const int AddEventDetailCancelDeleteButton = 2131493608;
+			
+			// aapt resource value: 0x7f0c02e9
+			public const int AddEventDetailDateEdit = 2131493609;
+			
+			// aapt resource value: 0x7f0c02ea
+			public const int AddEventDetailDatePickerButton = 2131493610;
+			
+			// aapt resource value: 0x7f0c02eb
+			public const int AddEventDetailDurationSpinner = 2131493611;
+			
+			// aapt resource value: 0x7f0c02ec
+			public const int AddEventDetailLocationSpinner = 2131493612;
+			
+			// aapt resource value: 0x7f0c02ed
+			public const int AddEventDetailNameEditText = 2131493613;
+			
+			// aapt resource value: 0x7f0c02ee
+			public const int AddEventDetailNotesEdit = 2131493614;
+			
+			// aapt resource value: 0x7f0c02ef
+			public const int AddEventDetailNotesEditText = 2131493615;
+			
+			// aapt resource value: 0x7f0c02f0
+			public const int AddEventDetailOpponentSpinner = 2131493616;
+			
+			// aapt resource value: 0x7f0c02f1
+			public const int AddEventDetailRecurringDateEnds = 2131493617;
+			
+			// aapt resource value: 0x7f0c02f2
+			public const int AddEventDetailRecurringDatePickerButton = 2131493618;
+			
+			// aapt resource value: 0x7f0c02f3
+			public const int AddEventDetailRecurringTypeSpinner = 2131493619;
+			
+			// aapt resource value: 0x7f0c02f4
+			public const int AddEventDetailSaveButton = 2131493620;
+			
+			// aapt resource value: 0x7f0c02f5
+			public const int AddEventDetailStartTimeSpinner = 2131493621;
+			
+			// aapt resource value: 0x7f0c02f6
+			public const int addEventTypeButton = 2131493622;
+			
+			// aapt resource value: 0x7f0c02f7
+			public const int addPracticeDetailBackButton = 2131493623;
+			
+			// aapt resource value: 0x7f0c02f8
+			public const int addPracticeDetailCancelDeleteButton = 2131493624;
+			
+			// aapt resource value: 0x7f0c02f9
+			public const int addPracticeDetailDurationSpinner = 2131493625;
+			
+			// aapt resource value: 0x7f0c02fa
+			public const int addPracticeDetailLocationSpinner = 2131493626;
+			
+			// aapt resource value: 0x7f0c02fb
+			public const int addPracticeDetailNotesTextEdit = 2131493627;
+			
+			// aapt resource value: 0x7f0c02fc
+			public const int addPracticeDetailOpponentSpinner = 2131493628;
+			
+			// aapt resource value: 0x7f0c02fd
+			public const int addPracticeDetailRecurringTypeSpinner = 2131493629;
+			
+			// aapt resource value: 0x7f0c02fe
+			public const int addPracticeDetailSaveButton = 2131493630;
+			
+			// aapt resource value: 0x7f0c02ff
+			public const int addPracticeDetailTimeSpinner = 2131493631;
+			
+			// aapt resource value: 0x7f0c0300
+			public const int addPracticeEventDatePickButton = 2131493632;
+			
+			// aapt resource value: 0x7f0c0301
+			public const int addPracticeEventDateTextEdit = 2131493633;
+			
+			// aapt resource value: 0x7f0c0302
+			public const int addPracticeRecurringDateEndPickButton = 2131493634;
+			
+			// aapt resource value: 0x7f0c0303
+			public const int addPracticeRecurringDateEndTextEdit = 2131493635;
+			
+			// aapt resource value: 0x7f0c0304
+			public const int allButton = 2131493636;
+			
+			// aapt resource value: 0x7f0c0305
+			public const int assistantButton = 2131493637;
+			
+			// aapt resource value: 0x7f0c0306
+			public const int assistantcoachButton = 2131493638;
+			
+			// aapt resource value: 0x7f0c0307
+			public const int assistantCoachDetailEmailAction = 2131493639;
+			
+			// aapt resource value: 0x7f0c0308
+			public const int assistantCoachDetailROCallPhone = 2131493640;
+			
+			// aapt resource value: 0x7f0c0309
+			public const int assocWebView = 2131493641;
+			
+			// aapt resource value: 0x7f0c030a
+			public const int back_button = 2131493642;
+			
+			// aapt resource value: 0x7f0c030b
+			public const int backBtn = 2131493643;
+			
+			// aapt resource value: 0x7f0c030c
+			public const int backButton = 2131493644;
+			
+			// aapt resource value: 0x7f0c030d
+			public const int backButtonEventDetail = 2131493645;
+			
+			// aapt resource value: 0x7f0c030e
+			public const int backButtonStat = 2131493646;
+			
+			// aapt resource value: 0x7f0c030f
+			public const int backEventDetailButton = 2131493647;
+			
+			// aapt resource value: 0x7f0c0310
+			public const int backToTScoreCardOptionsButton = 2131493648;
+			
+			// aapt resource value: 0x7f0c0311
+			public const int btn_close = 2131493649;
+			
+			// aapt resource value: 0x7f0c0312
+			public const int btn_close_favorites = 2131493650;
+			
+			// aapt resource value: 0x7f0c0313
+			public const int btnBack = 2131493651;
+			
+			// aapt resource value: 0x7f0c0314
+			public const int btnCancelDelete = 2131493652;
+			
+			// aapt resource value: 0x7f0c0315
+			public const int btnChangeFanProfilePhoto = 2131493653;
+			
+			// aapt resource value: 0x7f0c0316
+			public const int btnChangeParentProfilePhoto = 2131493654;
+			
+			// aapt resource value: 0x7f0c0317
+			public const int btnEvType = 2131493655;
+			
+			// aapt resource value: 0x7f0c0318
+			public const int btnEvType2 = 2131493656;
+			
+			// aapt resource value: 0x7f0c0319
+			public const int btnEvType3 = 2131493657;
+			
+			// aapt resource value: 0x7f0c031a
+			public const int btnEvType4 = 2131493658;
+			
+			// aapt resource value: 0x7f0c031b
+			public const int btnEvType5 = 2131493659;
+			
+			// aapt resource value: 0x7f0c031c
+			public const int btnEvType6 = 2131493660;
+			
+			// aapt resource value: 0x7f0c031d
+			public const int btnEvType7 = 2131493661;
+			
+			// aapt resource value: 0x7f0c031e
+			public const int btnFanBack = 2131493662;
+			
+			// aapt resource value: 0x7f0c031f
+			public const int btnFanSave = 2131493663;
+			
+			// aapt resource value: 0x7f0c0320
+			public const int btnParentBack = 2131493664;
+			
+			// aapt resource value: 0x7f0c0321
+			public const int btnParentSave = 2131493665;
+			
+			// aapt resource value: 0x7f0c0322
+			public const int btnSave = 2131493666;
+			
+			// aapt resource value: 0x7f0c0323
+			public const int btnSend = 2131493667;
+			
+			// aapt resource value: 0x7f0c0324
+			public const int button_add_location = 2131493668;
+			
+			// aapt resource value: 0x7f0c0325
+			public const int cancelButton = 2131493669;
+			
+			// aapt resource value: 0x7f0c0326
+			public const int cancelDeleteEventDetailsButtonEventDetail = 2131493670;
+			
+			// aapt resource value: 0x7f0c0327
+			public const int cancelDeleteScheduleEventButton = 2131493671;
+			
+			// aapt resource value: 0x7f0c0328
+			public const int coachDetailEmailAction = 2131493672;
+			
+			// aapt resource value: 0x7f0c0329
+			public const int coachDetailROCallPhone = 2131493673;
+			
+			// aapt resource value: 0x7f0c032a
+			public const int coachFeedbackBack = 2131493674;
+			
+			// aapt resource value: 0x7f0c032b
+			public const int coachFeedbackSaveButton = 2131493675;
+			
+			// aapt resource value: 0x7f0c032c
+			public const int CoachHomeBackButton = 2131493676;
+			
+			// aapt resource value: 0x7f0c032d
+			public const int coachMessageFeedbackMessage = 2131493677;
+			
+			// aapt resource value: 0x7f0c032e
+			public const int coachMessageFeedbackPlayerSpinner = 2131493678;
+			
+			// aapt resource value: 0x7f0c032f
+			public const int coachTrophyFeedbackMessage = 2131493679;
+			
+			// aapt resource value: 0x7f0c0330
+			public const int coachTrophyFeedbackPlayerSpinner = 2131493680;
+			
+			// aapt resource value: 0x7f0c0331
+			public const int coachTrophyFeedbackTrophySpinner = 2131493681;
+			
+			// aapt resource value: 0x7f0c0332
+			public const int contacts_list_view = 2131493682;
+			
+			// aapt resource value: 0x7f0c0333
+			public const int dateAdded = 2131493683;
+			
+			// aapt resource value: 0x7f0c0334
+			public const int dateAddedLabel = 2131493684;
+			
+			// aapt resource value: 0x7f0c0335
+			public const int dateCompleted = 2131493685;
+			
+			// aapt resource value: 0x7f0c0336
+			public const int dateCompletedLabel = 2131493686;
+			
+			// aapt resource value: 0x7f0c0337
+			public const int detailsbackbutton = 2131493687;
+			
+			// aapt resource value: 0x7f0c0338
+			public const int detailssetactivebutton = 2131493688;
+			
+			// aapt resource value: 0x7f0c0339
+			public const int DevModeSpinner = 2131493689;
+			
+			// aapt resource value: 0x7f0c033a
+			public const int dobTextEdit = 2131493690;
+			
+			// aapt resource value: 0x7f0c033b
+			public const int drill_categories_list_view = 2131493691;
+			
+			// aapt resource value: 0x7f0c033c
+			public const int DrillCategoryText = 2131493692;
+			
+			// aapt resource value: 0x7f0c033d
+			public const int drillDescriptionDetailBack = 2131493693;
+			
+			// aapt resource value: 0x7f0c033e
+			public const int drillDescriptionDetailText = 2131493694;
+			
+			// aapt resource value: 0x7f0c033f
+			public const int drillDetailBack = 2131493695;
+			
+			// aapt resource value: 0x7f0c0340
+			public const int drillDetailDurationText2 = 2131493696;
+			
+			// aapt resource value: 0x7f0c0341
+			public const int drillDetailImage = 2131493697;
+			
+			// aapt resource value: 0x7f0c0342
+			public const int drillDetailTitleText2 = 2131493698;
+			
+			// aapt resource value: 0x7f0c0343
+			public const int drillDetailViewDescription = 2131493699;
+			
+			// aapt resource value: 0x7f0c0344
+			public const int drillDetailViewKTP = 2131493700;
+			
+			// aapt resource value: 0x7f0c0345
+			public const int drillDetailViewVideo = 2131493701;
+			
+			// aapt resource value: 0x7f0c0346
+			public const int drillimageView = 2131493702;
+			
+			// aapt resource value: 0x7f0c0347
+			public const int drillKTPDetailBack = 2131493703;
+			
+			// aapt resource value: 0x7f0c0348
+			public const int drillKTPDetailText2 = 2131493704;
+			
+			// aapt resource value: 0x7f0c0349
+			public const int DrillNameText = 2131493705;
+			
+			// aapt resource value: 0x7f0c034a
+			public const int drills_list_view = 2131493706;
+			
+			// aapt resource value: 0x7f0c034b
+			public const int drillsImageButton = 2131493707;
+			
+			// aapt resource value: 0x7f0c034c
+			public const int drillTitle = 2131493708;
+			
+			// aapt resource value: 0x7f0c034d
+			public const int email = 2131493709;
+			
+			// aapt resource value: 0x7f0c034e
+			public const int emailField = 2131493710;
+			
+			// aapt resource value: 0x7f0c034f
+			public const int emailTextEdit = 2131493711;
+			
+			// aapt resource value: 0x7f0c0350
+			public const int EventDateText = 2131493712;
+			
+			// aapt resource value: 0x7f0c0351
+			public const int EventDateTextView = 2131493713;
+			
+			// aapt resource value: 0x7f0c0352
+			public const int eventDetailAttendingLabel = 2131493714;
+			
+			// aapt resource value: 0x7f0c0353
+			public const int EventDetailBackButton = 2131493715;
+			
+			// aapt resource value: 0x7f0c0354
+			public const int eventDetailDateEditTextView = 2131493716;
+			
+			// aapt resource value: 0x7f0c0355
+			public const int EventDetailDateTextEdit2 = 2131493717;
+			
+			// aapt resource value: 0x7f0c0356
+			public const int eventDetailEventDateTextView = 2131493718;
+			
+			// aapt resource value: 0x7f0c0357
+			public const int eventDetailEventDurationSpinner = 2131493719;
+			
+			// aapt resource value: 0x7f0c0358
+			public const int eventDetailEventTimeSpinner = 2131493720;
+			
+			// aapt resource value: 0x7f0c0359
+			public const int eventDetailLocationSpinner = 2131493721;
+			
+			// aapt resource value: 0x7f0c035a
+			public const int EventDetailName = 2131493722;
+			
+			// aapt resource value: 0x7f0c035b
+			public const int eventDetailNotesEditText = 2131493723;
+			
+			// aapt resource value: 0x7f0c035c
+			public const int EventDetailNotesTextEdit = 2131493724;
+			
+			// aapt resource value: 0x7f0c035d
+			public const int eventDetailNotesTextView = 2131493725;
+			
+			// aapt resource value: 0x7f0c035e
+			public const int eventDetailOpponentSpinner = 2131493726;
+			
+			// aapt resource value: 0x7f0c035f
+			public const int EventDetailPickDate = 2131493727;
+			
+			// aapt resource value: 0x7f0c0360
+			public const int EventDetailPickDate2 = 2131493728;
+			
+			// aapt resource value: 0x7f0c0361
+			public const int eventDetailPickDateButton = 2131493729;
+			
+			// aapt resource value: 0x7f0c0362
+			public const int eventDetailPickerSpinner = 2131493730;
+			
+			// aapt resource value: 0x7f0c0363
+			public const int EventDetailPickRecurringDateEnd = 2131493731;
+			
+			// aapt resource value: 0x7f0c0364
+			public const int EventDetailRecurringDateEnd = 2131493732;
+			
+			// aapt resource value: 0x7f0c0365
+			public const int eventDetailRecurringEndDateEditTextView = 2131493733;
+			
+			// aapt resource value: 0x7f0c0366
+			public const int eventDetailROAttendingLabel = 2131493734;
+			
+			// aapt resource value: 0x7f0c0367
+			public const int eventDetailROBack = 2131493735;
+			
+			// aapt resource value: 0x7f0c0368
+			public const int eventDetailRODate = 2131493736;
+			
+			// aapt resource value: 0x7f0c0369
+			public const int eventDetailRODateLabel = 2131493737;
+			
+			// aapt resource value: 0x7f0c036a
+			public const int eventDetailRODescription = 2131493738;
+			
+			// aapt resource value: 0x7f0c036b
+			public const int eventDetailRODescriptionLabel = 2131493739;
+			
+			// aapt resource value: 0x7f0c036c
+			public const int eventDetailRODuration = 2131493740;
+			
+			// aapt resource value: 0x7f0c036d
+			public const int eventDetailRODurationLabel = 2131493741;
+			
+			// aapt resource value: 0x7f0c036e
+			public const int eventDetailROLocation = 2131493742;
+			
+			// aapt resource value: 0x7f0c036f
+			public const int eventDetailROLocationLabel = 2131493743;
+			
+			// aapt resource value: 0x7f0c0370
+			public const int eventDetailRONotes = 2131493744;
+			
+			// aapt resource value: 0x7f0c0371
+			public const int eventDetailRONotesLabel = 2131493745;
+			
+			// aapt resource value: 0x7f0c0372
+			public const int eventDetailROOpponent = 2131493746;
+			
+			// aapt resource value: 0x7f0c0373
+			public const int eventDetailROOpponentLabel = 2131493747;
+			
+			// aapt resource value: 0x7f0c0374
+			public const int eventDetailRORecurEndDate = 2131493748;
+			
+			// aapt resource value: 0x7f0c0375
+			public const int eventDetailRORecurType = 2131493749;
+			
+			// aapt resource value: 0x7f0c0376
+			public const int eventDetailROTime = 2131493750;
+			
+			// aapt resource value: 0x7f0c0377
+			public const int eventDetailROTimeLabel = 2131493751;
+			
+			// aapt resource value: 0x7f0c0378
+			public const int eventDetailROType = 2131493752;
+			
+			// aapt resource value: 0x7f0c0379
+			public const int eventDetailROTypeLabel = 2131493753;
+			
+			// aapt resource value: 0x7f0c037a
+			public const int eventDetailROViewDrills = 2131493754;
+			
+			// aapt resource value: 0x7f0c037b
+			public const int eventDetailROViewWhoIsAttending = 2131493755;
+			
+			// aapt resource value: 0x7f0c037c
+			public const int EventDetailSaveButton = 2131493756;
+			
+			// aapt resource value: 0x7f0c037d
+			public const int EventDetailsDurationSpinner = 2131493757;
+			
+			// aapt resource value: 0x7f0c037e
+			public const int eventDetailViewDrills = 2131493758;
+			
+			// aapt resource value: 0x7f0c037f
+			public const int eventDetailViewWhoseAttendingListButton = 2131493759;
+			
+			// aapt resource value: 0x7f0c0380
+			public const int eventDurationPickerSpinnerEventDetail = 2131493760;
+			
+			// aapt resource value: 0x7f0c0381
+			public const int EventDurationSpinner = 2131493761;
+			
+			// aapt resource value: 0x7f0c0382
+			public const int eventList = 2131493762;
+			
+			// aapt resource value: 0x7f0c0383
+			public const int EventListView = 2131493763;
+			
+			// aapt resource value: 0x7f0c0384
+			public const int EventLocationSpinner = 2131493764;
+			
+			// aapt resource value: 0x7f0c0385
+			public const int eventOpponentPickerSpinnerEventDetail = 2131493765;
+			
+			// aapt resource value: 0x7f0c0386
+			public const int eventRecurringEndDatePickDateButton = 2131493766;
+			
+			// aapt resource value: 0x7f0c0387
+			public const int eventRecurringEndDateTextView = 2131493767;
+			
+			// aapt resource value: 0x7f0c0388
+			public const int EventRecurringType = 2131493768;
+			
+			// aapt resource value: 0x7f0c0389
+			public const int eventRecurringTypeSpinner = 2131493769;
+			
+			// aapt resource value: 0x7f0c038a
+			public const int eventTimePickerSpinner = 2131493770;
+			
+			// aapt resource value: 0x7f0c038b
+			public const int EventTimeSpinner = 2131493771;
+			
+			// aapt resource value: 0x7f0c038c
+			public const int EventTimesSpinner = 2131493772;
+			
+			// aapt resource value: 0x7f0c038d
+			public const int everyoneButton = 2131493773;
+			
+			// aapt resource value: 0x7f0c038e
+			public const int existingPracticeBtn = 2131493774;
+			
+			// aapt resource value: 0x7f0c038f
+			public const int FavoritePracticeListView = 2131493775;
+			
+			// aapt resource value: 0x7f0c0390
+			public const int favoritePracticeName = 2131493776;
+			
+			// aapt resource value: 0x7f0c0391
+			public const int firstName = 2131493777;
+			
+			// aapt resource value: 0x7f0c0392
+			public const int firstNameTextEdit = 2131493778;
+			
+			// aapt resource value: 0x7f0c0393
+			public const int fnameField = 2131493779;
+			
+			// aapt resource value: 0x7f0c0394
+			public const int genderTextEdit = 2131493780;
+			
+			// aapt resource value: 0x7f0c0395
+			public const int headCoachButton = 2131493781;
+			
+			// aapt resource value: 0x7f0c0396
+			public const int headerTextView = 2131493782;
+			
+			// aapt resource value: 0x7f0c0397
+			public const int helpBtn = 2131493783;
+			
+			// aapt resource value: 0x7f0c0398
+			public const int helpWebView = 2131493784;
+			
+			// aapt resource value: 0x7f0c0399
+			public const int hidden_btn = 2131493785;
+			
+			// aapt resource value: 0x7f0c039a
+			public const int imgFanProfilePhoto = 2131493786;
+			
+			// aapt resource value: 0x7f0c039b
+			public const int imgParentProfilePhoto = 2131493787;
+			
+			// aapt resource value: 0x7f0c039c
+			public const int inviteBackButton = 2131493788;
+			
+			// aapt resource value: 0x7f0c039d
+			public const int inviteEmail = 2131493789;
+			
+			// aapt resource value: 0x7f0c039e
+			public const int inviteFirstName = 2131493790;
+			
+			// aapt resource value: 0x7f0c039f
+			public const int inviteLastName = 2131493791;
+			
+			// aapt resource value: 0x7f0c03a0
+			public const int inviteSaveButton = 2131493792;
+			
+			// aapt resource value: 0x7f0c03a1
+			public const int inviteTeamFanBackButton = 2131493793;
+			
+			// aapt resource value: 0x7f0c03a2
+			public const int inviteTeamFanEmail = 2131493794;
+			
+			// aapt resource value: 0x7f0c03a3
+			public const int inviteTeamFanFirstName = 2131493795;
+			
+			// aapt resource value: 0x7f0c03a4
+			public const int inviteTeamFanLastName = 2131493796;
+			
+			// aapt resource value: 0x7f0c03a5
+			public const int inviteTeamFanSaveButton = 2131493797;
+			
+			// aapt resource value: 0x7f0c03a6
+			public const int isComplete = 2131493798;
+			
+			// aapt resource value: 0x7f0c03a7
+			public const int isCompleteLabel = 2131493799;
+			
+			// aapt resource value: 0x7f0c03a8
+			public const int itemText = 2131493800;
+			
+			// aapt resource value: 0x7f0c03a9
+			public const int jerseyNumberTextEdit = 2131493801;
+			
+			// aapt resource value: 0x7f0c03aa
+			public const int lastName = 2131493802;
+			
+			// aapt resource value: 0x7f0c03ab
+			public const int lastNameTextEdit = 2131493803;
+			
+			// aapt resource value: 0x7f0c03ac
+			public const int legalPrivacyDetailBackActivity = 2131493804;
+			
+			// aapt resource value: 0x7f0c03ad
+			public const int legalprivacyTextDetail = 2131493805;
+			
+			// aapt resource value: 0x7f0c03ae
+			public const int legalTermsDetailBackActivity = 2131493806;
+			
+			// aapt resource value: 0x7f0c03af
+			public const int legaltermsTextDetail = 2131493807;
+			
+			// aapt resource value: 0x7f0c03b0
+			public const int listEventsDetailBackButton = 2131493808;
+			
+			// aapt resource value: 0x7f0c03b1
+			public const int listPracticeLibraryList = 2131493809;
+			
+			// aapt resource value: 0x7f0c03b2
+			public const int lnameField = 2131493810;
+			
+			// aapt resource value: 0x7f0c03b3
+			public const int LocationNameText = 2131493811;
+			
+			// aapt resource value: 0x7f0c03b4
+			public const int locationsDetailBackButton = 2131493812;
+			
+			// aapt resource value: 0x7f0c03b5
+			public const int locationsDetailCancelButton = 2131493813;
+			
+			// aapt resource value: 0x7f0c03b6
+			public const int locationsDetailDeleteButton = 2131493814;
+			
+			// aapt resource value: 0x7f0c03b7
+			public const int locationsDetailLocationLocationAddressEdit = 2131493815;
+			
+			// aapt resource value: 0x7f0c03b8
+			public const int locationsDetailLocationLocationCityEdit = 2131493816;
+			
+			// aapt resource value: 0x7f0c03b9
+			public const int locationsDetailLocationNameEdit = 2131493817;
+			
+			// aapt resource value: 0x7f0c03ba
+			public const int locationsDetailLocationNotesEdit = 2131493818;
+			
+			// aapt resource value: 0x7f0c03bb
+			public const int locationsDetailSaveButton = 2131493819;
+			
+			// aapt resource value: 0x7f0c03bc
+			public const int locationslist = 2131493820;
+			
+			// aapt resource value: 0x7f0c03bd
+			public const int locationsPickerSpinner = 2131493821;
+			
+			// aapt resource value: 0x7f0c03be
+			public const int LocationsSpinner = 2131493822;
+			
+			// aapt resource value: 0x7f0c03bf
+			public const int locker_Layout = 2131493823;
+			
+			// aapt resource value: 0x7f0c03c0
+			public const int login = 2131493824;
+			
+			// aapt resource value: 0x7f0c03c1
+			public const int logo_button = 2131493825;
+			
+			// aapt resource value: 0x7f0c03c2
+			public const int logoImage = 2131493826;
+			
+			// aapt resource value: 0x7f0c03c3
+			public const int managerButton = 2131493827;
+			
+			// aapt resource value: 0x7f0c03c4
+			public const int managerDetailEmailAction = 2131493828;
+			
+			// aapt resource value: 0x7f0c03c5
+			public const int managerDetailROCallPhone = 2131493829;
+			
+			// aapt resource value: 0x7f0c03c6
+			public const int memberImage = 2131493830;
+			
+			// aapt resource value: 0x7f0c03c7
+			public const int messageManagerBackButton = 2131493831;
+			
+			// aapt resource value: 0x7f0c03c8
+			public const int messageManagerFullList = 2131493832;
+			
+			// aapt resource value: 0x7f0c03c9
+			public const int messageManagerSendButton = 2131493833;
+			
+			// aapt resource value: 0x7f0c03ca
+			public const int messageParentBackButton = 2131493834;
+			
+			// aapt resource value: 0x7f0c03cb
+			public const int messageParentFullList = 2131493835;
+			
+			// aapt resource value: 0x7f0c03cc
+			public const int messageParentSendButton = 2131493836;
+			
+			// aapt resource value: 0x7f0c03cd
+			public const int messagePlayerBackButton = 2131493837;
+			
+			// aapt resource value: 0x7f0c03ce
+			public const int messagePlayerFullList = 2131493838;
+			
+			// aapt resource value: 0x7f0c03cf
+			public const int messagePlayerSendButton = 2131493839;
+			
+			// aapt resource value: 0x7f0c03d0
+			public const int messageTextForManager = 2131493840;
+			
+			// aapt resource value: 0x7f0c03d1
+			public const int messageTextForParent = 2131493841;
+			
+			// aapt resource value: 0x7f0c03d2
+			public const int messageTextForPlayer = 2131493842;
+			
+			// aapt resource value: 0x7f0c03d3
+			public const int myButton = 2131493843;
+			
+			// aapt resource value: 0x7f0c03d4
+			public const int MyButton = 2131493844;
+			
+			// aapt resource value: 0x7f0c03d5
+			public const int myInfoImageButton = 2131493845;
+			
+			// aapt resource value: 0x7f0c03d6
+			public const int NameInRoster = 2131493846;
+			
+			// aapt resource value: 0x7f0c03d7
+			public const int newPracticeBtn = 2131493847;
+			
+			// aapt resource value: 0x7f0c03d8
+			public const int notesTextEdit = 2131493848;
+			
+			// aapt resource value: 0x7f0c03d9
+			public const int opponentLabelEventDetail = 2131493849;
+			
+			// aapt resource value: 0x7f0c03da
+			public const int OpponentNameText = 2131493850;
+			
+			// aapt resource value: 0x7f0c03db
+			public const int OpponentsAddNewButton = 2131493851;
+			
+			// aapt resource value: 0x7f0c03dc
+			public const int OpponentsDetailNameTextEdit = 2131493852;
+			
+			// aapt resource value: 0x7f0c03dd
+			public const int OpponentsDetailNotesEdit = 2131493853;
+			
+			// aapt resource value: 0x7f0c03de
+			public const int OpponentsList = 2131493854;
+			
+			// aapt resource value: 0x7f0c03df
+			public const int parentButton = 2131493855;
+			
+			// aapt resource value: 0x7f0c03e0
+			public const int parentDetailEmailAction = 2131493856;
+			
+			// aapt resource value: 0x7f0c03e1
+			public const int parentDetailROCallPhone = 2131493857;
+			
+			// aapt resource value: 0x7f0c03e2
+			public const int parentsplayerList = 2131493858;
+			
+			// aapt resource value: 0x7f0c03e3
+			public const int pgsLoading = 2131493859;
+			
+			// aapt resource value: 0x7f0c03e4
+			public const int phone = 2131493860;
+			
+			// aapt resource value: 0x7f0c03e5
+			public const int phoneTextEdit = 2131493861;
+			
+			// aapt resource value: 0x7f0c03e6
+			public const int pickDateEventDetail = 2131493862;
+			
+			// aapt resource value: 0x7f0c03e7
+			public const int pickRecurringDateEventDetail = 2131493863;
+			
+			// aapt resource value: 0x7f0c03e8
+			public const int playerButton = 2131493864;
+			
+			// aapt resource value: 0x7f0c03e9
+			public const int playerDetailBackButton = 2131493865;
+			
+			// aapt resource value: 0x7f0c03ea
+			public const int playerDetailDateOfBirth = 2131493866;
+			
+			// aapt resource value: 0x7f0c03eb
+			public const int playerDetailDialPhone = 2131493867;
+			
+			// aapt resource value: 0x7f0c03ec
+			public const int playerDetailEmail = 2131493868;
+			
+			// aapt resource value: 0x7f0c03ed
+			public const int playerDetailEmailAction = 2131493869;
+			
+			// aapt resource value: 0x7f0c03ee
+			public const int playerDetailFirstName = 2131493870;
+			
+			// aapt resource value: 0x7f0c03ef
+			public const int playerDetailGender = 2131493871;
+			
+			// aapt resource value: 0x7f0c03f0
+			public const int PlayerDetailJerseyNumber = 2131493872;
+			
+			// aapt resource value: 0x7f0c03f1
+			public const int playerDetailLastName = 2131493873;
+			
+			// aapt resource value: 0x7f0c03f2
+			public const int playerDetailNotes = 2131493874;
+			
+			// aapt resource value: 0x7f0c03f3
+			public const int playerDetailPhone = 2131493875;
+			
+			// aapt resource value: 0x7f0c03f4
+			public const int playerDetailPickDateOfBirth = 2131493876;
+			
+			// aapt resource value: 0x7f0c03f5
+			public const int playerDetailPosition = 2131493877;
+			
+			// aapt resource value: 0x7f0c03f6
+			public const int playerDetailSaveButton = 2131493878;
+			
+			// aapt resource value: 0x7f0c03f7
+			public const int playerNamesTxt = 2131493879;
+			
+			// aapt resource value: 0x7f0c03f8
+			public const int playerNumberTxt = 2131493880;
+			
+			// aapt resource value: 0x7f0c03f9
+			public const int playerPositionTxt = 2131493881;
+			
+			// aapt resource value: 0x7f0c03fa
+			public const int playerProfileImage = 2131493882;
+			
+			// aapt resource value: 0x7f0c03fb
+			public const int playerSpinner = 2131493883;
+			
+			// aapt resource value: 0x7f0c03fc
+			public const int positionTextEdit = 2131493884;
+			
+			// aapt resource value: 0x7f0c03fd
+			public const int practiceDrillsListView = 2131493885;
+			
+			// aapt resource value: 0x7f0c03fe
+			public const int practiceViewDrillsButton = 2131493886;
+			
+			// aapt resource value: 0x7f0c03ff
+			public const int prebuiltduration = 2131493887;
+			
+			// aapt resource value: 0x7f0c0400
+			public const int prebuiltname = 2131493888;
+			
+			// aapt resource value: 0x7f0c0401
+			public const int PreBuiltPracticeListView = 2131493889;
+			
+			// aapt resource value: 0x7f0c0402
+			public const int radioButton = 2131493890;
+			
+			// aapt resource value: 0x7f0c0403
+			public const int radioEventButton = 2131493891;
+			
+			// aapt resource value: 0x7f0c0404
+			public const int radioOpponentButton = 2131493892;
+			
+			// aapt resource value: 0x7f0c0405
+			public const int recentbackbutton = 2131493893;
+			
+			// aapt resource value: 0x7f0c0406
+			public const int RequestResetButton = 2131493894;
+			
+			// aapt resource value: 0x7f0c0407
+			public const int rosterAssistantCoachesListView = 2131493895;
+			
+			// aapt resource value: 0x7f0c0408
+			public const int rosterCoachListView = 2131493896;
+			
+			// aapt resource value: 0x7f0c0409
+			public const int rosterImageButton = 2131493897;
+			
+			// aapt resource value: 0x7f0c040a
+			public const int rosterList = 2131493898;
+			
+			// aapt resource value: 0x7f0c040b
+			public const int rosterManagersListView = 2131493899;
+			
+			// aapt resource value: 0x7f0c040c
+			public const int rosterParentsListView = 2131493900;
+			
+			// aapt resource value: 0x7f0c040d
+			public const int rosterPlayersListView = 2131493901;
+			
+			// aapt resource value: 0x7f0c040e
+			public const int saveButton = 2131493902;
+			
+			// aapt resource value: 0x7f0c040f
+			public const int saveEventDetailButton = 2131493903;
+			
+			// aapt resource value: 0x7f0c0410
+			public const int saveEventDetailsButtonEventDetail = 2131493904;
+			
+			// aapt resource value: 0x7f0c0411
+			public const int savePreBuiltTemplateButton = 2131493905;
+			
+			// aapt resource value: 0x7f0c0412
+			public const int scheduleImageButton = 2131493906;
+			
+			// aapt resource value: 0x7f0c0413
+			public const int schedulerListArrow = 2131493907;
+			
+			// aapt resource value: 0x7f0c0414
+			public const int schedulerListDate = 2131493908;
+			
+			// aapt resource value: 0x7f0c0415
+			public const int schedulerListLocation = 2131493909;
+			
+			// aapt resource value: 0x7f0c0416
+			public const int schedulerListType = 2131493910;
+			
+			// aapt resource value: 0x7f0c0417
+			public const int SeasonsDetailBackButton = 2131493911;
+			
+			// aapt resource value: 0x7f0c0418
+			public const int SeasonsDetailCancelButton = 2131493912;
+			
+			// aapt resource value: 0x7f0c0419
+			public const int SeasonsDetailDeleteButton = 2131493913;
+			
+			// aapt resource value: 0x7f0c041a
+			public const int SeasonsDetailSaveButton = 2131493914;
+			
+			// aapt resource value: 0x7f0c041b
+			public const int sendEmailButton = 2131493915;
+			
+			// aapt resource value: 0x7f0c041c
+			public const int sendNotificationButton = 2131493916;
+			
+			// aapt resource value: 0x7f0c041d
+			public const int settingImageButton = 2131493917;
+			
+			// aapt resource value: 0x7f0c041e
+			public const int settings_help_button = 2131493918;
+			
+			// aapt resource value: 0x7f0c041f
+			public const int settings_invite_button = 2131493919;
+			
+			// aapt resource value: 0x7f0c0420
+			public const int settings_locations_button = 2131493920;
+			
+			// aapt resource value: 0x7f0c0421
+			public const int settings_logout_button = 2131493921;
+			
+			// aapt resource value: 0x7f0c0422
+			public const int settings_myprofile_button = 2131493922;
+			
+			// aapt resource value: 0x7f0c0423
+			public const int settings_myteam_button = 2131493923;
+			
+			// aapt resource value: 0x7f0c0424
+			public const int settings_myteams2_button = 2131493924;
+			
+			// aapt resource value: 0x7f0c0425
+			public const int settings_myteams_button = 2131493925;
+			
+			// aapt resource value: 0x7f0c0426
+			public const int settings_opponents_button = 2131493926;
+			
+			// aapt resource value: 0x7f0c0427
+			public const int settings_quit_button = 2131493927;
+			
+			// aapt resource value: 0x7f0c0428
+			public const int settings_version_textview = 2131493928;
+			
+			// aapt resource value: 0x7f0c0429
+			public const int simpleSeasonSpinner = 2131493929;
+			
+			// aapt resource value: 0x7f0c042a
+			public const int simpleSpinner = 2131493930;
+			
+			// aapt resource value: 0x7f0c042b
+			public const int simpleSportSpinner = 2131493931;
+			
+			// aapt resource value: 0x7f0c042c
+			public const int simpleStringSpinner = 2131493932;
+			
+			// aapt resource value: 0x7f0c042d
+			public const int simpleTimeZoneSpinner = 2131493933;
+			
+			// aapt resource value: 0x7f0c042e
+			public const int sponsor1Email = 2131493934;
+			
+			// aapt resource value: 0x7f0c042f
+			public const int sponsor1Name = 2131493935;
+			
+			// aapt resource value: 0x7f0c0430
+			public const int sponsor1Phone = 2131493936;
+			
+			// aapt resource value: 0x7f0c0431
+			public const int sponsor2Email = 2131493937;
+			
+			// aapt resource value: 0x7f0c0432
+			public const int sponsor2Name = 2131493938;
+			
+			// aapt resource value: 0x7f0c0433
+			public const int sponsor2Phone = 2131493939;
+			
+			// aapt resource value: 0x7f0c0434
+			public const int sponsor3Email = 2131493940;
+			
+			// aapt resource value: 0x7f0c0435
+			public const int sponsor3Name = 2131493941;
+			
+			// aapt resource value: 0x7f0c0436
+			public const int sponsor3Phone = 2131493942;
+			
+			// aapt resource value: 0x7f0c0437
+			public const int sponsor4Email = 2131493943;
+			
+			// aapt resource value: 0x7f0c0438
+			public const int sponsor4Name = 2131493944;
+			
+			// aapt resource value: 0x7f0c0439
+			public const int sponsor4Phone = 2131493945;
+			
+			// aapt resource value: 0x7f0c043a
+			public const int sponsorBackButton = 2131493946;
+			
+			// aapt resource value: 0x7f0c043b
+			public const int sponsorEmail1 = 2131493947;
+			
+			// aapt resource value: 0x7f0c043c
+			public const int sponsorEmail2 = 2131493948;
+			
+			// aapt resource value: 0x7f0c043d
+			public const int sponsorEmail3 = 2131493949;
+			
+			// aapt resource value: 0x7f0c043e
+			public const int sponsorEmail4 = 2131493950;
+			
+			// aapt resource value: 0x7f0c043f
+			public const int sponsorImage1 = 2131493951;
+			
+			// aapt resource value: 0x7f0c0440
+			public const int sponsorImage2 = 2131493952;
+			
+			// aapt resource value: 0x7f0c0441
+			public const int sponsorImage3 = 2131493953;
+			
+			// aapt resource value: 0x7f0c0442
+			public const int sponsorImage4 = 2131493954;
+			
+			// aapt resource value: 0x7f0c0443
+			public const int sponsorPhone1 = 2131493955;
+			
+			// aapt resource value: 0x7f0c0444
+			public const int sponsorPhone3 = 2131493956;
+			
+			// aapt resource value: 0x7f0c0445
+			public const int sponsorPhone4 = 2131493957;
+			
+			// aapt resource value: 0x7f0c0446
+			public const int taskDescription = 2131493958;
+			
+			// aapt resource value: 0x7f0c0447
+			public const int taskName = 2131493959;
+			
+			// aapt resource value: 0x7f0c0448
+			public const int TasksText = 2131493960;
+			
+			// aapt resource value: 0x7f0c0449
+			public const int team_back_button = 2131493961;
+			
+			// aapt resource value: 0x7f0c044a
+			public const int team_phone_edittext = 2131493962;
+			
+			// aapt resource value: 0x7f0c044b
+			public const int team_picture_imageView = 2131493963;
+			
+			// aapt resource value: 0x7f0c044c
+			public const int team_save_button = 2131493964;
+			
+			// aapt resource value: 0x7f0c044d
+			public const int team_sport_textview = 2131493965;
+			
+			// aapt resource value: 0x7f0c044e
+			public const int teamAgeLevel_textview = 2131493966;
+			
+			// aapt resource value: 0x7f0c044f
+			public const int teamAgeLevelApprovedTextView = 2131493967;
+			
+			// aapt resource value: 0x7f0c0450
+			public const int teamFanButton = 2131493968;
+			
+			// aapt resource value: 0x7f0c0451
+			public const int teamFanDetailEmailAction = 2131493969;
+			
+			// aapt resource value: 0x7f0c0452
+			public const int teamFanDetailROCallPhone = 2131493970;
+			
+			// aapt resource value: 0x7f0c0453
+			public const int teamImageIcon = 2131493971;
+			
+			// aapt resource value: 0x7f0c0454
+			public const int teamInfoImageButton = 2131493972;
+			
+			// aapt resource value: 0x7f0c0455
+			public const int teamLogoApprovedImageView = 2131493973;
+			
+			// aapt resource value: 0x7f0c0456
+			public const int teamName_textview = 2131493974;
+			
+			// aapt resource value: 0x7f0c0457
+			public const int teamNameApprovedTextView = 2131493975;
+			
+			// aapt resource value: 0x7f0c0458
+			public const int teamNotes_edittext = 2131493976;
+			
+			// aapt resource value: 0x7f0c0459
+			public const int teamNotesApprovedTextView = 2131493977;
+			
+			// aapt resource value: 0x7f0c045a
+			public const int teamPhoneApprovedTextView = 2131493978;
+			
+			// aapt resource value: 0x7f0c045b
+			public const int teamphoto_button = 2131493979;
+			
+			// aapt resource value: 0x7f0c045c
+			public const int teamPhotoApprovedImageView = 2131493980;
+			
+			// aapt resource value: 0x7f0c045d
+			public const int teamRow = 2131493981;
+			
+			// aapt resource value: 0x7f0c045e
+			public const int teamsListView = 2131493982;
+			
+			// aapt resource value: 0x7f0c045f
+			public const int teamSportApprovedTextView = 2131493983;
+			
+			// aapt resource value: 0x7f0c0460
+			public const int teamWebsite_edittext = 2131493984;
+			
+			// aapt resource value: 0x7f0c0461
+			public const int teamWebsiteApprovedTextView = 2131493985;
+			
+			// aapt resource value: 0x7f0c0462
+			public const int textFanEmail = 2131493986;
+			
+			// aapt resource value: 0x7f0c0463
+			public const int textFanFirstName = 2131493987;
+			
+			// aapt resource value: 0x7f0c0464
+			public const int textFanLastName = 2131493988;
+			
+			// aapt resource value: 0x7f0c0465
+			public const int textFanPhone = 2131493989;
+			
+			// aapt resource value: 0x7f0c0466
+			public const int textParentEmail = 2131493990;
+			
+			// aapt resource value: 0x7f0c0467
+			public const int textParentFirstName = 2131493991;
+			
+			// aapt resource value: 0x7f0c0468
+			public const int textParentLastName = 2131493992;
+			
+			// aapt resource value: 0x7f0c0469
+			public const int textParentPhone = 2131493993;
+			
+			// aapt resource value: 0x7f0c046a
+			public const int toDoList_AddTask_button = 2131493994;
+			
+			// aapt resource value: 0x7f0c046b
+			public const int toDoListImageButton = 2131493995;
+			
+			// aapt resource value: 0x7f0c046c
+			public const int trophyitemName = 2131493996;
+			
+			// aapt resource value: 0x7f0c046d
+			public const int TxtJerseyNumber = 2131493997;
+			
+			// aapt resource value: 0x7f0c046e
+			public const int txtMessage = 2131493998;
+			
+			// aapt resource value: 0x7f0c046f
+			public const int txtMessageAssistantCoachName = 2131493999;
+			
+			// aapt resource value: 0x7f0c0470
+			public const int txtMessageManagerName = 2131494000;
+			
+			// aapt resource value: 0x7f0c0471
+			public const int txtMessageParentName = 2131494001;
+			
+			// aapt resource value: 0x7f0c0472
+			public const int TxtPosition = 2131494002;
+			
+			// aapt resource value: 0x7f0c0473
+			public const int userAttendingListTextView = 2131494003;
+			
+			// aapt resource value: 0x7f0c0474
+			public const int userListImageView = 2131494004;
+			
+			// aapt resource value: 0x7f0c0475
+			public const int userListTextView = 2131494005;
+			
+			// aapt resource value: 0x7f0c0476
+			public const int username = 2131494006;
+			
+			// aapt resource value: 0x7f0c0477
+			public const int userpic = 2131494007;
+			
+			// aapt resource value: 0x7f0c0478
+			public const int viewalltodolist_listview = 2131494008;
+			
+			// aapt resource value: 0x7f0c0479
+			public const int viewDrillsButton = 2131494009;
+			
+			// aapt resource value: 0x7f0c047a
+			public const int webView1 = 2131494010;
+			
+			// aapt resource value: 0x7f0c047b
+			public const int wvMedia = 2131494011;
+			
+			// aapt resource value: 0x7f0c047c
+			public const int wvMedical = 2131494012;
 		}
 	}
 }

@@ -14,6 +14,18 @@ namespace BrileDex.Android {
 			}
 		}
 		
+		public partial class Array {
+			
+			// aapt resource value: 0x7f0e0000
+			public const int devmode_modes = 2131623936;
+			
+			static Array() {
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			private Array() {
+			}
+		}
+		
 		public class Integer {
 			
 			// aapt resource value: 0x7f0d0001
@@ -459,6 +471,267 @@ namespace BrileDex.Android {
 
 			// aapt resource value: 0x7f03008a
 			public const int TrophyListItem = 2130903178;
+			
+			// aapt resource value: 0x7f03008b
+			public const int AddEventDetailLayout = 2130903179;
+			
+			// aapt resource value: 0x7f03008c
+			public const int AddGenericLayout = 2130903180;
+			
+			// aapt resource value: 0x7f03008d
+			public const int ADDPRACTICENODRILLS = 2130903181;
+			
+			// aapt resource value: 0x7f03008e
+			public const int AssistantCoachDetailROLarge = 2130903182;
+			
+			// aapt resource value: 0x7f03008f
+			public const int assocationUrlPage = 2130903183;
+			
+			// aapt resource value: 0x7f030090
+			public const int chooseNewEventTypeLayout = 2130903184;
+			
+			// aapt resource value: 0x7f030091
+			public const int CoachAddEventLayout = 2130903185;
+			
+			// aapt resource value: 0x7f030092
+			public const int CoachDetailROLarge = 2130903186;
+			
+			// aapt resource value: 0x7f030093
+			public const int CoachDetailView = 2130903187;
+			
+			// aapt resource value: 0x7f030094
+			public const int coachmessagefeedback = 2130903188;
+			
+			// aapt resource value: 0x7f030095
+			public const int coachtrophyfeedback = 2130903189;
+			
+			// aapt resource value: 0x7f030096
+			public const int ContactsLayoutView = 2130903190;
+			
+			// aapt resource value: 0x7f030097
+			public const int custom_list_row = 2130903191;
+			
+			// aapt resource value: 0x7f030098
+			public const int CustomCell1RowCheckbox = 2130903192;
+			
+			// aapt resource value: 0x7f030099
+			public const int CustomCell4RowCheckbox = 2130903193;
+			
+			// aapt resource value: 0x7f03009a
+			public const int Dashboard = 2130903194;
+			
+			// aapt resource value: 0x7f03009b
+			public const int DrillCategoriesView = 2130903195;
+			
+			// aapt resource value: 0x7f03009c
+			public const int DrillCategoryRow = 2130903196;
+			
+			// aapt resource value: 0x7f03009d
+			public const int DrillDetailTable = 2130903197;
+			
+			// aapt resource value: 0x7f03009e
+			public const int DrillNameRow = 2130903198;
+			
+			// aapt resource value: 0x7f03009f
+			public const int DrillsView = 2130903199;
+			
+			// aapt resource value: 0x7f0300a0
+			public const int DrillVideoLayout = 2130903200;
+			
+			// aapt resource value: 0x7f0300a1
+			public const int EventDetailsView = 2130903201;
+			
+			// aapt resource value: 0x7f0300a2
+			public const int EventRow = 2130903202;
+			
+			// aapt resource value: 0x7f0300a3
+			public const int eventsListLayout = 2130903203;
+			
+			// aapt resource value: 0x7f0300a4
+			public const int FanDetailLayout = 2130903204;
+			
+			// aapt resource value: 0x7f0300a5
+			public const int FavoritePracticeListView = 2130903205;
+			
+			// aapt resource value: 0x7f0300a6
+			public const int favoritepracticesitem = 2130903206;
+			
+			// aapt resource value: 0x7f0300a7
+			public const int fbpracticelibrarylistitem = 2130903207;
+			
+			// aapt resource value: 0x7f0300a8
+			public const int helpPage = 2130903208;
+			
+			// aapt resource value: 0x7f0300a9
+			public const int InviteAssistantCoach = 2130903209;
+			
+			// aapt resource value: 0x7f0300aa
+			public const int InviteTeamFan = 2130903210;
+			
+			// aapt resource value: 0x7f0300ab
+			public const int listpracticesitem = 2130903211;
+			
+			// aapt resource value: 0x7f0300ac
+			public const int listpracticeslibrary = 2130903212;
+			
+			// aapt resource value: 0x7f0300ad
+			public const int LocationRow = 2130903213;
+			
+			// aapt resource value: 0x7f0300ae
+			public const int Locations = 2130903214;
+			
+			// aapt resource value: 0x7f0300af
+			public const int LocationsDetail = 2130903215;
+			
+			// aapt resource value: 0x7f0300b0
+			public const int Locker = 2130903216;
+			
+			// aapt resource value: 0x7f0300b1
+			public const int ManagerDetailROLarge = 2130903217;
+			
+			// aapt resource value: 0x7f0300b2
+			public const int MessageToAssistantCoachListCellLayout = 2130903218;
+			
+			// aapt resource value: 0x7f0300b3
+			public const int MessageToManagerListCellLayout = 2130903219;
+			
+			// aapt resource value: 0x7f0300b4
+			public const int MessageToParentListCellLayout = 2130903220;
+			
+			// aapt resource value: 0x7f0300b5
+			public const int MessageType = 2130903221;
+			
+			// aapt resource value: 0x7f0300b6
+			public const int MessageUserSelectManager = 2130903222;
+			
+			// aapt resource value: 0x7f0300b7
+			public const int MessageUserSelectParent = 2130903223;
+			
+			// aapt resource value: 0x7f0300b8
+			public const int MessageUserSelectPlayer = 2130903224;
+			
+			// aapt resource value: 0x7f0300b9
+			public const int OpponentRow = 2130903225;
+			
+			// aapt resource value: 0x7f0300ba
+			public const int Opponents = 2130903226;
+			
+			// aapt resource value: 0x7f0300bb
+			public const int OpponentsDetail = 2130903227;
+			
+			// aapt resource value: 0x7f0300bc
+			public const int ParentDetailLayout = 2130903228;
+			
+			// aapt resource value: 0x7f0300bd
+			public const int ParentDetailROLarge = 2130903229;
+			
+			// aapt resource value: 0x7f0300be
+			public const int ParentsPlayerList = 2130903230;
+			
+			// aapt resource value: 0x7f0300bf
+			public const int ParentsPlayerListItem = 2130903231;
+			
+			// aapt resource value: 0x7f0300c0
+			public const int PlayerDetailRO = 2130903232;
+			
+			// aapt resource value: 0x7f0300c1
+			public const int PracticeDetailROTable = 2130903233;
+			
+			// aapt resource value: 0x7f0300c2
+			public const int PracticeDrillsLayout = 2130903234;
+			
+			// aapt resource value: 0x7f0300c3
+			public const int PracticeEvent = 2130903235;
+			
+			// aapt resource value: 0x7f0300c4
+			public const int PreBuiltPracticeListView = 2130903236;
+			
+			// aapt resource value: 0x7f0300c5
+			public const int Roster = 2130903237;
+			
+			// aapt resource value: 0x7f0300c6
+			public const int RosterAssistantCoaches = 2130903238;
+			
+			// aapt resource value: 0x7f0300c7
+			public const int RosterCoach = 2130903239;
+			
+			// aapt resource value: 0x7f0300c8
+			public const int RosterManagers = 2130903240;
+			
+			// aapt resource value: 0x7f0300c9
+			public const int RosterParents = 2130903241;
+			
+			// aapt resource value: 0x7f0300ca
+			public const int RosterPlayers = 2130903242;
+			
+			// aapt resource value: 0x7f0300cb
+			public const int RosterRow = 2130903243;
+			
+			// aapt resource value: 0x7f0300cc
+			public const int RosterType = 2130903244;
+			
+			// aapt resource value: 0x7f0300cd
+			public const int SimpleSpinnerItem = 2130903245;
+			
+			// aapt resource value: 0x7f0300ce
+			public const int simpleSpinnerItemAgeLevel = 2130903246;
+			
+			// aapt resource value: 0x7f0300cf
+			public const int simpleSpinnerItemAgeLevelSport = 2130903247;
+			
+			// aapt resource value: 0x7f0300d0
+			public const int SimpleSpinnerItemData = 2130903248;
+			
+			// aapt resource value: 0x7f0300d1
+			public const int SimpleSpinnerItemTxtValue = 2130903249;
+			
+			// aapt resource value: 0x7f0300d2
+			public const int SpinnerItem = 2130903250;
+			
+			// aapt resource value: 0x7f0300d3
+			public const int team_list_row = 2130903251;
+			
+			// aapt resource value: 0x7f0300d4
+			public const int TeamDetailLayout = 2130903252;
+			
+			// aapt resource value: 0x7f0300d5
+			public const int TeamDetailScreen = 2130903253;
+			
+			// aapt resource value: 0x7f0300d6
+			public const int TeamFanDetailROLarge = 2130903254;
+			
+			// aapt resource value: 0x7f0300d7
+			public const int TeamsLayout = 2130903255;
+			
+			// aapt resource value: 0x7f0300d8
+			public const int ToDoListDetailViewLayout = 2130903256;
+			
+			// aapt resource value: 0x7f0300d9
+			public const int ToDoRow = 2130903257;
+			
+			// aapt resource value: 0x7f0300da
+			public const int trophyitem = 2130903258;
+			
+			// aapt resource value: 0x7f0300db
+			public const int userAttendingListLayout = 2130903259;
+			
+			// aapt resource value: 0x7f0300dc
+			public const int View_Event_AddTypeLayout = 2130903260;
+			
+			// aapt resource value: 0x7f0300dd
+			public const int View_Media_IndexLayout = 2130903261;
+			
+			// aapt resource value: 0x7f0300de
+			public const int View_Medical_IndexLayout = 2130903262;
+			
+			// aapt resource value: 0x7f0300df
+			public const int View_Message_AllLayout = 2130903263;
+			
+			// aapt resource value: 0x7f0300e0
+			public const int ViewAllToDoListView = 2130903264;
+			
+			// aapt resource value: 0x7f0300e1
+			public const int ViewSponsorsPage = 2130903265;
 			
 			static Layout() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

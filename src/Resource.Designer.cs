@@ -898,6 +898,180 @@ namespace BrileDex.Android {
 			// aapt resource value: 0x7f020126
 			public const int XamarinTitle = 2130837798;
 			
+			// aapt resource value: 0x7f020128
+			public const int ABAssociationButton = 2130837800;
+			
+			// aapt resource value: 0x7f020129
+			public const int AddGame = 2130837801;
+			
+			// aapt resource value: 0x7f02012a
+			public const int AddGameBasketball = 2130837802;
+			
+			// aapt resource value: 0x7f02012b
+			public const int AddGameFootball = 2130837803;
+			
+			// aapt resource value: 0x7f02012c
+			public const int AddGameLax = 2130837804;
+			
+			// aapt resource value: 0x7f02012d
+			public const int AssistantLocker = 2130837805;
+			
+			// aapt resource value: 0x7f02012e
+			public const int BasketBallDollor = 2130837806;
+			
+			// aapt resource value: 0x7f02012f
+			public const int BCAssociationButton = 2130837807;
+			
+			// aapt resource value: 0x7f020130
+			public const int blank_round_query_thumb = 2130837808;
+			
+			// aapt resource value: 0x7f020131
+			public const int blue_chevron_round = 2130837809;
+			
+			// aapt resource value: 0x7f020132
+			public const int blue_stadium = 2130837810;
+			
+			// aapt resource value: 0x7f020133
+			public const int bluedrillimage = 2130837811;
+			
+			// aapt resource value: 0x7f020134
+			public const int calendar_tab_P = 2130837812;
+			
+			// aapt resource value: 0x7f020135
+			public const int circle_blue = 2130837813;
+			
+			// aapt resource value: 0x7f020136
+			public const int CoachHeader = 2130837814;
+			
+			// aapt resource value: 0x7f020137
+			public const int CoachStats = 2130837815;
+			
+			// aapt resource value: 0x7f020138
+			public const int FileShapedBookMark = 2130837816;
+			
+			// aapt resource value: 0x7f020139
+			public const int FootBallDollar = 2130837817;
+			
+			// aapt resource value: 0x7f02013a
+			public const int grey_bench = 2130837818;
+			
+			// aapt resource value: 0x7f02013b
+			public const int grey_chevron = 2130837819;
+			
+			// aapt resource value: 0x7f02013c
+			public const int ic_action_next_item = 2130837820;
+			
+			// aapt resource value: 0x7f02013d
+			public const int IceDollar = 2130837821;
+			
+			// aapt resource value: 0x7f02013e
+			public const int Invite = 2130837822;
+			
+			// aapt resource value: 0x7f02013f
+			public const int InviteBasketball = 2130837823;
+			
+			// aapt resource value: 0x7f020140
+			public const int InviteFootball = 2130837824;
+			
+			// aapt resource value: 0x7f020141
+			public const int LaxDollar = 2130837825;
+			
+			// aapt resource value: 0x7f020142
+			public const int LaxInvite = 2130837826;
+			
+			// aapt resource value: 0x7f020143
+			public const int LaxMessageBoard = 2130837827;
+			
+			// aapt resource value: 0x7f020144
+			public const int LaxRosters = 2130837828;
+			
+			// aapt resource value: 0x7f020145
+			public const int ManagerLocker = 2130837829;
+			
+			// aapt resource value: 0x7f020146
+			public const int ManagerStats = 2130837830;
+			
+			// aapt resource value: 0x7f020147
+			public const int MedNotes = 2130837831;
+			
+			// aapt resource value: 0x7f020148
+			public const int MessageBoard = 2130837832;
+			
+			// aapt resource value: 0x7f020149
+			public const int MessageBoardBasketball = 2130837833;
+			
+			// aapt resource value: 0x7f02014a
+			public const int MessageBoardFootball = 2130837834;
+			
+			// aapt resource value: 0x7f02014b
+			public const int NBAssociationButton = 2130837835;
+			
+			// aapt resource value: 0x7f02014c
+			public const int OSAssociationButton = 2130837836;
+			
+			// aapt resource value: 0x7f02014d
+			public const int player = 2130837837;
+			
+			// aapt resource value: 0x7f02014e
+			public const int PlayerHeader = 2130837838;
+			
+			// aapt resource value: 0x7f02014f
+			public const int puck = 2130837839;
+			
+			// aapt resource value: 0x7f020150
+			public const int red_cup = 2130837840;
+			
+			// aapt resource value: 0x7f020151
+			public const int red_whistle = 2130837841;
+			
+			// aapt resource value: 0x7f020152
+			public const int Roster = 2130837842;
+			
+			// aapt resource value: 0x7f020153
+			public const int RosterBasketBall = 2130837843;
+			
+			// aapt resource value: 0x7f020154
+			public const int RosterFootball = 2130837844;
+			
+			// aapt resource value: 0x7f020155
+			public const int Setting = 2130837845;
+			
+			// aapt resource value: 0x7f020156
+			public const int SKAssociationButton = 2130837846;
+			
+			// aapt resource value: 0x7f020157
+			public const int sportstable = 2130837847;
+			
+			// aapt resource value: 0x7f020158
+			public const int SubscribeEvent = 2130837848;
+			
+			// aapt resource value: 0x7f020159
+			public const int SubscribeEventBasketball = 2130837849;
+			
+			// aapt resource value: 0x7f02015a
+			public const int SubscribeEventFootball = 2130837850;
+			
+			// aapt resource value: 0x7f02015b
+			public const int SubscribeEventLax = 2130837851;
+			
+			// aapt resource value: 0x7f02015c
+			public const int SubscribePractice = 2130837852;
+			
+			// aapt resource value: 0x7f02015d
+			public const int SubscribePracticeBasketball = 2130837853;
+			
+			// aapt resource value: 0x7f02015e
+			public const int SubscribePracticeFootball = 2130837854;
+			
+			// aapt resource value: 0x7f02015f
+			public const int SubscribePracticeLax = 2130837855;
+			
+			// aapt resource value: 0x7f020160
+			public const int task = 2130837856;
+			
+			// aapt resource value: 0x7f020161
+			public const int TeamFanLocker = 2130837857;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}

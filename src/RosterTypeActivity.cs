@@ -30,7 +30,7 @@ namespace BrileDex.Android
 			base.OnCreate(bundle);
 			 
 			//Build the Activaiton "Screenview" to send to GA for this screen
-			BrileDex.Settings.GATracker.SetScreenName("Android Roster Type List");
+			Settings.GATracker.SetScreenName("Android Roster Type List");
 			//Build the Activaiton "Screenview" to send to GA for this screen
 			var gabuilder = new global::Android.Gms.Analytics.HitBuilders.AppViewBuilder();
 			//Build the dictionary of parameters
@@ -46,7 +46,7 @@ namespace BrileDex.Android
 				appParams.Add(parm.ToString(), appView[parm].ToString());
 			}//end foreach parm....
 			//Send the screenview hit
-			BrileDex.Settings.GATracker.Send(appParams);
+			Settings.GATracker.Send(appParams);
 
             SetContentView(Resource.Layout.RosterType);
 

@@ -101,7 +101,7 @@ namespace BrileDex.Android
             // be present in the layout.
             if (Settings._CurrentUserRole == "Parent" ||  Settings._CurrentUserRole == "TeamFan" || Settings._CurrentUserRole =="Player")
             {
-                addNewEventButton.Visibility = Android.Views.ViewStates.Gone;
+                addNewEventButton.Visibility = global::Android.Views.ViewStates.Gone;
             }
             if (addNewEventButton != null)
             {

@@ -100,7 +100,9 @@ namespace BrileDex.Android
 
 
         public static DevModeEnvironments DevTestMode = DevModeEnvironments.Prod;
-        public static TALNEVAN_Webservice.talnevan_wsv_auth WebService = new TALNEVAN_Webservice.talnevan_wsv_auth();
+        // BRILEDEX_SERVER (e.g. http://127.0.0.1:8080), when set, points every mode at that server.
+        private static readonly string LocalServer = System.Environment.GetEnvironmentVariable("BRILEDEX_SERVER");
+        public static TALNEVAN_Webservice.talnevan_wsv_auth WebService = LocalServer == null ? new TALNEVAN_Webservice.talnevan_wsv_auth() : new TALNEVAN_Webservice.talnevan_wsv_auth(LocalServer + "/webserv/talnevan-wsv-auth.asmx");
         /// <summary>
         /// Starts as the Prod host, so GetInternalUrl points at production until SetDevMode picks
         /// another environment.
@@ -109,9 +111,8 @@ namespace BrileDex.Android
 
         public static void SetDevMode(DevModeEnvironments mode)
         {
-            const string webServFormat = 
-                "https://{0}.briledex.example/webserv/talnevan-wsv-auth.asmx";
-            const string webBaseUrlFormat = "https://{0}.briledex.example";
+            string webBaseUrlFormat = LocalServer ?? "https://{0}.briledex.example";
+            string webServFormat = webBaseUrlFormat + "/webserv/talnevan-wsv-auth.asmx";
 
             switch (mode)
             {

@@ -3,9 +3,7 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Widget;
-using BrileDex.Android.Models;
 using System.Data.SqlClient;
-using BrileDex.Android.Data;
 
 namespace BrileDex.Android
 {
