@@ -580,7 +580,7 @@ namespace BrileDex.Android.TALNEVAN_Webservice {
         }
         
         /// <remarks/>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.briledex.example/webserv/EventUpdateAttendingStatus", RequestNamespace="http://www.briledex.example/webserv/", ResponseNamespace="http://www.briledex.example/webserv/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Bare, Use=System.Web.Services.Description.SoapBindingUse.Literal)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.briledex.example/webserv/EventUpdateAttendingStatus", RequestNamespace="http://www.briledex.example/webserv/", ResponseNamespace="http://www.briledex.example/webserv/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped, Use=System.Web.Services.Description.SoapBindingUse.Literal)]
         public bool EventUpdateAttendingStatus(int id, int playerID, int teamID, string attending, string userName, string passWord, string verifyHash) {
             // Here attending is sent as a string, unlike the int that AttendanceSetStatus takes.
             // The order is event id, player, team, then the credentials.
