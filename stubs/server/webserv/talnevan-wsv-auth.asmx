@@ -1,0 +1,2 @@
+<%-- Part of the server replacement (stubs/server): the service endpoint. --%>
+<%@ WebService Class="BrileDex.Server.TalnevanWsvAuth" %>
