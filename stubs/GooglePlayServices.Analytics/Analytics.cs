@@ -30,10 +30,7 @@ namespace Android.Gms.Analytics
 
         internal Tracker(string trackingId)
         {
-            TrackingId = trackingId;
         }
-
-        public string TrackingId { get; }
 
         /// <summary>Every hit sent so far, each with the screen name ("&amp;cd") set when it was sent.</summary>
         public IReadOnlyList<IDictionary<string, string>> Hits
@@ -86,12 +83,9 @@ namespace Android.Gms.Analytics.HitBuilders
     }
 }
 
-/// <summary>
-/// The app writes both `new HitBuilders.AppViewBuilder()` under `using Android.Gms.Analytics;` and
-/// `using Android.Gms.Analytics.HitBuilders;`, so HitBuilders must be a namespace and, for the
-/// first form, a class a simple name finds from any namespace: this one, in the global namespace.
-/// </summary>
-public static class HitBuilders
+// The app also writes `new HitBuilders.AppViewBuilder()` under only `using Android.Gms.Analytics;`,
+// which finds a namespace of that name only from the global namespace.
+namespace HitBuilders
 {
     public class AppViewBuilder : Android.Gms.Analytics.HitBuilders.AppViewBuilder
     {
