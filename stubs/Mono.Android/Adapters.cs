@@ -152,51 +152,33 @@ namespace Android.Widget
             {
                 return false;
             }
-            ItemClick(this, new ItemClickEventArgs(this, view, position, id));
+            ItemClick(this, new ItemClickEventArgs(position));
             return true;
         }
 
         internal void RaiseItemSelected(int position)
         {
-            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(this, GetChildAt(0), position, GetItemIdAtPosition(position)));
+            ItemSelected?.Invoke(this, new ItemSelectedEventArgs(position));
         }
 
         public class ItemClickEventArgs : EventArgs
         {
-            public ItemClickEventArgs(AdapterView parent, View view, int position, long id)
+            public ItemClickEventArgs(int position)
             {
-                Parent = parent;
-                View = view;
                 Position = position;
-                Id = id;
             }
 
-            public AdapterView Parent { get; }
-
-            public View View { get; }
-
             public int Position { get; }
-
-            public long Id { get; }
         }
 
         public class ItemSelectedEventArgs : EventArgs
         {
-            public ItemSelectedEventArgs(AdapterView parent, View view, int position, long id)
+            public ItemSelectedEventArgs(int position)
             {
-                Parent = parent;
-                View = view;
                 Position = position;
-                Id = id;
             }
 
-            public AdapterView Parent { get; }
-
-            public View View { get; }
-
             public int Position { get; }
-
-            public long Id { get; }
         }
     }
 

@@ -88,20 +88,10 @@ namespace Android.Widget
         {
         }
 
-        public event EventHandler<Android.Text.TextChangedEventArgs> TextChanged;
-
         public string Text
         {
             get => text;
-            set
-            {
-                string before = text;
-                text = value ?? "";
-                if (before != text)
-                {
-                    TextChanged?.Invoke(this, new Android.Text.TextChangedEventArgs(text, 0, before.Length, text.Length));
-                }
-            }
+            set => text = value ?? "";
         }
 
         public string Hint { get; set; }
@@ -288,28 +278,6 @@ namespace Android.Widget
         {
             ActivityThread.AddToast(Text);
         }
-    }
-}
-
-namespace Android.Text
-{
-    public class TextChangedEventArgs : EventArgs
-    {
-        public TextChangedEventArgs(string text, int start, int beforeCount, int afterCount)
-        {
-            Text = text;
-            Start = start;
-            BeforeCount = beforeCount;
-            AfterCount = afterCount;
-        }
-
-        public string Text { get; }
-
-        public int Start { get; }
-
-        public int BeforeCount { get; }
-
-        public int AfterCount { get; }
     }
 }
 
