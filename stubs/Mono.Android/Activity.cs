@@ -50,9 +50,9 @@ namespace Android.App
 
         internal int RequestCode { get; set; } = -1;
 
-        internal Result ResultCode { get; private set; } = Result.Canceled;
+        internal Result ResultCode { get; } = Result.Canceled;
 
-        internal Intent ResultData { get; private set; }
+        internal Intent ResultData { get; }
 
         public void SetContentView(int layoutResID)
         {
@@ -83,17 +83,6 @@ namespace Android.App
         public void StartActivityForResult(Intent intent, int requestCode)
         {
             ActivityThread.StartActivity(this, intent, requestCode);
-        }
-
-        public void SetResult(Result resultCode)
-        {
-            SetResult(resultCode, null);
-        }
-
-        public void SetResult(Result resultCode, Intent data)
-        {
-            ResultCode = resultCode;
-            ResultData = data;
         }
 
         public void Finish()

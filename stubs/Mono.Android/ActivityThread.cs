@@ -36,9 +36,6 @@ namespace Android.App
         /// <summary>Where the app's files live: shared_prefs/, and sdcard/ for external storage.</summary>
         public static string DataDir { get; private set; } = Path.Combine(Path.GetTempPath(), "android-standin");
 
-        /// <summary>Activities from the bottom of the stack to the top.</summary>
-        public static IReadOnlyList<Activity> Activities => Snapshot(activities);
-
         public static Activity Top
         {
             get { lock (gate) { return activities.LastOrDefault(); } }

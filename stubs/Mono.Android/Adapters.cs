@@ -41,16 +41,6 @@ namespace Android.Widget
         {
             return GetView(position, convertView, parent);
         }
-
-        /// <summary>Lists fetch their rows anew at every layout pass, so there is nothing to tell them.</summary>
-        public void NotifyDataSetChanged()
-        {
-        }
-    }
-
-    public abstract class BaseAdapter<T> : BaseAdapter
-    {
-        public abstract T this[int position] { get; }
     }
 
     /// <summary>Shows each item's text in the TextView that the given layout holds as its root.</summary>
@@ -131,16 +121,9 @@ namespace Android.Widget
 
         public Java.Lang.Object SelectedItem => GetItemAtPosition(Selected);
 
-        public long SelectedItemId => Selected < 0 ? long.MinValue : GetItemIdAtPosition(Selected);
-
         public Java.Lang.Object GetItemAtPosition(int position)
         {
             return RawAdapter == null || position < 0 ? null : RawAdapter.GetItem(position);
-        }
-
-        public long GetItemIdAtPosition(int position)
-        {
-            return RawAdapter == null || position < 0 ? long.MinValue : RawAdapter.GetItemId(position);
         }
 
         public abstract void SetSelection(int position);

@@ -51,13 +51,6 @@ namespace Android.Content
 
     public class DialogClickEventArgs : EventArgs
     {
-        public DialogClickEventArgs(int which)
-        {
-            Which = which;
-        }
-
-        /// <summary>The button (DialogButtonType as int: -1 positive, -2 negative, -3 neutral) or the list item index.</summary>
-        public int Which { get; }
     }
 
     public enum DialogButtonType
@@ -72,17 +65,12 @@ namespace Android.Content
     {
         public const string ActionSend = "android.intent.action.SEND";
         public const string ActionView = "android.intent.action.VIEW";
-        public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionMediaScannerScanFile = "android.intent.action.MEDIA_SCANNER_SCAN_FILE";
         public const string ExtraEmail = "android.intent.extra.EMAIL";
         public const string ExtraSubject = "android.intent.extra.SUBJECT";
         public const string ExtraText = "android.intent.extra.TEXT";
 
         private readonly Dictionary<string, object> extras = new Dictionary<string, object>();
-
-        public Intent()
-        {
-        }
 
         public Intent(string action)
         {
@@ -127,23 +115,9 @@ namespace Android.Content
 
         public Intent PutExtra(string name, long value) => Put(name, value);
 
-        public Intent PutExtra(string name, bool value) => Put(name, value);
-
         public Intent PutExtra(string name, string[] value) => Put(name, value);
 
         public Intent PutExtra(string name, IParcelable value) => Put(name, value);
-
-        public string GetStringExtra(string name) => Get(name) as string;
-
-        public int GetIntExtra(string name, int defaultValue) => Get(name) is int value ? value : defaultValue;
-
-        public long GetLongExtra(string name, long defaultValue) => Get(name) is long value ? value : defaultValue;
-
-        public bool GetBooleanExtra(string name, bool defaultValue) => Get(name) is bool value ? value : defaultValue;
-
-        public string[] GetStringArrayExtra(string name) => Get(name) as string[];
-
-        public Java.Lang.Object GetParcelableExtra(string name) => Get(name) as Java.Lang.Object;
 
         /// <summary>A string, number, bool or string[] extra as a Java object whose ToString gives the value's text.</summary>
         public Java.IO.ISerializable GetSerializableExtra(string name)
@@ -180,8 +154,6 @@ namespace Android.Content
 
     public interface ISharedPreferences
     {
-        bool Contains(string key);
-
         string GetString(string key, string defValue);
 
         int GetInt(string key, int defValue);
@@ -199,13 +171,9 @@ namespace Android.Content
 
         ISharedPreferencesEditor PutBoolean(string key, bool value);
 
-        ISharedPreferencesEditor Remove(string key);
-
         ISharedPreferencesEditor Clear();
 
         bool Commit();
-
-        void Apply();
     }
 
     /// <summary>
@@ -258,11 +226,6 @@ namespace Android.Content
             {
                 open.Clear();
             }
-        }
-
-        public bool Contains(string key)
-        {
-            lock (values) return values.ContainsKey(key);
         }
 
         public string GetString(string key, string defValue) => Read(key, defValue);
@@ -340,8 +303,6 @@ namespace Android.Content
 
             public ISharedPreferencesEditor PutBoolean(string key, bool value) => Put(key, value);
 
-            public ISharedPreferencesEditor Remove(string key) => Put(key, null);
-
             public ISharedPreferencesEditor Clear()
             {
                 lock (changes)
@@ -361,11 +322,6 @@ namespace Android.Content
                     clear = false;
                 }
                 return true;
-            }
-
-            public void Apply()
-            {
-                Commit();
             }
 
             private ISharedPreferencesEditor Put(string key, object value)
@@ -390,11 +346,7 @@ namespace Android.Content.PM
 
     public class PackageInfo : Java.Lang.Object
     {
-        public string PackageName { get; set; }
-
         public string VersionName { get; set; }
-
-        public int VersionCode { get; set; }
     }
 
     public class ResolveInfo : Java.Lang.Object
@@ -418,12 +370,9 @@ namespace Android.Content.PM
             {
                 throw new NameNotFoundException(packageName);
             }
-            string code = manifest.GetAttribute("versionCode", Resources.AndroidNamespace);
             return new PackageInfo
             {
-                PackageName = packageName,
                 VersionName = manifest.GetAttribute("versionName", Resources.AndroidNamespace),
-                VersionCode = code.Length == 0 ? 0 : int.Parse(code, CultureInfo.InvariantCulture),
             };
         }
 
@@ -431,11 +380,6 @@ namespace Android.Content.PM
         public IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags)
         {
             return new List<ResolveInfo>();
-        }
-
-        public ResolveInfo ResolveActivity(Intent intent, PackageInfoFlags flags)
-        {
-            return null;
         }
 
         public class NameNotFoundException : Exception
@@ -451,8 +395,6 @@ namespace Android.Net
 {
     public abstract class Uri : Java.Lang.Object, Android.Content.IParcelable
     {
-        public abstract string Scheme { get; }
-
         public static Uri Parse(string uriString)
         {
             return new StringUri(uriString);
@@ -472,20 +414,7 @@ namespace Android.Net
                 this.text = text;
             }
 
-            public override string Scheme
-            {
-                get
-                {
-                    int colon = text.IndexOf(':');
-                    return colon > 0 ? text.Substring(0, colon) : null;
-                }
-            }
-
             public override string ToString() => text;
-
-            public override bool Equals(object obj) => obj is StringUri other && other.text == text;
-
-            public override int GetHashCode() => text.GetHashCode();
         }
     }
 }

@@ -16,8 +16,6 @@ namespace Android.App
 
         public Context Context { get; }
 
-        public bool IsShowing { get; private set; }
-
         /// <summary>Whether Back closes it.</summary>
         public bool Cancelable { get; private set; } = true;
 
@@ -33,13 +31,11 @@ namespace Android.App
             {
                 throw new InvalidOperationException("Unable to add window -- token is not valid; is your activity running?");
             }
-            IsShowing = true;
             ActivityThread.DialogShown(this);
         }
 
         public void Dismiss()
         {
-            IsShowing = false;
             ActivityThread.DialogDismissed(this);
         }
 
@@ -93,7 +89,7 @@ namespace Android.App
                 throw new InvalidOperationException("The dialog has no " + which.ToString().ToLowerInvariant() + " button");
             }
             OnButton(which);
-            button.Handler?.Invoke(this, new DialogClickEventArgs((int)which));
+            button.Handler?.Invoke(this, new DialogClickEventArgs());
             Dismiss();
         }
 
@@ -104,7 +100,7 @@ namespace Android.App
             {
                 throw new InvalidOperationException("The dialog has no item " + index);
             }
-            itemsHandler?.Invoke(this, new DialogClickEventArgs(index));
+            itemsHandler?.Invoke(this, new DialogClickEventArgs());
             Dismiss();
         }
 
@@ -131,8 +127,6 @@ namespace Android.App
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetButton(DialogButtonType.Positive, text, handler));
 
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetButton(DialogButtonType.Negative, text, handler));
-
-            public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Step(d => d.SetButton(DialogButtonType.Neutral, text, handler));
 
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler) => Step(d =>
             {
@@ -168,7 +162,6 @@ namespace Android.App
     public enum ProgressDialogStyle
     {
         Spinner = 0,
-        Horizontal = 1,
     }
 
     /// <summary>While one shows, the host waits for the app's background work (see the host's "quiet"). Show(context, title, message) makes one that Back doesn't close, as on Android.</summary>
@@ -206,8 +199,6 @@ namespace Android.App
             SetButton(DialogButtonType.Negative, "Cancel", null);
         }
 
-        public event EventHandler<DateSetEventArgs> DateSet;
-
         /// <summary>The date shown (stand-in).</summary>
         public DateTime Date { get; private set; }
 
@@ -221,9 +212,7 @@ namespace Android.App
         {
             if (which == DialogButtonType.Positive)
             {
-                var args = new DateSetEventArgs(Date);
-                callBack?.Invoke(this, args);
-                DateSet?.Invoke(this, args);
+                callBack?.Invoke(this, new DateSetEventArgs(Date));
             }
         }
 
@@ -235,12 +224,6 @@ namespace Android.App
             }
 
             public DateTime Date { get; }
-
-            public int Year => Date.Year;
-
-            public int MonthOfYear => Date.Month - 1;
-
-            public int DayOfMonth => Date.Day;
         }
     }
 }

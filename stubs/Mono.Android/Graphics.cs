@@ -8,18 +8,9 @@ namespace Android.Graphics
 {
     public struct Color
     {
-        public Color(int argb)
-        {
-            ToArgb = argb;
-        }
+        public static Color Black => new Color();
 
-        public int ToArgb { get; }
-
-        public static Color Black => new Color(unchecked((int)0xff000000));
-
-        public static Color White => new Color(unchecked((int)0xffffffff));
-
-        public static Color Transparent => new Color(0);
+        public static Color White => new Color();
     }
 
     /// <summary>Pixels in a System.Drawing bitmap; SourceName tells where they came from, even after Dispose.</summary>
@@ -30,22 +21,11 @@ namespace Android.Graphics
         internal Bitmap(System.Drawing.Bitmap image, string sourceName)
         {
             this.image = image;
-            Width = image.Width;
-            Height = image.Height;
             SourceName = sourceName;
         }
 
         /// <summary>A drawable's name, a file's name, or "bitmap WxH" (stand-in).</summary>
         public string SourceName { get; }
-
-        public int Width { get; }
-
-        public int Height { get; }
-
-        public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter)
-        {
-            return new Bitmap(new System.Drawing.Bitmap(src.Pixels, dstWidth, dstHeight), src.SourceName);
-        }
 
         public bool Compress(CompressFormat format, int quality, Stream stream)
         {
@@ -64,7 +44,6 @@ namespace Android.Graphics
         public sealed class CompressFormat : Java.Lang.Object
         {
             public static readonly CompressFormat Png = new CompressFormat(ImageFormat.Png);
-            public static readonly CompressFormat Jpeg = new CompressFormat(ImageFormat.Jpeg);
 
             private CompressFormat(ImageFormat format)
             {
@@ -78,22 +57,12 @@ namespace Android.Graphics
     /// <summary>Decodes images; what can't be decoded gives null, as on Android.</summary>
     public static class BitmapFactory
     {
-        public static Bitmap DecodeResource(Resources res, int id)
-        {
-            return DecodeResource(res, id, null);
-        }
-
         /// <summary>The drawable's file Resources/drawable/NAME.* (a missing file is a loud error).</summary>
         public static Bitmap DecodeResource(Resources res, int id, Options opts)
         {
             string name = res.NameOf("drawable", id);
             string path = res.FindFile("drawable", name);
             return Decode(File.ReadAllBytes(path), name, opts);
-        }
-
-        public static Bitmap DecodeFile(string pathName)
-        {
-            return DecodeFile(pathName, null);
         }
 
         public static Bitmap DecodeFile(string pathName, Options opts)

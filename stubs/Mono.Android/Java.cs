@@ -64,16 +64,6 @@ namespace Java.Lang
                 default: return Value.ToString();
             }
         }
-
-        public override bool Equals(object obj)
-        {
-            return obj is Boxed other && Equals(Value, other.Value);
-        }
-
-        public override int GetHashCode()
-        {
-            return Value.GetHashCode();
-        }
     }
 }
 
@@ -113,11 +103,6 @@ namespace Java.IO
             }
             System.IO.Directory.CreateDirectory(Path);
             return true;
-        }
-
-        public override string ToString()
-        {
-            return Path;
         }
     }
 }

@@ -1,7 +1,6 @@
 // Stand-in for Android.Runtime, Android.Util and the platform's own resource ids (host stand-in, see README.md).
 using System;
 using System.Collections.Generic;
-using System.Xml;
 using Android.App;
 
 namespace Android
@@ -82,22 +81,9 @@ namespace Android.Util
     /// <summary>The attributes of a layout element, handed to a view's (Context, IAttributeSet) constructor.</summary>
     public interface IAttributeSet
     {
-        string GetAttributeValue(string namespaceUri, string name);
     }
 
     internal sealed class XmlAttributeSet : Java.Lang.Object, IAttributeSet
     {
-        private readonly XmlElement element;
-
-        internal XmlAttributeSet(XmlElement element)
-        {
-            this.element = element;
-        }
-
-        public string GetAttributeValue(string namespaceUri, string name)
-        {
-            var attribute = element.GetAttributeNode(name, namespaceUri ?? "");
-            return attribute?.Value;
-        }
     }
 }

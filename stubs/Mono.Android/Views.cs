@@ -185,19 +185,11 @@ namespace Android.Views
 
         public class LayoutParams : Java.Lang.Object
         {
-            public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
             {
-                Width = width;
-                Height = height;
             }
-
-            public int Width { get; set; }
-
-            public int Height { get; set; }
         }
 
         public class MarginLayoutParams : LayoutParams
@@ -209,10 +201,6 @@ namespace Android.Views
             public int LeftMargin { get; set; }
 
             public int TopMargin { get; set; }
-
-            public int RightMargin { get; set; }
-
-            public int BottomMargin { get; set; }
         }
     }
 
@@ -277,11 +265,6 @@ namespace Android.Views
             return new LayoutInflater(context);
         }
 
-        public View Inflate(int resource, ViewGroup root)
-        {
-            return Inflate(resource, root, root != null);
-        }
-
         public View Inflate(int resource, ViewGroup root, bool attachToRoot)
         {
             View view;
@@ -341,7 +324,7 @@ namespace Android.Views
                 var withAttributes = type.GetConstructor(new[] { typeof(Context), typeof(IAttributeSet) });
                 if (withAttributes != null)
                 {
-                    return (View)withAttributes.Invoke(new object[] { Context, new XmlAttributeSet(element) });
+                    return (View)withAttributes.Invoke(new object[] { Context, new XmlAttributeSet() });
                 }
                 var plain = type.GetConstructor(new[] { typeof(Context) });
                 if (plain != null)

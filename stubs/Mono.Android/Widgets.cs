@@ -1,5 +1,4 @@
 // Stand-in for Android's layouts, text views, buttons, images and toasts (host stand-in, see README.md).
-using System;
 using Android.App;
 using Android.Content;
 using Android.Graphics;
@@ -10,10 +9,6 @@ namespace Android.Widget
 {
     public class LinearLayout : ViewGroup
     {
-        public LinearLayout(Context context) : base(context)
-        {
-        }
-
         public LinearLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -21,10 +16,6 @@ namespace Android.Widget
 
     public class RelativeLayout : ViewGroup
     {
-        public RelativeLayout(Context context) : base(context)
-        {
-        }
-
         public RelativeLayout(Context context, IAttributeSet attrs) : base(context, attrs)
         {
         }
@@ -42,29 +33,11 @@ namespace Android.Widget
         public FrameLayout(Context context) : base(context)
         {
         }
-
-        public FrameLayout(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
     }
 
     public class ScrollView : FrameLayout
     {
         public ScrollView(Context context) : base(context)
-        {
-        }
-    }
-
-    public class TableLayout : LinearLayout
-    {
-        public TableLayout(Context context) : base(context)
-        {
-        }
-    }
-
-    public class TableRow : LinearLayout
-    {
-        public TableRow(Context context) : base(context)
         {
         }
     }
@@ -98,11 +71,8 @@ namespace Android.Widget
 
         public float TextSize { get; set; } = 14f;
 
-        public Color CurrentTextColor { get; private set; } = Color.Black;
-
         public void SetTextColor(Color color)
         {
-            CurrentTextColor = color;
         }
     }
 
@@ -127,26 +97,11 @@ namespace Android.Widget
     /// <summary>A tap toggles Checked, then raises Click.</summary>
     public abstract class CompoundButton : Button
     {
-        private bool isChecked;
-
         protected CompoundButton(Context context) : base(context)
         {
         }
 
-        public event EventHandler<CheckedChangeEventArgs> CheckedChange;
-
-        public bool Checked
-        {
-            get => isChecked;
-            set
-            {
-                if (isChecked != value)
-                {
-                    isChecked = value;
-                    CheckedChange?.Invoke(this, new CheckedChangeEventArgs(value));
-                }
-            }
-        }
+        public bool Checked { get; set; }
 
         public virtual void Toggle()
         {
@@ -157,36 +112,6 @@ namespace Android.Widget
         {
             Toggle();
             return base.PerformClick();
-        }
-
-        public class CheckedChangeEventArgs : EventArgs
-        {
-            public CheckedChangeEventArgs(bool isChecked)
-            {
-                IsChecked = isChecked;
-            }
-
-            public bool IsChecked { get; }
-        }
-    }
-
-    public class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context)
-        {
-        }
-    }
-
-    public class RadioButton : CompoundButton
-    {
-        public RadioButton(Context context) : base(context)
-        {
-        }
-
-        /// <summary>A radio button is only ever checked by a tap.</summary>
-        public override void Toggle()
-        {
-            Checked = true;
         }
     }
 
