@@ -50,6 +50,21 @@ namespace BrileDex.Android.Tests
             return new AppRun(output, log);
         }
 
+        /// <summary>Sets a team's subscription level through the server's test-only operation.</summary>
+        public void SetSubscriptionLevel(int teamID, string level)
+        {
+            const string ns = "http://www.coach-service.example/webserv/";
+            using (var client = new WebClient())
+            {
+                client.Headers["Content-Type"] = "text/xml; charset=utf-8";
+                client.Headers["SOAPAction"] = "\"" + ns + "TestSetSubscriptionLevel\"";
+                client.UploadString(ServerUrl + "/webserv/talnevan-wsv-auth.asmx",
+                    "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
+                    $"<TestSetSubscriptionLevel xmlns=\"{ns}\"><teamID>{teamID}</teamID><level>{level}</level></TestSetSubscriptionLevel>" +
+                    "</soap:Body></soap:Envelope>");
+            }
+        }
+
         public void Dispose() => Exec("sh", $"\"{Root}/stubs/server/server.sh\" stop \"{_serverDir}\"", null, null);
 
         static (int, string) Exec(string file, string args, string server, string input)

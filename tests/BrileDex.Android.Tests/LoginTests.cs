@@ -95,5 +95,23 @@ namespace BrileDex.Android.Tests
             Assert.Contains("settings_version_textview Button \"1.0\"", run.Screens[4]);
             Assert.Contains("== LockerActivity", run.Screens[5]);
         }
+   
+        [Fact]
+        public void OnlyAGoldSubscriptionShowsTheStatsTile()
+        {
+            var bronze = _app.Start(AppFixture.NewDir(), LogIn("manager", "Passw0rd!"));
+            _app.SetSubscriptionLevel(1, "Gold");
+            try
+            {
+                var gold = _app.Start(AppFixture.NewDir(), LogIn("manager", "Passw0rd!"));
+                Assert.Contains("ImageButton [ManagerStats]", gold.Last);
+            }
+            finally
+            {
+                _app.SetSubscriptionLevel(1, "Bronze");
+            }
+            Assert.Contains("== LockerActivity", bronze.Last);
+            Assert.DoesNotContain("Stats]", bronze.Last);
+        }
     }
 }
