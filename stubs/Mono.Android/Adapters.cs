@@ -216,12 +216,14 @@ namespace Android.Widget
     }
 
     /// <summary>
-    /// Setting an adapter selects its first item without raising ItemSelected. SetSelection (by the
-    /// code or the user) selects at once and raises ItemSelected from the main-thread queue.
+    /// As on Android, ItemSelected is raised from the main-thread queue whenever the selected item
+    /// differs from the one last reported: once after an adapter is set (for its first item, or the
+    /// one SetSelection chose meanwhile), and after SetSelection (by the code or the user) of another item.
     /// </summary>
     public abstract class AbsSpinner : AdapterView<ISpinnerAdapter>
     {
         private bool selectionPosted;
+        private int reported = -1;
 
         protected AbsSpinner(Context context) : base(context)
         {
@@ -233,7 +235,8 @@ namespace Android.Widget
             set
             {
                 RawAdapter = value;
-                Selected = value != null && value.Count > 0 ? 0 : -1;
+                reported = -1;
+                SetSelection(value != null && value.Count > 0 ? 0 : -1);
                 RemoveAllViews();
             }
         }
@@ -247,8 +250,9 @@ namespace Android.Widget
                 ActivityThread.Post(() =>
                 {
                     selectionPosted = false;
-                    if (Selected >= 0 && Selected < Count)
+                    if (Selected >= 0 && Selected < Count && Selected != reported)
                     {
+                        reported = Selected;
                         RaiseItemSelected(Selected);
                     }
                 });

@@ -16,7 +16,7 @@ namespace BrileDex.Server
     /// </summary>
     [WebService(Name = "talnevan_wsv_auth", Namespace = "http://www.coach-service.example/webserv/")]
     [WebServiceBinding(Name = "talnevan_wsv_authSoap", Namespace = "http://www.coach-service.example/webserv/")]
-    public class TalnevanWsvAuth : WebService
+    public partial class TalnevanWsvAuth : WebService
     {
         const string Com = "http://www.briledex.com/webserv/", Ex = "http://www.briledex.example/webserv/",
             Pp = "http://www.practiceplanner.example/webserv/";
@@ -27,13 +27,13 @@ namespace BrileDex.Server
         static readonly string[] Roles = { null, "Coach", "AssistantCoach", "Manager", "Player", "TeamFan", "Parent" };
 
         /// <summary>The logged-in user's own row of a role table (on the active team).</summary>
-        static DataSet Mine(string table, string userName, string passWord)
+        internal static DataSet Mine(string table, string userName, string passWord)
         {
             lock (Store.Gate) return Store.Copy(table, Store.Own(Store.Login(userName, passWord), table).Take(1));
         }
 
         /// <summary>Check the credentials, then the rows of a table where column = value.</summary>
-        static DataSet Select(string table, string column, object value, string userName, string passWord)
+        internal static DataSet Select(string table, string column, object value, string userName, string passWord)
         {
             lock (Store.Gate)
             {
@@ -43,7 +43,7 @@ namespace BrileDex.Server
         }
 
         /// <summary>Check the credentials, then one field of a team ("" for an unknown team).</summary>
-        static string TeamField(int teamID, string field, string userName, string passWord)
+        internal static string TeamField(int teamID, string field, string userName, string passWord)
         {
             lock (Store.Gate)
             {
@@ -130,6 +130,37 @@ namespace BrileDex.Server
                 var level = row == null ? SubscriptionLevel.Bronze : (SubscriptionLevel)Enum.Parse(typeof(SubscriptionLevel), (string)row["Level"]);
                 return new Subscriptions { Level = level };
             }
+        }
+
+        [WebMethod, SoapDocumentMethod(Com + "SelectAllPlayersForTeamForLists", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet SelectAllPlayersForTeamForLists(int teamID, string userName, string passWord, string verifyHash) => Select("Player", "TeamID", teamID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "SelectAllCoachesForTeamForLists", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet SelectAllCoachesForTeamForLists(int teamID, string userName, string passWord, string verifyHash) => Select("Coach", "TeamID", teamID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "SelectAllAssistantCoachesForTeamForLists", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet SelectAllAssistantCoachesForTeamForLists(int teamID, string userName, string passWord, string verifyHash) => Select("AssistantCoach", "TeamID", teamID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "SelectAllManagersForTeamForLists", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet SelectAllManagersForTeamForLists(int teamID, string userName, string passWord, string verifyHash) => Select("Manager", "TeamID", teamID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "SelectAllParentsForTeamForLists", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet SelectAllParentsForTeamForLists(int teamID, string userName, string passWord, string verifyHash) => Select("Parent", "TeamID", teamID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "TeamEventLocationSelectAllForTeam", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet TeamEventLocationSelectAllForTeam(int teamID, string userName, string passWord, string verifyHash) => Select("TeamEventLocation", "TeamID", teamID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Pp + "TeamOpponentSelectAll", RequestNamespace = Pp, ResponseNamespace = Pp, Use = L, ParameterStyle = W)]
+        public DataSet TeamOpponentSelectAll(int teamID, string userName, string passWord, string verifyHash) => Select("TeamOpponent", "TeamID", teamID, userName, passWord);
+
+        /// <summary>
+        /// TEST ONLY, never called by the app: every row of one table, so that a test can see what the server holds.
+        /// SOAP action http://www.coach-service.example/webserv/TestSelectTable.
+        /// </summary>
+        [WebMethod]
+        public DataSet TestSelectTable(string table)
+        {
+            lock (Store.Gate) return Store.Copy(table, Store.Db.Tables[table].Select());
         }
 
         /// <summary>

@@ -72,6 +72,25 @@ namespace BrileDex.Server
             return ds;
         }
 
+        /// <summary>The next free value of a table's int key column.</summary>
+        public static int NextID(string table, string column)
+        {
+            return Db.Tables[table].Select().Select(r => (int)r[column]).DefaultIfEmpty(0).Max() + 1;
+        }
+
+        /// <summary>Records one message to each address in the outbox (nothing is e-mailed); false when there is nobody to send to.</summary>
+        public static bool Send(int teamID, string senderName, string replyEmail, string subject, string message, IEnumerable<string> toEmails)
+        {
+            var outbox = Db.Tables["Outbox"];
+            int sent = 0;
+            foreach (var to in toEmails.Where(e => !string.IsNullOrEmpty(e)))
+            {
+                outbox.Rows.Add(NextID("Outbox", "MessageID"), teamID, senderName, replyEmail, subject, message, to);
+                sent++;
+            }
+            return sent > 0;
+        }
+
         public static DataRow Row(string table, string column, object value)
         {
             return Db.Tables[table].Select().FirstOrDefault(r => r[column].Equals(value));

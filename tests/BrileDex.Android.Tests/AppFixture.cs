@@ -1,9 +1,11 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Xml.Linq;
 using Xunit;
 
 namespace BrileDex.Android.Tests
@@ -43,24 +45,47 @@ namespace BrileDex.Android.Tests
         /// </summary>
         public AppRun Start(string dataDir, params string[] commands) => StartWith(ServerUrl, dataDir, commands);
 
-        public AppRun StartWith(string server, string dataDir, params string[] commands)
+        public AppRun StartWith(string server, string dataDir, params string[] commands) => Run(server, $"--data \"{dataDir}\"", commands);
+
+        /// <summary>
+        /// Starts one activity by name, as Android's activity manager does: activityArgs is
+        /// "Name [--es KEY TEXT | --ei KEY INT | --el KEY LONG ...]", handed to the host's --start.
+        /// </summary>
+        public AppRun StartActivity(string dataDir, string activityArgs, params string[] commands) =>
+            Run(ServerUrl, $"--data \"{dataDir}\" --start {activityArgs}", commands);
+
+        AppRun Run(string server, string hostArgs, string[] commands)
         {
             var host = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AndroidHost.exe");
-            var (_, output, log) = Exec("mono", $"\"{host}\" --data \"{dataDir}\"", server, string.Join("\n", commands) + "\n", true);
+            var (_, output, log) = Exec("mono", $"\"{host}\" {hostArgs}", server, string.Join("\n", commands) + "\n", true);
             return new AppRun(output, log);
         }
 
         /// <summary>Sets a team's subscription level through the server's test-only operation.</summary>
-        public void SetSubscriptionLevel(int teamID, string level)
+        public void SetSubscriptionLevel(int teamID, string level) =>
+            Soap("TestSetSubscriptionLevel", $"<teamID>{teamID}</teamID><level>{level}</level>");
+
+        /// <summary>Every row the server holds in one table, through its test-only operation.</summary>
+        public DataTable ServerTable(string table)
+        {
+            var result = XDocument.Parse(Soap("TestSelectTable", $"<table>{table}</table>"))
+                .Descendants().First(e => e.Name.LocalName == "TestSelectTableResult");
+            var ds = new DataSet();
+            ds.ReadXmlSchema(result.Elements().First(e => e.Name.LocalName == "schema").CreateReader());
+            ds.ReadXml(result.Elements().First(e => e.Name.LocalName == "diffgram").CreateReader(), XmlReadMode.DiffGram);
+            return ds.Tables[0];
+        }
+
+        string Soap(string operation, string parameters)
         {
             const string ns = "http://www.coach-service.example/webserv/";
             using (var client = new WebClient())
             {
                 client.Headers["Content-Type"] = "text/xml; charset=utf-8";
-                client.Headers["SOAPAction"] = "\"" + ns + "TestSetSubscriptionLevel\"";
-                client.UploadString(ServerUrl + "/webserv/talnevan-wsv-auth.asmx",
+                client.Headers["SOAPAction"] = "\"" + ns + operation + "\"";
+                return client.UploadString(ServerUrl + "/webserv/talnevan-wsv-auth.asmx",
                     "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" +
-                    $"<TestSetSubscriptionLevel xmlns=\"{ns}\"><teamID>{teamID}</teamID><level>{level}</level></TestSetSubscriptionLevel>" +
+                    $"<{operation} xmlns=\"{ns}\">{parameters}</{operation}>" +
                     "</soap:Body></soap:Envelope>");
             }
         }
