@@ -264,7 +264,7 @@ namespace BrileDex.Android
 			}
 			else if (Settings._CurrentUserRole == "Parent") 
 			{
-				teamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
+				teamID = Settings._CurrentlyLoggedInParent.TeamID;
 			}
 
 			// This is a network call made from OnCreate, so it blocks the UI thread until it
