@@ -1,12 +1,15 @@
 using System.Collections.Generic;
+using System.Linq;
 using Android.App;
+using Android.Provider;
 using Android.Views;
 using Android.Widget;
 
 namespace BrileDex.Android
 {
 	/// <summary>
-	/// Lists contacts by display name, one text row each. The list starts empty.
+	/// Lists the device's contacts that have a phone number by display name, one text row each,
+	/// with the first number of each, read from the contacts provider when it is built.
 	/// </summary>
 	class ContactsAdapter : BaseAdapter
 	{
@@ -16,6 +19,32 @@ namespace BrileDex.Android
 		public ContactsAdapter(Activity activity)
 		{
 			_activity = activity;
+			FillContacts();
+		}
+
+		void FillContacts()
+		{
+			string[] projection = {
+				ContactsContract.CommonDataKinds.Phone.InterfaceConsts.ContactId,
+				ContactsContract.CommonDataKinds.Phone.InterfaceConsts.DisplayName,
+				ContactsContract.CommonDataKinds.Phone.InterfaceConsts.PhotoId,
+				ContactsContract.CommonDataKinds.Phone.Number
+			};
+			using (var cursor = _activity.ContentResolver.Query(ContactsContract.CommonDataKinds.Phone.ContentUri, projection, null, null, null))
+			{
+				while (cursor.MoveToNext())
+				{
+					long id = cursor.GetLong(0);
+					if (_contactList.Any(c => c.Id == id))
+						continue;
+					_contactList.Add(new Contact {
+						Id = id,
+						DisplayName = cursor.GetString(1),
+						PhotoId = cursor.GetString(2),
+						Number = cursor.GetString(3)
+					});
+				}
+			}
 		}
 
 		public override int Count

@@ -19,6 +19,8 @@ namespace Android.Content
 
         public abstract string PackageName { get; }
 
+        public abstract ContentResolver ContentResolver { get; }
+
         public abstract void SendBroadcast(Intent intent);
 
         public abstract void StartActivity(Intent intent);
@@ -32,6 +34,8 @@ namespace Android.Content
         public override PackageManager PackageManager => new PackageManager(Resources);
 
         public override string PackageName => Resources.ReadManifest().GetAttribute("package");
+
+        public override ContentResolver ContentResolver => new ContentResolver();
 
         /// <summary>No receiver of the app listens: the broadcast is only recorded (ActivityThread.SentIntents).</summary>
         public override void SendBroadcast(Intent intent)
