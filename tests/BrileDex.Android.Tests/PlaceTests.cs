@@ -121,6 +121,22 @@ namespace BrileDex.Android.Tests
             Assert.DoesNotContain("locationsDetailDeleteButton", run.Last);
         }
 
+        [Theory]
+        [InlineData("manager", true, true)]
+        [InlineData("assistantcoach", false, true)]
+        [InlineData("parent", false, false)]
+        [InlineData("teamfan", false, false)]
+        public void OnlyCoachesAndManagersAddLocationsAndOnlyStaffEditThem(string user, bool adds, bool edits)
+        {
+            var run = _app.Start(AppFixture.NewDir(), LogIn(user).Concat(new[] { "tap 2", "tap settings_locations_button", "item locationslist 0" }).ToArray());
+
+            Assert.Equal(adds, run.Screens[5].Contains("button_add_location Button"));
+            Assert.Contains("locationsDetailLocationNameEdit EditText \"Riverside Arena\"", run.Last);
+            Assert.Equal(edits, !run.Last.Contains("\"Riverside Arena\" (disabled)"));
+            Assert.Equal(edits, run.Last.Contains("locationsDetailSaveButton"));
+            Assert.Equal(edits, run.Last.Contains("locationsDetailDeleteButton"));
+        }
+
         /// <summary>The only way to the add-game screen is the schedule's add button.</summary>
         [Fact(Skip = "needs the schedule area's SelectAllEventsForTeam: without it the schedule screen, the only way to AddGameActivity, stops")]
         public void AddGameSpinnersOfferWhatTheListsHold()
