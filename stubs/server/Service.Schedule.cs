@@ -1,0 +1,188 @@
+// Part of the server replacement (stubs/server): the schedule operations (events, their series, attendance, event notices), on the data in Store.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Web.Services;
+using System.Web.Services.Protocols;
+using System.Xml.Serialization;
+
+namespace BrileDex.Server
+{
+    // Mirrors of the client's types (same XmlType namespace, names and members), so the XML matches.
+    [XmlType(Namespace = "http://www.briledex.example/webserv/")]
+    public class SchedulerEvent
+    {
+        public int id;
+        public string text;
+        public DateTime start_date;
+        public DateTime end_date;
+        public int Duration;
+        public string EventType;
+        public string Location;
+        public string Address;
+        public string Notes;
+        public string FavoriteText;
+        public DateTime DateCreated;
+        public int Status;
+        public int Type;
+        public int SeasonID;
+        public int SportID;
+        public int TeamID;
+        public int TeamOpponentID;
+        public int TeamEventLocationID;
+        [XmlElement(IsNullable = true)]
+        public int? RecurringEventID;
+        public int RecurringEventSeq;
+        public SchedulerRecurringEventType RecurringTypeDetached;
+    }
+
+    [XmlType(Namespace = "http://www.briledex.example/webserv/")]
+    public enum SchedulerRecurringEventType { None, Daily, Weekly, Monthly, Yearly }
+
+    public partial class TalnevanWsvAuth
+    {
+        const string Tc = "http://www.teamcoach.example/webserv/";
+
+        /// <summary>The attendance answers by their code: 1 Yes, 2 No, 3 Maybe.</summary>
+        static readonly string[] Answers = { "", "Yes", "No", "Maybe" };
+
+        /// <summary>Role tables by the attendance role code: Coach 0, Player 1, Manager 2, AssistantCoach 3.</summary>
+        static readonly string[] AttendanceRoles = { "Coach", "Player", "Manager", "AssistantCoach" };
+
+        /// <summary>The events of a team, earliest first.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "SelectAllEventsForTeam", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet SelectAllEventsForTeam(int teamID, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                return Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["TeamID"].Equals(teamID)).OrderBy(r => (DateTime)r["start_date"]));
+            }
+        }
+
+        /// <summary>One event, with the names of its location and opponent ("" for none).</summary>
+        [WebMethod, SoapDocumentMethod(Com + "GetSingleEventForMobile", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet GetSingleEventForMobile(int iD, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var ds = Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["id"].Equals(iD)));
+                var t = ds.Tables[0];
+                t.Columns.Add("LocationName").ColumnMapping = MappingType.Element;
+                t.Columns.Add("OpponentName").ColumnMapping = MappingType.Element;
+                foreach (DataRow r in t.Rows)
+                {
+                    r["LocationName"] = Store.Row("TeamEventLocation", "TeamEventLocationID", r["TeamEventLocationID"])?["LocationName"] ?? "";
+                    r["OpponentName"] = Store.Row("TeamOpponent", "TeamOpponentID", r["TeamOpponentID"])?["OpponentName"] ?? "";
+                }
+                return ds;
+            }
+        }
+
+        /// <summary>The team's events of this type on that day, other than event id.</summary>
+        [WebMethod, SoapDocumentMethod(Tc + "GetEventForTeamyByTypeAndDate", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
+        public DataSet GetEventForTeamyByTypeAndDate(int id, string EventType, int teamID, int year, int month, int day, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var date = new DateTime(year, month, day);
+                return Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["TeamID"].Equals(teamID) && !r["id"].Equals(id)
+                    && (string)r["EventType"] == EventType && ((DateTime)r["start_date"]).Date == date));
+            }
+        }
+
+        /// <summary>
+        /// Adds (action 1), edits or deletes (schedDelete) an event, or its whole series (applyToFullSeries).
+        /// A new Daily, Weekly, Monthly or Yearly event gets one occurrence a period from its start while
+        /// before endSeries, all sharing RecurringEventID (the first one's id) with their sequence numbers.
+        /// A series edit moves every occurrence by the edited one's shift and gives them its other fields.
+        /// Answers the event's id, or 0 when there is no such event.
+        /// </summary>
+        [WebMethod, SoapDocumentMethod(Com + "ProcessRequest", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public int ProcessRequest(SchedulerEvent ev, int action, SchedulerRecurringEventType recurringEventType, string teamName, string guid, string startSeries, string endSeries,
+            bool schedDelete, bool schedDeleteRecurringSingle, string formNewLocation, string formNewOpponent, bool areWeModifyingSingleSeriesEvent, bool applyToFullSeries,
+            string timeZoneDisplayName, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var events = Store.Db.Tables["Events"];
+                if (action == 1 && !schedDelete)
+                {
+                    var end = recurringEventType == SchedulerRecurringEventType.None ? ev.start_date : DateTime.Parse(endSeries);
+                    int first = Store.NextID("Events", "id"), seq = 0;
+                    for (var start = ev.start_date; seq == 0 || start < end; start = NextOccurrence(ev.start_date, recurringEventType, ++seq))
+                    {
+                        var row = events.NewRow();
+                        row["id"] = first + seq;
+                        row["TeamID"] = ev.TeamID;
+                        row["RecurringEventID"] = recurringEventType == SchedulerRecurringEventType.None ? 0 : first;
+                        row["RecurringEventSeq"] = seq;
+                        row["RecurringTypeDetached"] = 0;
+                        row["EventRecurringType"] = (int)recurringEventType;
+                        if (recurringEventType != SchedulerRecurringEventType.None) row["EndSeries"] = end.Date.AddDays(-1);
+                        row["ReadOnly"] = false;
+                        row["ReadOnlyLightbox"] = 0;
+                        row["DateCreated"] = DateTime.Now;
+                        SetEventFields(row, ev, start);
+                        events.Rows.Add(row);
+                    }
+                    return first;
+                }
+                var edited = Store.Row("Events", "id", ev.id);
+                if (edited == null) return 0;
+                int series = (int)edited["RecurringEventID"];
+                var rows = applyToFullSeries && series > 0 ? events.Select().Where(r => r["RecurringEventID"].Equals(series)).ToList() : new List<DataRow> { edited };
+                var shift = ev.start_date - (DateTime)edited["start_date"];
+                foreach (var row in rows)
+                {
+                    if (schedDelete)
+                    {
+                        foreach (var answer in Store.Db.Tables["Attendance"].Select().Where(a => a["EventID"].Equals(row["id"]))) Store.Db.Tables["Attendance"].Rows.Remove(answer);
+                        events.Rows.Remove(row);
+                    }
+                    else
+                    {
+                        SetEventFields(row, ev, (DateTime)row["start_date"] + shift);
+                    }
+                }
+                return ev.id;
+            }
+        }
+
+        /// <summary>The n-th occurrence of a series that starts at first.</summary>
+        static DateTime NextOccurrence(DateTime first, SchedulerRecurringEventType type, int n)
+        {
+            switch (type)
+            {
+                case SchedulerRecurringEventType.Daily: return first.AddDays(n);
+                case SchedulerRecurringEventType.Weekly: return first.AddDays(7 * n);
+                case SchedulerRecurringEventType.Monthly: return first.AddMonths(n);
+                default: return first.AddYears(n);
+            }
+        }
+
+        /// <summary>The fields an add or an edit sets; Location is the chosen location's name.</summary>
+        static void SetEventFields(DataRow row, SchedulerEvent ev, DateTime start)
+        {
+            row["start_date"] = start;
+            row["end_date"] = start.AddMinutes(ev.Duration);
+            row["Duration"] = ev.Duration;
+            row["text"] = ev.text ?? "";
+            row["EventType"] = ev.EventType ?? "";
+            row["Location"] = Store.Row("TeamEventLocation", "TeamEventLocationID", ev.TeamEventLocationID)?["LocationName"] ?? ev.Location ?? "";
+            row["Address"] = ev.Address ?? "";
+            row["Notes"] = ev.Notes ?? "";
+            row["FavoriteText"] = ev.FavoriteText ?? "";
+            row["TeamEventLocationID"] = ev.TeamEventLocationID;
+            row["TeamOpponentID"] = ev.TeamOpponentID;
+            row["SeasonID"] = ev.SeasonID;
+            row["SportID"] = ev.SportID;
+            row["Status"] = ev.Status;
+            row["Type"] = ev.Type;
+        }
+    }
+}
