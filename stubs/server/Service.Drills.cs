@@ -56,5 +56,41 @@ namespace BrileDex.Server
 
         [WebMethod, SoapDocumentMethod(Com + "GetAllPracticeDrillsAsDs", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
         public DataSet GetAllPracticeDrillsAsDs(int practiceListingID, string userName, string passWord, string verifyHash) => Select("PracticeDrills", "PracticeListingID", practiceListingID, userName, passWord);
+
+        /// <summary>Copies the pre-built plan's drills onto the practice (or each practice of its series) that ProcessRequest just added, and names it; answers its id, or 0.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "SavePreBuiltPracticeToTeamPractice", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public int SavePreBuiltPracticeToTeamPractice(int teamID, int preBuiltPracticePkid, int currentPracticePkid, DateTime wantedStartDate, string text, string location, int locationID, string notes,
+            string timeZoneDisplayName, string userName, string passWord, string verifyHash) =>
+            SavePlan(teamID, "PreBuiltPractice", "text", "PreBuiltPracticeDrills", "PreBuiltPracticeID", preBuiltPracticePkid, currentPracticePkid, text, userName, passWord);
+
+        /// <summary>As SavePreBuiltPracticeToTeamPractice, from a practice of the coach's library.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "SaveFavoriteToTeamPractice", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public int SaveFavoriteToTeamPractice(int teamID, int favoritePracticePkid, int currentPracticePkid, DateTime wantedStartDate, string text, string location, int locationID, string notes,
+            string timeZoneDisplayName, string userName, string passWord, string verifyHash) =>
+            SavePlan(teamID, "PracticeLibrary", "Title", "PracticeDrills", "PracticeListingID", favoritePracticePkid, currentPracticePkid, text, userName, passWord);
+
+        /// <summary>The plan's drills (rows of steps where planColumn = planID) become PracticeDrills rows of the event; an empty text gives it the plan's title.</summary>
+        static int SavePlan(int teamID, string plan, string titleColumn, string steps, string planColumn, int planID, int eventID, string text, string userName, string passWord)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var ev = Store.Row("Events", "id", eventID);
+                var planRow = Store.Row(plan, "id", planID);
+                if (ev == null || planRow == null || !ev["TeamID"].Equals(teamID)) return 0;
+                var drills = Store.Db.Tables[steps].Select().Where(r => r[planColumn].Equals(planID)).OrderBy(r => (int)r["BlockIndex"]).ToList();
+                foreach (var practice in Store.Db.Tables["Events"].Select().Where(r => r == ev || r["RecurringEventID"].Equals(eventID)))
+                {
+                    practice["text"] = string.IsNullOrEmpty(text) ? planRow[titleColumn] : text;
+                    foreach (var step in drills)
+                    {
+                        var drill = Store.Row("Drills", "DrillID", step["DrillID"]);
+                        Store.Db.Tables["PracticeDrills"].Rows.Add(Store.NextID("PracticeDrills", "PracticeDrillsID"), practice["id"], drill["DrillID"], drill["Title"],
+                            drill["Duration"], step["BlockIndex"], 0, 0, 0);
+                    }
+                }
+                return eventID;
+            }
+        }
     }
 }
