@@ -1,0 +1,146 @@
+using System;
+using System.Data;
+using System.Linq;
+using Xunit;
+
+namespace BrileDex.Android.Tests
+{
+    /// <summary>The drill library, and practices scheduled from a pre-built plan or a favourite.</summary>
+    [Collection("app")]
+    public class DrillTests
+    {
+        readonly AppFixture _app;
+
+        public DrillTests(AppFixture app)
+        {
+            _app = app;
+        }
+
+        /// <summary>Logs in from the launcher; the Locker's drills icon is view 7, its add-practice icon view 9, its schedule icon view 10.</summary>
+        static string[] LogIn(string user, params string[] then) =>
+            new[] { "type username " + user, "type password Passw0rd!", "tap login" }.Concat(then).ToArray();
+
+        static string[] Schedule(int year, int month, int day, string time, string name, string save) => new[]
+        {
+            "tap EventDetailPickDate", $"date {year} {month} {day}", "select " + time, "type " + name, "tap " + save, "tap cancelButton", "tap 10",
+        };
+
+        /// <summary>The scheduled practice's drills: opens the schedule in a second start (the stored login), finds the row of that day and taps its View Drills.</summary>
+        string ScheduledDrills(string data, string lastScreen, DateTime start)
+        {
+            var rows = lastScreen.Split('\n').Where(l => l.Trim().StartsWith("row ")).ToList();
+            int row = rows.FindIndex(l => l.Contains(start.ToString("ddd, MMMM dd") + " at 16:00"));
+            Assert.True(row >= 0, lastScreen);
+            return _app.Start(data, "tap 10", "item eventList " + row, "tap eventDetailViewDrills").Last;
+        }
+
+        /// <summary>The server's Events row of that name, and the drill ids the server holds for it, in block order.</summary>
+        (DataRow, int[]) SavedPractice(string name)
+        {
+            var ev = _app.ServerTable("Events").Select().Single(r => (string)r["text"] == name);
+            var drills = _app.ServerTable("PracticeDrills").Select().Where(r => r["PracticeListingID"].Equals(ev["id"]))
+                .OrderBy(r => (int)r["BlockIndex"]).Select(r => (int)r["DrillID"]).ToArray();
+            return (ev, drills);
+        }
+
+        [Fact]
+        public void ACoachBrowsesACategoryToADrillAndItsTeachingPointsDescriptionAndVideo()
+        {
+            var run = _app.Start(AppFixture.NewDir(), LogIn("coach", "tap 7", "item drill_categories_list_view 0", "item drills_list_view 0",
+                "tap drillDetailViewKTP", "back", "tap drillDetailViewDescription", "back", "tap drillDetailViewVideo"));
+
+            Assert.Contains("row 0: Skating", run.Screens[4]);
+            Assert.Contains("row 2: Shooting", run.Screens[4]);
+            Assert.Contains("drills_list_view ListView 1 rows", run.Screens[5]);
+            Assert.Contains("row 0: Figure Eights", run.Screens[5]);
+            Assert.Contains("drillDetailTitleText2 TextView \"Figure Eights\"", run.Screens[6]);
+            Assert.Contains("drillDetailDurationText2 TextView \"10\"", run.Screens[6]);
+            Assert.Contains("drillDetailImage ImageView [bitmap 31x20]", run.Screens[6]);
+            Assert.Contains("\"Knees bent; push with the full blade; head up through the turns.\"", run.Screens[7]);
+            Assert.Contains("\"Skaters loop the two end-zone circles in a figure eight, forwards then backwards.\"", run.Screens[9]);
+            Assert.Contains("webView1 WebView http://fast.wistia.net/embed/iframe/skatefig8/", run.Last);
+        }
+
+        [Fact]
+        public void ACoachSchedulesAPreBuiltPracticeWithThePlansDrills()
+        {
+            var data = AppFixture.NewDir();
+            string name = "Passing " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var run = _app.Start(data, LogIn("coach", new[] { "tap 9", "tap newPracticeBtn", "item PreBuiltPracticeListView 1" }
+                .Concat(Schedule(2031, 3, 17, "EventTimesSpinner 40", "AddEventDetailNameEditText " + name, "saveEventDetailButton")).ToArray()));
+
+            Assert.Contains("PreBuiltPracticeListView ListView 5 rows", run.Screens[5]);
+            Assert.Contains("row 1: Passing Practice | 60", run.Screens[5]);
+            Assert.Contains("toast: Saved!", run.Screens[11]);
+            Assert.Contains("== CoachSendEventEmailActivity", run.Screens[11]);
+            var (ev, drills) = SavedPractice(name);
+            Assert.Equal("Practice", ev["EventType"]);
+            Assert.Equal(new[] { 4, 5, 6 }, drills);
+            var list = ScheduledDrills(data, run.Last, new DateTime(2031, 3, 17));
+            Assert.Contains("row 0: [bluedrillimage] | Give and Go", list);
+            Assert.Contains("row 2: [bluedrillimage] | Breakout Passes", list);
+        }
+
+        [Fact]
+        public void ACoachSchedulesAFavouritePracticeWithItsDrills()
+        {
+            var data = AppFixture.NewDir();
+            string name = "Favourite " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var run = _app.Start(data, LogIn("coach", new[] { "tap 9", "tap existingPracticeBtn", "item FavoritePracticeListView 0" }
+                .Concat(Schedule(2031, 3, 18, "EventTimeSpinner 40", "EventDetailName " + name, "EventDetailSaveButton")).ToArray()));
+
+            Assert.Contains("row 0: Carl's Tuesday Skate", run.Screens[5]);
+            Assert.Contains("toast: Saved!", run.Screens[11]);
+            var (_, drills) = SavedPractice(name);
+            Assert.Equal(new[] { 2, 3 }, drills);
+            var list = ScheduledDrills(data, run.Last, new DateTime(2031, 3, 18));
+            Assert.Contains("row 0: [bluedrillimage] | Crossover Circles", list);
+            Assert.Contains("row 1: [bluedrillimage] | Stop and Start", list);
+        }
+
+        [Fact]
+        public void AnEmptyLibraryShowsTheEmptyLibraryDialog()
+        {
+            var run = _app.Start(AppFixture.NewDir(), LogIn("assistantcoach", "tap 9", "tap existingPracticeBtn", "dialog negative"));
+
+            Assert.Contains("dialog: \"Empty Library\" \"No Favorites were found in your library\"", run.Screens[5]);
+            Assert.Contains("== LockerActivity", run.Last);
+        }
+
+        [Fact]
+        public void TheFavouritePracticeScreenAsksForADateAndALocationAndSavesNothing()
+        {
+            // drillcoach's team has no location, so none is chosen.
+            var run = _app.Start(AppFixture.NewDir(), LogIn("drillcoach", "tap 9", "tap existingPracticeBtn", "item FavoritePracticeListView 0",
+                "type EventDateTextView", "tap EventDetailSaveButton"));
+
+            Assert.Contains("row 0: Dana's Shooting Night", run.Screens[5]);
+            Assert.Contains("toast: Please enter a date", run.Last);
+            Assert.Contains("toast: Please enter a location", run.Last);
+            Assert.Contains("== FavoritesPracticeAddActivity", run.Last);
+            Assert.DoesNotContain(_app.ServerTable("Events").Select(), r => r["TeamID"].Equals(3));
+        }
+
+        /// <summary>As coded: Gold lists every drill of a category at the team's age level and Silver only the first; both list every pre-built plan.</summary>
+        [Theory]
+        [InlineData("Silver", 1, 6)]
+        [InlineData("Gold", 3, 6)]
+        public void PaidLevelsListMoreDrillsAndPlans(string level, int drills, int plans)
+        {
+            _app.SetSubscriptionLevel(3, level);
+            try
+            {
+                var run = _app.Start(AppFixture.NewDir(), LogIn("drillcoach", "tap 7", "item drill_categories_list_view 0", "back", "back",
+                    "tap 9", "tap newPracticeBtn"));
+
+                Assert.Contains($"drills_list_view ListView {drills} rows", run.Screens[5]);
+                Assert.DoesNotContain("Power Edges", run.Screens[5]);
+                Assert.Contains($"PreBuiltPracticeListView ListView {plans} rows", run.Last);
+            }
+            finally
+            {
+                _app.SetSubscriptionLevel(3, "Bronze");
+            }
+        }
+    }
+}
