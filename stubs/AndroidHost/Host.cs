@@ -25,7 +25,7 @@ namespace AndroidHost
 
     /// <summary>
     /// Runs the app as Android's host would. After each command it runs the main-thread queue
-    /// until the app is quiet: nothing queued, no ProgressDialog showing, and nothing posted,
+    /// until the app is quiet: nothing queued, no ProgressDialog in front, and nothing posted,
     /// run, shown or dismissed for SettleTime; it gives up after Timeout (TimedOut is then true).
     /// The app is the assembly beside this one that has an activity marked MainLauncher = true.
     /// </summary>
@@ -188,7 +188,7 @@ namespace AndroidHost
                     ActivityThread.RunPending();
                     var seen = ActivityThread.LastChange;
                     var now = DateTime.UtcNow;
-                    bool busy = ActivityThread.PendingCount > 0 || ActivityThread.Dialogs.Any(d => d is ProgressDialog);
+                    bool busy = ActivityThread.PendingCount > 0 || ActivityThread.Dialogs.LastOrDefault() is ProgressDialog;
                     var quietFor = now - seen;
                     if (!busy && quietFor >= SettleTime)
                     {

@@ -42,13 +42,13 @@ namespace BrileDex.Server
 
     public partial class TalnevanWsvAuth
     {
-        const string Tc = "http://www.teamcoach.example/webserv/";
+        const string EvTc = "http://www.teamcoach.example/webserv/";
 
         /// <summary>The attendance answers by their code: 1 Yes, 2 No, 3 Maybe.</summary>
-        static readonly string[] Answers = { "", "Yes", "No", "Maybe" };
+        static readonly string[] EventAnswerNames = { "", "Yes", "No", "Maybe" };
 
         /// <summary>Role tables by the attendance role code: Coach 0, Player 1, Manager 2, AssistantCoach 3.</summary>
-        static readonly string[] AttendanceRoles = { "Coach", "Player", "Manager", "AssistantCoach" };
+        static readonly string[] EventAttendanceRoles = { "Coach", "Player", "Manager", "AssistantCoach" };
 
         /// <summary>The events of a team, earliest first.</summary>
         [WebMethod, SoapDocumentMethod(Com + "SelectAllEventsForTeam", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
@@ -82,7 +82,7 @@ namespace BrileDex.Server
         }
 
         /// <summary>The team's events of this type on that day, other than event id.</summary>
-        [WebMethod, SoapDocumentMethod(Tc + "GetEventForTeamyByTypeAndDate", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(EvTc + "GetEventForTeamyByTypeAndDate", RequestNamespace = EvTc, ResponseNamespace = EvTc, Use = L, ParameterStyle = W)]
         public DataSet GetEventForTeamyByTypeAndDate(int id, string EventType, int teamID, int year, int month, int day, string userName, string passWord, string verifyHash)
         {
             lock (Store.Gate)
@@ -114,7 +114,7 @@ namespace BrileDex.Server
                 {
                     var end = recurringEventType == SchedulerRecurringEventType.None ? ev.start_date : DateTime.Parse(endSeries);
                     int first = Store.NextID("Events", "id"), seq = 0;
-                    for (var start = ev.start_date; seq == 0 || start < end; start = NextOccurrence(ev.start_date, recurringEventType, ++seq))
+                    for (var start = ev.start_date; seq == 0 || start < end; start = EventNextOccurrence(ev.start_date, recurringEventType, ++seq))
                     {
                         var row = events.NewRow();
                         row["id"] = first + seq;
@@ -153,8 +153,115 @@ namespace BrileDex.Server
             }
         }
 
+        /// <summary>Records the notice of an added or changed event to every member of the team.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "SendEventNotificationEmailV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public bool SendEventNotificationEmailV2(string replyEmail, string replyRole, string replyName, bool isUpdate, string subject, string message, string eventType, string fromName,
+            string teamName, int teamID, string dateSent, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                return Store.Send(teamID, fromName, replyEmail, subject, message, EventTeamAddresses(teamID));
+            }
+        }
+
+        /// <summary>Records the notice of a new practice (an event id) to every member of the team.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "SetupPracticeEmailV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public bool SetupPracticeEmailV2(string replyEmail, string replyRole, string replyName, int practiceListingID, string timeZoneDisplayName, string coachName, string teamName, int teamID,
+            string userName, string passWord, string verifyHash) =>
+            EventPracticeNotice("A practice from ", "You have a practice added to the calendar: ", replyEmail, practiceListingID, coachName, teamID, userName, passWord);
+
+        /// <summary>Records the notice of a changed practice (an event id) to every member of the team.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "SetupPracticeEmailUpdateV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public bool SetupPracticeEmailUpdateV2(string replyEmail, string replyRole, string replyName, int practiceListingID, string timeZoneDisplayName, string coachName, string teamName, int teamID,
+            string userName, string passWord, string verifyHash) =>
+            EventPracticeNotice("A practice update from ", "UPDATE: Your practice is now: ", replyEmail, practiceListingID, coachName, teamID, userName, passWord);
+
+        static bool EventPracticeNotice(string subject, string message, string replyEmail, int eventID, string coachName, int teamID, string userName, string passWord)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var ev = Store.Row("Events", "id", eventID);
+                if (ev == null) return false;
+                return Store.Send(teamID, coachName, replyEmail, subject + coachName,
+                    message + ev["Duration"] + " min on " + ev["start_date"] + " at " + ev["Location"] + ". " + ev["Notes"], EventTeamAddresses(teamID));
+            }
+        }
+
+        /// <summary>The addresses of every member of a team, of all six roles.</summary>
+        static IEnumerable<string> EventTeamAddresses(int teamID)
+        {
+            foreach (var role in new[] { "Coach", "AssistantCoach", "Manager", "Player", "TeamFan", "Parent" })
+                foreach (var r in Store.Db.Tables[role].Select().Where(m => m["TeamID"].Equals(teamID)))
+                    yield return r[role == "Parent" ? "Email" : "Email1"].ToString();
+        }
+
+        /// <summary>The user's answer for an event: 0 none, 1 Yes, 2 No, 3 Maybe.</summary>
+        [WebMethod, SoapDocumentMethod(Com + "AttendanceGetStatusV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public int AttendanceGetStatusV2(int type, int eventID, int userID, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var answer = EventAnswer(type, eventID, userID);
+                return answer == null ? 0 : (int)answer["Attending"];
+            }
+        }
+
+        /// <summary>Records the user's answer for an event; false when there is no such event.</summary>
+        [WebMethod, SoapDocumentMethod(Ex + "AttendanceSetStatus", RequestNamespace = Ex, ResponseNamespace = Ex, Use = L, ParameterStyle = SoapParameterStyle.Bare)]
+        public bool AttendanceSetStatus(int type, int attending, int eventID, int teamID, int userID, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                if (Store.Row("Events", "id", eventID) == null) return false;
+                var answer = EventAnswer(type, eventID, userID);
+                if (answer == null) Store.Db.Tables["Attendance"].Rows.Add(eventID, teamID, type, userID, attending);
+                else answer["Attending"] = attending;
+                return true;
+            }
+        }
+
+        static DataRow EventAnswer(int type, int eventID, int userID) =>
+            Store.Db.Tables["Attendance"].Select().FirstOrDefault(a => a["Type"].Equals(type) && a["EventID"].Equals(eventID) && a["UserID"].Equals(userID));
+
+        [WebMethod, SoapDocumentMethod(Com + "EventGetCoachAttendanceV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet EventGetCoachAttendanceV2(int eventID, string userName, string passWord, string verifyHash) => EventAnswers(0, eventID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "EventGetPlayerAttendanceV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet EventGetPlayerAttendanceV2(int eventID, string userName, string passWord, string verifyHash) => EventAnswers(1, eventID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "EventGetManagerAttendanceV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet EventGetManagerAttendanceV2(int eventID, string userName, string passWord, string verifyHash) => EventAnswers(2, eventID, userName, passWord);
+
+        [WebMethod, SoapDocumentMethod(Com + "EventGetAssistantCoachAttendanceV2", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
+        public DataSet EventGetAssistantCoachAttendanceV2(int eventID, string userName, string passWord, string verifyHash) => EventAnswers(3, eventID, userName, passWord);
+
+        /// <summary>The answers of one role for an event: Attend (Yes, No, Maybe) and the member's FullName.</summary>
+        static DataSet EventAnswers(int type, int eventID, string userName, string passWord)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var role = EventAttendanceRoles[type];
+                var t = new DataTable("Attendance");
+                t.Columns.Add("Attend");
+                t.Columns.Add("FullName");
+                foreach (var a in Store.Db.Tables["Attendance"].Select().Where(a => a["Type"].Equals(type) && a["EventID"].Equals(eventID)))
+                {
+                    var member = Store.Row(role, role + "ID", a["UserID"]);
+                    t.Rows.Add(EventAnswerNames[(int)a["Attending"]], member == null ? "" : member["FirstName"] + " " + member["LastName"]);
+                }
+                var ds = new DataSet("NewDataSet");
+                ds.Tables.Add(t);
+                return ds;
+            }
+        }
+
         /// <summary>The n-th occurrence of a series that starts at first.</summary>
-        static DateTime NextOccurrence(DateTime first, SchedulerRecurringEventType type, int n)
+        static DateTime EventNextOccurrence(DateTime first, SchedulerRecurringEventType type, int n)
         {
             switch (type)
             {
