@@ -98,7 +98,7 @@ namespace BrileDex.Server
         /// Adds (action 1), edits or deletes (schedDelete) an event, or its whole series (applyToFullSeries).
         /// A new Daily, Weekly, Monthly or Yearly event gets one occurrence a period from its start while
         /// before endSeries, all sharing RecurringEventID (the first one's id) with their sequence numbers.
-        /// A series edit moves every occurrence by the edited one's shift and gives them its other fields.
+        /// A series edit moves every occurrence by as many days as the edited one moved, and gives them its time and other fields.
         /// Answers the event's id, or 0 when there is no such event.
         /// </summary>
         [WebMethod, SoapDocumentMethod(Com + "ProcessRequest", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
@@ -136,7 +136,7 @@ namespace BrileDex.Server
                 if (edited == null) return 0;
                 int series = (int)edited["RecurringEventID"];
                 var rows = applyToFullSeries && series > 0 ? events.Select().Where(r => r["RecurringEventID"].Equals(series)).ToList() : new List<DataRow> { edited };
-                var shift = ev.start_date - (DateTime)edited["start_date"];
+                var shift = ev.start_date.Date - ((DateTime)edited["start_date"]).Date;
                 foreach (var row in rows)
                 {
                     if (schedDelete)
@@ -146,7 +146,7 @@ namespace BrileDex.Server
                     }
                     else
                     {
-                        SetEventFields(row, ev, (DateTime)row["start_date"] + shift);
+                        SetEventFields(row, ev, ((DateTime)row["start_date"]).Date + shift + ev.start_date.TimeOfDay);
                     }
                 }
                 return ev.id;
