@@ -45,13 +45,12 @@ namespace BrileDex.Android
 			base.OnCreate(bundle);
 			SetContentView(Resource.Layout.CoachDetailView);
 
-			// The photo button and _imageView are bound only when some app handles image capture.
-			// Without one, _imageView stays null and the SetImageBitmap calls below throw.
+			// The photo button is bound only when some app handles image capture.
+			_imageView = FindViewById<ImageView>(Resource.Id.imageView1);
 			if(IsThereAnAppToTakePictures())
 			{
 				CreateDirectoryForPictures();
 				Button button = FindViewById<Button>(Resource.Id.myButton);
-				_imageView = FindViewById<ImageView>(Resource.Id.imageView1);
 				button.Click += TakeAPicture;
 			}
 			firstNameTextEdit = FindViewById<EditText>(Resource.Id.firstName);

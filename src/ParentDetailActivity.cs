@@ -200,9 +200,9 @@ namespace BrileDex.Android
             Settings._CurrentlyLoggedInParent.FirstName = firstNameTextEdit.Text;
             Settings._CurrentlyLoggedInParent.LastName = lastNameTextEdit.Text;
             Settings._CurrentlyLoggedInParent.Email = emailTextEdit.Text;
+            success = Settings.WebService.UpdateParentMobileVersion(teamId, firstNameTextEdit.Text, lastNameTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, parentId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 
             progress.Dismiss();
-            // The success flag starts false and nothing in this method sets it.
             if (success == true)
             {
                 Toast.MakeText(this, "Saved!", ToastLength.Short).Show();

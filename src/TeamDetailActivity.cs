@@ -52,17 +52,16 @@ namespace BrileDex.Android
 
 			SetContentView (Resource.Layout.TeamDetailScreen);
 
-			// Image views are only looked up when a camera app exists. Without one they stay null,
-			// and the SetImageBitmap calls further down fail.
+			// The photo buttons are only wired when a camera app exists.
+			_logoImageView = FindViewById<ImageView> (Resource.Id.logoImage);
+			_photoImageView = FindViewById<ImageView> (Resource.Id.team_picture_imageView);
 			if(IsThereAnAppToTakePictures())			
 			{
 				CreateDirectoryForPictures();
 				var buttonLogo = FindViewById<Button>(Resource.Id.logo_button);
-				_logoImageView = FindViewById<ImageView> (Resource.Id.logoImage);
 				buttonLogo.Click += TakeAPictureLogo;
 
 				var buttonPhoto = FindViewById<Button>(Resource.Id.teamphoto_button);
-				_photoImageView = FindViewById<ImageView> (Resource.Id.team_picture_imageView);
 				buttonPhoto.Click += TakeAPicturePhoto;
 
 			}

@@ -54,13 +54,12 @@ namespace BrileDex.Android
 
 
             // Photo support is wired up only when some app can handle the image capture intent.
-            // Otherwise _imageView stays null, and line 619 dereferences it.
+            _imageView = FindViewById<ImageView>(Resource.Id.imgFanProfilePhoto);
             if (IsThereAnAppToTakePictures())
             {
                 CreateDirectoryForPictures();
 
                 Button button = FindViewById<Button>(Resource.Id.btnChangeFanProfilePhoto);
-                _imageView = FindViewById<ImageView>(Resource.Id.imgFanProfilePhoto);
                 button.Click += TakeAPicture;
             }
 
@@ -207,9 +206,9 @@ namespace BrileDex.Android
             Settings._CurrentlyLoggedInTeamFan.FirstName = firstNameTextEdit.Text;
             Settings._CurrentlyLoggedInTeamFan.LastName = lastNameTextEdit.Text;
             Settings._CurrentlyLoggedInTeamFan.Email = emailTextEdit.Text;
+            success = Settings.WebService.UpdateTeamFanMobileVersion(teamId, firstNameTextEdit.Text, lastNameTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, teamFanId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 
             progress.Dismiss();
-            // The success flag starts false and nothing in this method sets it.
             if (success == true)
             {
                 Toast.MakeText(this, "Saved!", ToastLength.Short).Show();
