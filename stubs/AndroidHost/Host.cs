@@ -80,13 +80,16 @@ namespace AndroidHost
             return views;
         });
 
-        /// <summary>Starts the activity marked MainLauncher = true, or the declared activity of that (short or full) class name, with these extras (string, int or long); returns the screen.</summary>
+        /// <summary>
+        /// Starts the activity marked MainLauncher = true, or the declared activity of that (short or full) class name, with these extras (string, int or long); returns the screen.
+        /// A named activity is started as `am start -n` does in the app's running process: the launcher has started the app first (and set its state from a stored login).
+        /// </summary>
         public string Start(string activityName = null, IDictionary<string, object> extras = null)
         {
             var declared = LoadableTypes(App).Where(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>() != null).ToList();
+            var launcher = declared.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>().MainLauncher);
             var type = activityName == null
-                ? declared.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>().MainLauncher)
-                    ?? throw new HostCommandException("No activity of " + App.GetName().Name + " is marked MainLauncher = true")
+                ? launcher ?? throw new HostCommandException("No activity of " + App.GetName().Name + " is marked MainLauncher = true")
                 : declared.FirstOrDefault(t => t.Name == activityName || t.FullName == activityName)
                     ?? throw new HostCommandException("No activity " + activityName + " is declared ([Activity]) in " + App.GetName().Name);
             var intent = new Intent(null, type);
@@ -102,6 +105,11 @@ namespace AndroidHost
             }
             return OnMainThread(() =>
             {
+                if (launcher != null && type != launcher)
+                {
+                    ActivityThread.StartActivity(new Intent(null, launcher));
+                    RunUntilQuiet();
+                }
                 ActivityThread.StartActivity(intent);
                 RunUntilQuiet();
                 return Screen();
