@@ -84,9 +84,10 @@ namespace AndroidHost
         public string Start(string activityName = null, IDictionary<string, object> extras = null)
         {
             var declared = LoadableTypes(App).Where(t => typeof(Activity).IsAssignableFrom(t) && t.GetCustomAttribute<ActivityAttribute>() != null).ToList();
+            var launcher = declared.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>().MainLauncher)
+                ?? throw new HostCommandException("No activity of " + App.GetName().Name + " is marked MainLauncher = true");
             var type = activityName == null
-                ? declared.FirstOrDefault(t => t.GetCustomAttribute<ActivityAttribute>().MainLauncher)
-                    ?? throw new HostCommandException("No activity of " + App.GetName().Name + " is marked MainLauncher = true")
+                ? launcher
                 : declared.FirstOrDefault(t => t.Name == activityName || t.FullName == activityName)
                     ?? throw new HostCommandException("No activity " + activityName + " is declared ([Activity]) in " + App.GetName().Name);
             var intent = new Intent(null, type);
@@ -102,6 +103,13 @@ namespace AndroidHost
             }
             return OnMainThread(() =>
             {
+                // A named activity starts in the running app, as am start does on a device: the
+                // launcher (and the stored login it reads) has run first in this process.
+                if (type != launcher)
+                {
+                    ActivityThread.StartActivity(new Intent(null, launcher));
+                    RunUntilQuiet();
+                }
                 ActivityThread.StartActivity(intent);
                 RunUntilQuiet();
                 return Screen();
