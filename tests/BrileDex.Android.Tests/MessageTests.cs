@@ -102,7 +102,7 @@ namespace BrileDex.Android.Tests
             var message = Unique("Great hustle");
             AppRun gold, empty;
             _app.SetSubscriptionLevel(1, "Gold");
-            _app.SetSubscriptionLevel(2, "Gold");
+            _app.SetSubscriptionLevel(70, "Gold");
             try
             {
                 gold = _app.Start(AppFixture.NewDir(), LogIn("coach").Concat(new[] { "tap 14", "tap coachFeedbackSaveButton",
@@ -113,7 +113,7 @@ namespace BrileDex.Android.Tests
             finally
             {
                 _app.SetSubscriptionLevel(1, "Bronze");
-                _app.SetSubscriptionLevel(2, "Bronze");
+                _app.SetSubscriptionLevel(70, "Bronze");
             }
 
             Assert.DoesNotContain("Stats]", bronze.Last);

@@ -84,7 +84,7 @@ namespace BrileDex.Android.Tests
         {
             var run = _app.Start(AppFixture.NewDir(), ToRoster("coach2").Concat(new[] { "tap allButton", "dialog negative" }).ToArray());
 
-            Assert.Contains("Button \"Lakeside Lions\"", run.Screens[3]);
+            Assert.Contains("Button \"Eastside Eagles\"", run.Screens[3]);
             Assert.Contains("== RosterPlayersActivity", run.Screens[5]);
             Assert.Contains("dialog: \"Empty Roster\" \"No players have been added yet\"", run.Screens[5]);
             Assert.Contains("== RosterTypeActivity", run.Last);
