@@ -346,9 +346,7 @@ namespace BrileDex.Android
 				// that way.
 				if (attendinStatus == 0)
 				{
-					// Uses the shared CurrentPracticeListingID here, while the read above uses
-					// _id.
-					Settings.WebService.AttendanceSetStatus(role, 2, Settings.CurrentPracticeListingID, myTeamID, currentUserId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					Settings.WebService.AttendanceSetStatus(role, 2, _id, myTeamID, currentUserId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 					eventAttendingButtonRO.State = ThreeChoice.ThreeChoiceButtonState.Right;
 					_attending = 2;
 				}

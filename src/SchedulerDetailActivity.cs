@@ -1527,10 +1527,10 @@ namespace BrileDex.Android
                 int attendanceResult = Settings.WebService.AttendanceGetStatusV2(role, _ID, PersonID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 
                 // A status of 0 means this person is not listed. "No" (2) is written to the server
-                // straight away, using Settings.CurrentPracticeListingID rather than _ID.
+                // straight away.
                 if (attendanceResult == 0) // not listed; set to No
                 {
-                    bool ich = Settings.WebService.AttendanceSetStatus(role, 2, Settings.CurrentPracticeListingID, teamID, PersonID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    bool ich = Settings.WebService.AttendanceSetStatus(role, 2, _ID, teamID, PersonID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
                     eventAttendingButton.State = ThreeChoice.ThreeChoiceButtonState.Right;
                     _attending = 2;
                 }
