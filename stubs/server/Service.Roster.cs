@@ -1,4 +1,4 @@
-// Part of the server replacement (stubs/server): the roster operations (a player's card, a parent's children).
+// Part of the server replacement (stubs/server): the roster operations (a parent's children).
 using System.Data;
 using System.Linq;
 using System.Web.Services;
@@ -8,9 +8,6 @@ namespace BrileDex.Server
 {
     public partial class TalnevanWsvAuth
     {
-        [WebMethod, SoapDocumentMethod(Com + "SelectPlayerDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectPlayerDetails(int playerID, string userName, string passWord, string verifyHash) => Select("Player", "PlayerID", playerID, userName, passWord);
-
         /// <summary>A parent has one Parent row a child: the players of every row of that parent's user.</summary>
         [WebMethod, SoapDocumentMethod(Com + "GetParentsChildrenForMobile", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
         public DataSet GetParentsChildrenForMobile(int parentID, string userName, string passWord, string verifyHash)

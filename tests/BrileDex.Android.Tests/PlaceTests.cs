@@ -138,7 +138,7 @@ namespace BrileDex.Android.Tests
         }
 
         /// <summary>The only way to the add-game screen is the schedule's add button.</summary>
-        [Fact(Skip = "needs the schedule area's SelectAllEventsForTeam: without it the schedule screen, the only way to AddGameActivity, stops")]
+        [Fact]
         public void AddGameSpinnersOfferWhatTheListsHold()
         {
             var run = _app.Start(AppFixture.NewDir(), LogIn("coach").Concat(new[]

@@ -69,7 +69,7 @@ namespace BrileDex.Android.Tests
 
             Assert.Contains("== " + activity, run.Screens[0]);
             Assert.Contains(textView + " TextView \"Web test text: play fair.\"", run.Screens[0]);
-            Assert.Contains("== no activity: the app has closed", run.Last);
+            Assert.Contains("== LoginActivity", run.Last); // closed: the launcher beneath shows again
         }
 
         [Fact]
