@@ -8,8 +8,6 @@ namespace BrileDex.Server
 {
     public partial class TalnevanWsvAuth
     {
-        const string InviteNs = "http://www.teamcoach.example/webserv/";
-
         /// <summary>Records one invitation by the logged-in user (PlayerID only for a parent); the new InvitationID.</summary>
         static int Invite(string role, string fName, string lName, string email, int teamID, string teamName, string fromName, object playerID, string userName, string passWord)
         {
@@ -22,24 +20,24 @@ namespace BrileDex.Server
             }
         }
 
-        [WebMethod, SoapDocumentMethod(InviteNs + "InviteNewPlayer", RequestNamespace = InviteNs, ResponseNamespace = InviteNs, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "InviteNewPlayer", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public int InviteNewPlayer(string fName, string lName, string email, int teamID, string teamName, string fromName, string userName, string passWord, string verifyHash) =>
             Invite("Player", fName, lName, email, teamID, teamName, fromName, DBNull.Value, userName, passWord);
 
-        [WebMethod, SoapDocumentMethod(InviteNs + "InviteNewManager", RequestNamespace = InviteNs, ResponseNamespace = InviteNs, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "InviteNewManager", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public int InviteNewManager(string fName, string lName, string email, int teamID, string teamName, string fromName, string userName, string passWord, string verifyHash) =>
             Invite("Manager", fName, lName, email, teamID, teamName, fromName, DBNull.Value, userName, passWord);
 
-        [WebMethod, SoapDocumentMethod(InviteNs + "InviteNewAssistantCoach", RequestNamespace = InviteNs, ResponseNamespace = InviteNs, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "InviteNewAssistantCoach", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public int InviteNewAssistantCoach(string fName, string lName, string email, int teamID, string teamName, string fromName, string userName, string passWord, string verifyHash) =>
             Invite("AssistantCoach", fName, lName, email, teamID, teamName, fromName, DBNull.Value, userName, passWord);
 
-        [WebMethod, SoapDocumentMethod(InviteNs + "InviteNewTeamFan", RequestNamespace = InviteNs, ResponseNamespace = InviteNs, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "InviteNewTeamFan", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public int InviteNewTeamFan(string fName, string lName, string email, int teamID, string teamName, string fromName, string userName, string passWord, string verifyHash) =>
             Invite("TeamFan", fName, lName, email, teamID, teamName, fromName, DBNull.Value, userName, passWord);
 
         /// <summary>0 (not sent) when the player is not on that team.</summary>
-        [WebMethod, SoapDocumentMethod(InviteNs + "InviteNewParent", RequestNamespace = InviteNs, ResponseNamespace = InviteNs, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "InviteNewParent", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public int InviteNewParent(string fName, string lName, string email, int teamID, string teamName, string fromName, int playerID, string userName, string passWord, string verifyHash)
         {
             lock (Store.Gate)

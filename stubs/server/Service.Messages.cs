@@ -1,4 +1,5 @@
 // Part of the server replacement (stubs/server): the message, feedback and trophy operations; each message goes to the outbox.
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Web.Services;
@@ -8,10 +9,12 @@ namespace BrileDex.Server
 {
     public partial class TalnevanWsvAuth
     {
-        const string TeamPortal = "http://www.teamportal.example/webserv/";
-
         /// <summary>A member's address: Email1, or Email on a Parent row.</summary>
         static string EmailOf(DataRow row) => (row.Table.Columns.Contains("Email1") ? row["Email1"] : row["Email"]).ToString();
+
+        /// <summary>The addresses of every member of a team, of all six roles, once each.</summary>
+        static IEnumerable<string> TeamAddresses(int teamID) =>
+            Roles.Skip(1).SelectMany(t => Store.Db.Tables[t].Select()).Where(r => r["TeamID"].Equals(teamID)).Select(EmailOf).Distinct();
 
         /// <summary>Checks the credentials, then records the message once to each address of these members of a role table (sender: fromName, or replyName when the app sends none).</summary>
         static bool SendTo(string table, int[] userIds, string replyEmail, string replyName, string subject, string message, string fromName, string userName, string passWord)
@@ -53,8 +56,7 @@ namespace BrileDex.Server
             lock (Store.Gate)
             {
                 Store.Login(userName, passWord);
-                var members = Roles.Skip(1).SelectMany(t => Store.Db.Tables[t].Select()).Where(r => r["TeamID"].Equals(teamID));
-                return Store.Send(teamID, coachName, replyEmail, subject, message, members.Select(EmailOf).Distinct());
+                return Store.Send(teamID, coachName, replyEmail, subject, message, TeamAddresses(teamID));
             }
         }
 
@@ -69,7 +71,7 @@ namespace BrileDex.Server
         }
 
         /// <summary>coachID is the sender's own ID in the table of the sender's role; the reply address is the sender's.</summary>
-        [WebMethod, SoapDocumentMethod(TeamPortal + "CoachSendFeedbackAndTrophy", RequestNamespace = TeamPortal, ResponseNamespace = TeamPortal, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tp + "CoachSendFeedbackAndTrophy", RequestNamespace = Tp, ResponseNamespace = Tp, Use = L, ParameterStyle = W)]
         public bool CoachSendFeedbackAndTrophy(int playerID, int coachID, int trophyID, string messageToPlayer, string coachName, string teamName, string userName, string passWord, string verifyHash)
         {
             lock (Store.Gate)

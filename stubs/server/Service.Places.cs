@@ -72,18 +72,5 @@ namespace BrileDex.Server
         /// <summary>The deleted id, or 0 when there is no such opponent.</summary>
         [WebMethod, SoapDocumentMethod(Com + "TeamOpponentDelete", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
         public int TeamOpponentDelete(int teamOpponentID, string userName, string passWord, string verifyHash) => Delete("TeamOpponent", "TeamOpponentID", teamOpponentID, userName, passWord);
-
-        /// <summary>Check the credentials, then remove the row whose key column holds id: id, or 0 when there is none.</summary>
-        static int Delete(string table, string column, int id, string userName, string passWord)
-        {
-            lock (Store.Gate)
-            {
-                Store.Login(userName, passWord);
-                var row = Store.Row(table, column, id);
-                if (row == null) return 0;
-                Store.Db.Tables[table].Rows.Remove(row);
-                return id;
-            }
-        }
     }
 }

@@ -31,7 +31,7 @@ namespace BrileDex.Server
             }
         }
 
-        [WebMethod, SoapDocumentMethod("http://www.teamcoach.example/webserv/SelectAgeLevelText", RequestNamespace = "http://www.teamcoach.example/webserv/", ResponseNamespace = "http://www.teamcoach.example/webserv/", Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "SelectAgeLevelText", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public DataSet SelectAgeLevelText(int ageLevelID, string userName, string passWord, string verifyHash) => Select("AgeLevels", "AgeLevelID", ageLevelID, userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Com + "SelectPlayerDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
@@ -54,7 +54,7 @@ namespace BrileDex.Server
             }
         }
 
-        [WebMethod, SoapDocumentMethod("http://www.teamportal.example/webserv/UpdateCoachActiveTeam", RequestNamespace = "http://www.teamportal.example/webserv/", ResponseNamespace = "http://www.teamportal.example/webserv/", Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tp + "UpdateCoachActiveTeam", RequestNamespace = Tp, ResponseNamespace = Tp, Use = L, ParameterStyle = W)]
         public int UpdateCoachActiveTeam(int teamID, int coachID, string userName, string passWord, string verifyHash) => SetActiveTeam("Coach", teamID, coachID, userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Com + "UpdatePlayerActiveTeam", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
@@ -165,7 +165,7 @@ namespace BrileDex.Server
                 r["Phone"] = phone1;
             });
 
-        [WebMethod, SoapDocumentMethod("http://www.coachapp.example/webserv/UpdateTeamFanMobileVersion", RequestNamespace = "http://www.coachapp.example/webserv/", ResponseNamespace = "http://www.coachapp.example/webserv/", Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Ca + "UpdateTeamFanMobileVersion", RequestNamespace = Ca, ResponseNamespace = Ca, Use = L, ParameterStyle = W)]
         public bool UpdateTeamFanMobileVersion(int teamID, string firstName, string lastName, string email1, string phone1, int teamFanID, string userName, string passWord, string verifyHash) =>
             UpdateProfile("TeamFan", teamFanID, userName, passWord, r =>
             {

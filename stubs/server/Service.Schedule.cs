@@ -42,8 +42,6 @@ namespace BrileDex.Server
 
     public partial class TalnevanWsvAuth
     {
-        const string EvTc = "http://www.teamcoach.example/webserv/";
-
         /// <summary>The attendance answers by their code: 1 Yes, 2 No, 3 Maybe.</summary>
         static readonly string[] EventAnswerNames = { "", "Yes", "No", "Maybe" };
 
@@ -82,7 +80,7 @@ namespace BrileDex.Server
         }
 
         /// <summary>The team's events of this type on that day, other than event id.</summary>
-        [WebMethod, SoapDocumentMethod(EvTc + "GetEventForTeamyByTypeAndDate", RequestNamespace = EvTc, ResponseNamespace = EvTc, Use = L, ParameterStyle = W)]
+        [WebMethod, SoapDocumentMethod(Tc + "GetEventForTeamyByTypeAndDate", RequestNamespace = Tc, ResponseNamespace = Tc, Use = L, ParameterStyle = W)]
         public DataSet GetEventForTeamyByTypeAndDate(int id, string EventType, int teamID, int year, int month, int day, string userName, string passWord, string verifyHash)
         {
             lock (Store.Gate)
@@ -161,7 +159,7 @@ namespace BrileDex.Server
             lock (Store.Gate)
             {
                 Store.Login(userName, passWord);
-                return Store.Send(teamID, fromName, replyEmail, subject, message, EventTeamAddresses(teamID));
+                return Store.Send(teamID, fromName, replyEmail, subject, message, TeamAddresses(teamID));
             }
         }
 
@@ -185,16 +183,8 @@ namespace BrileDex.Server
                 var ev = Store.Row("Events", "id", eventID);
                 if (ev == null) return false;
                 return Store.Send(teamID, coachName, replyEmail, subject + coachName,
-                    message + ev["Duration"] + " min on " + ev["start_date"] + " at " + ev["Location"] + ". " + ev["Notes"], EventTeamAddresses(teamID));
+                    message + ev["Duration"] + " min on " + ev["start_date"] + " at " + ev["Location"] + ". " + ev["Notes"], TeamAddresses(teamID));
             }
-        }
-
-        /// <summary>The addresses of every member of a team, of all six roles.</summary>
-        static IEnumerable<string> EventTeamAddresses(int teamID)
-        {
-            foreach (var role in new[] { "Coach", "AssistantCoach", "Manager", "Player", "TeamFan", "Parent" })
-                foreach (var r in Store.Db.Tables[role].Select().Where(m => m["TeamID"].Equals(teamID)))
-                    yield return r[role == "Parent" ? "Email" : "Email1"].ToString();
         }
 
         /// <summary>The user's answer for an event: 0 none, 1 Yes, 2 No, 3 Maybe.</summary>

@@ -51,15 +51,6 @@ namespace BrileDex.Server
         }
 
         [WebMethod, SoapDocumentMethod(Com + "DeleteTask", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public bool DeleteTask(int taskID, string userName, string passWord, string verifyHash)
-        {
-            lock (Store.Gate)
-            {
-                Store.Login(userName, passWord);
-                var row = Store.Row("Tasks", "TaskID", taskID);
-                row?.Table.Rows.Remove(row);
-                return row != null;
-            }
-        }
+        public bool DeleteTask(int taskID, string userName, string passWord, string verifyHash) => Delete("Tasks", "TaskID", taskID, userName, passWord) > 0;
     }
 }

@@ -19,7 +19,8 @@ namespace BrileDex.Server
     public partial class TalnevanWsvAuth : WebService
     {
         const string Com = "http://www.briledex.com/webserv/", Ex = "http://www.briledex.example/webserv/",
-            Pp = "http://www.practiceplanner.example/webserv/";
+            Pp = "http://www.practiceplanner.example/webserv/", Tc = "http://www.teamcoach.example/webserv/",
+            Tp = "http://www.teamportal.example/webserv/", Ca = "http://www.coachapp.example/webserv/";
         const SoapBindingUse L = SoapBindingUse.Literal;
         const SoapParameterStyle W = SoapParameterStyle.Wrapped;
 
@@ -49,6 +50,19 @@ namespace BrileDex.Server
             {
                 Store.Login(userName, passWord);
                 return Store.Row("Teams", "TeamID", teamID)?[field].ToString() ?? "";
+            }
+        }
+
+        /// <summary>Check the credentials, then remove the row whose key column holds id: id, or 0 when there is none.</summary>
+        internal static int Delete(string table, string column, int id, string userName, string passWord)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var row = Store.Row(table, column, id);
+                if (row == null) return 0;
+                Store.Db.Tables[table].Rows.Remove(row);
+                return id;
             }
         }
 
