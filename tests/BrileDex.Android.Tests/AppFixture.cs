@@ -32,6 +32,10 @@ namespace BrileDex.Android.Tests
             ServerUrl = "http://127.0.0.1:" + port;
         }
 
+        /// <summary>The login screen's commands for a seeded user (password Passw0rd!), then these.</summary>
+        public static string[] LogIn(string user, params string[] then) =>
+            new[] { "type username " + user, "type password Passw0rd!", "tap login" }.Concat(then).ToArray();
+
         public static string NewDir()
         {
             var dir = Path.Combine(Path.GetTempPath(), "briledex-test-" + Guid.NewGuid().ToString("N"));

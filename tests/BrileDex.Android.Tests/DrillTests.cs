@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -17,9 +18,6 @@ namespace BrileDex.Android.Tests
         }
 
         /// <summary>Logs in from the launcher; the Locker's drills icon is view 7, its add-practice icon view 9, its schedule icon view 10.</summary>
-        static string[] LogIn(string user, params string[] then) =>
-            new[] { "type username " + user, "type password Passw0rd!", "tap login" }.Concat(then).ToArray();
-
         static string[] Schedule(int year, int month, int day, string time, string name, string save) => new[]
         {
             "tap EventDetailPickDate", $"date {year} {month} {day}", "select " + time, "type " + name, "tap " + save, "tap cancelButton", "tap 10",

@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -13,9 +14,6 @@ namespace BrileDex.Android.Tests
         {
             _app = app;
         }
-
-        static string[] LogIn(string user, params string[] then) =>
-            new[] { "type username " + user, "type password Passw0rd!", "tap login" }.Concat(then).ToArray();
 
         static string Tag() => Guid.NewGuid().ToString("N").Substring(0, 8);
 

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -14,8 +15,6 @@ namespace BrileDex.Android.Tests
         {
             _app = app;
         }
-
-        static string[] LogIn(string user) => new[] { "type username " + user, "type password Passw0rd!", "tap login" };
 
         static string Unique(string text) => text + " " + Guid.NewGuid().ToString("N").Substring(0, 8);
 

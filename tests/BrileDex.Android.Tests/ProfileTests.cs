@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -16,8 +17,6 @@ namespace BrileDex.Android.Tests
         {
             _app = app;
         }
-
-        static string[] LogIn(string user) => new[] { "type username " + user, "type password Passw0rd!", "tap login" };
 
         /// <summary>Settings (the Locker's gear), My Teams, the team's row, Set Active, then back to the Locker.</summary>
         static string[] SetActive(int row) =>

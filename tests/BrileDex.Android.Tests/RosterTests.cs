@@ -1,5 +1,6 @@
 using System.Linq;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -15,7 +16,7 @@ namespace BrileDex.Android.Tests
 
         /// <summary>Logs in and opens the Locker's roster icon (view 11 on a coach's Locker).</summary>
         static string[] ToRoster(string user) =>
-            new[] { "type username " + user, "type password Passw0rd!", "tap login", "tap 11" };
+            LogIn(user, "tap 11");
 
         [Fact]
         public void ACoachListsThePlayersAndOpensACardWhoseEmailButtonSendsAnEmail()
@@ -65,7 +66,7 @@ namespace BrileDex.Android.Tests
         public void AParentStartedOnTheirChildrenListSeesOnlyTheirChildrenAndOpensOne()
         {
             var data = AppFixture.NewDir();
-            _app.Start(data, "type username parent2", "type password Passw0rd!", "tap login");
+            _app.Start(data, LogIn("parent2"));
 
             var run = _app.StartActivity(data, "ParentsPlayersListActivity", "item parentsplayerList 1");
 

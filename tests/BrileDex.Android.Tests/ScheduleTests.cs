@@ -27,7 +27,7 @@ namespace BrileDex.Android.Tests
         (string Data, string Schedule) LogIn(string user)
         {
             var data = AppFixture.NewDir();
-            var run = _app.Start(data, "type username " + user, "type password Passw0rd!", "tap login");
+            var run = _app.Start(data, AppFixture.LogIn(user));
             var icon = Regex.Match(run.Last, @"(\d+) - ImageButton \[SubscribeEvent\]");
             Assert.True(icon.Success, run.Last);
             return (data, "tap " + icon.Groups[1].Value);

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -20,7 +21,7 @@ namespace BrileDex.Android.Tests
         string LoggedIn(string user)
         {
             var data = AppFixture.NewDir();
-            Assert.Contains("== LockerActivity", _app.Start(data, "type username " + user, "type password Passw0rd!", "tap login").Last);
+            Assert.Contains("== LockerActivity", _app.Start(data, LogIn(user)).Last);
             return data;
         }
 

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using Xunit;
+using static BrileDex.Android.Tests.AppFixture;
 
 namespace BrileDex.Android.Tests
 {
@@ -13,9 +14,6 @@ namespace BrileDex.Android.Tests
         {
             _app = app;
         }
-
-        static string[] LogIn(string user) =>
-            new[] { "type username " + user, "type password Passw0rd!", "tap login" };
 
         [Theory]
         [InlineData("coach", "mobileCoach", 14)]
