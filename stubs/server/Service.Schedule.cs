@@ -59,6 +59,17 @@ namespace BrileDex.Server
             }
         }
 
+        /// <summary>The events of a team of one type (EventType), earliest first.</summary>
+        [WebMethod, SoapDocumentMethod(Ex + "SelectAllEventsForTeamByType", RequestNamespace = Ex, ResponseNamespace = Ex, Use = L, ParameterStyle = SoapParameterStyle.Bare)]
+        public DataSet SelectAllEventsForTeamByType(int teamID, string typeEvent, string userName, string passWord, string verifyHash)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                return Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["TeamID"].Equals(teamID) && (string)r["EventType"] == typeEvent).OrderBy(r => (DateTime)r["start_date"]));
+            }
+        }
+
         /// <summary>One event, with the names of its location and opponent ("" for none).</summary>
         [WebMethod, SoapDocumentMethod(Com + "GetSingleEventForMobile", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
         public DataSet GetSingleEventForMobile(int iD, string userName, string passWord, string verifyHash)
