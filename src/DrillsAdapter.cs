@@ -83,7 +83,7 @@ namespace BrileDex.Android
                     {
                         MaxDrills = ds2.Tables[0].Rows.Count;
                     }
-					if (Settings.Subscriptionlevel == Android.TALNEVAN_Webservice.SubscriptionLevel.Gold)
+					else if (Settings.Subscriptionlevel == Android.TALNEVAN_Webservice.SubscriptionLevel.Gold)
 					{
 						MaxDrills = ds2.Tables[0].Rows.Count;
 					}

@@ -159,6 +159,10 @@ namespace BrileDex.Android
 				"6:15 PM",
 				"6:30 PM",
 				"6:45 PM",
+				"7:00 PM",
+				"7:15 PM",
+				"7:30 PM",
+				"7:45 PM",
 				"8:00 PM",
 				"8:15 PM",
 				"8:30 PM",
@@ -443,7 +447,7 @@ namespace BrileDex.Android
 
 				// The scheduler call returns the created event id, which the favourite listing is
 				// then linked to.
-				int eventMasterIDFromEvent = Convert.ToInt32(Settings.WebService.ProcessRequest(sEvent, 1, schedulerRecurringEventType, Settings.TeamName, Settings.TeamGuid, startDate.ToString(), endDatetime.ToString(), overrideVenue, isBulkScheduler, string.Empty, string.Empty, sendNotifications, doEvent, Settings.TimeZoneDisplayName,Settings.LoggedInUserName,Settings.LoggedInFissure,Settings.VerifyHash));
+				int eventMasterIDFromEvent = Convert.ToInt32(Settings.WebService.ProcessRequest(sEvent, 1, schedulerRecurringEventType, Settings.TeamName, Settings.TeamGuid, startDate.ToString(), (schedulerRecurringEventType != TALNEVAN_Webservice.SchedulerRecurringEventType.None ? recEndDate : endDatetime).ToString(), overrideVenue, isBulkScheduler, string.Empty, string.Empty, sendNotifications, doEvent, Settings.TimeZoneDisplayName,Settings.LoggedInUserName,Settings.LoggedInFissure,Settings.VerifyHash));
 				int PracticeListingID = Settings.WebService.SaveFavoriteToTeamPractice(teamID, Settings.CurrentPracticeListingID, eventMasterIDFromEvent, startDate, eventDetailName.Text, _teamLocation, _teamLocationID, notesTextEdit.Text, Settings.TimeZoneDisplayName.ToString(),Settings.LoggedInUserName,Settings.LoggedInFissure,Settings.VerifyHash);
 				// The new listing id replaces the one from the intent so later screens use the
 				// saved listing.
