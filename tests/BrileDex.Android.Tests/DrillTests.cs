@@ -23,22 +23,21 @@ namespace BrileDex.Android.Tests
             "tap EventDetailPickDate", $"date {year} {month} {day}", "select " + time, "type " + name, "tap " + save, "tap cancelButton", "tap 10",
         };
 
-        /// <summary>The scheduled practice's drills: opens the schedule in a second start (the stored login), finds the row of that day and taps its View Drills.</summary>
+        /// <summary>The scheduled practice's drills: opens the schedule in a second start (the stored login), finds the row of that start and taps its View Drills.</summary>
         string ScheduledDrills(string data, string lastScreen, DateTime start)
         {
             var rows = lastScreen.Split('\n').Where(l => l.Trim().StartsWith("row ")).ToList();
-            int row = rows.FindIndex(l => l.Contains(start.ToString("ddd, MMMM dd") + " at 16:00"));
+            int row = rows.FindIndex(l => l.Contains(start.ToString("ddd, MMMM dd 'at' HH:mm")));
             Assert.True(row >= 0, lastScreen);
             return _app.Start(data, "tap 10", "item eventList " + row, "tap eventDetailViewDrills").Last;
         }
 
-        /// <summary>The server's Events row of that name, and the drill ids the server holds for it, in block order.</summary>
-        (DataRow, int[]) SavedPractice(string name)
+        /// <summary>The server's Events rows of that name, earliest first, each with the drill ids the server holds for it, in block order.</summary>
+        (DataRow, int[])[] SavedPractices(string name)
         {
-            var ev = _app.ServerTable("Events").Select().Single(r => (string)r["text"] == name);
-            var drills = _app.ServerTable("PracticeDrills").Select().Where(r => r["PracticeListingID"].Equals(ev["id"]))
-                .OrderBy(r => (int)r["BlockIndex"]).Select(r => (int)r["DrillID"]).ToArray();
-            return (ev, drills);
+            var steps = _app.ServerTable("PracticeDrills").Select();
+            return _app.ServerTable("Events").Select().Where(r => (string)r["text"] == name).OrderBy(r => (DateTime)r["start_date"])
+                .Select(ev => (ev, steps.Where(r => r["PracticeListingID"].Equals(ev["id"])).OrderBy(r => (int)r["BlockIndex"]).Select(r => (int)r["DrillID"]).ToArray())).ToArray();
         }
 
         [Fact]
@@ -71,27 +70,30 @@ namespace BrileDex.Android.Tests
             Assert.Contains("row 1: Passing Practice | 60", run.Screens[5]);
             Assert.Contains("toast: Saved!", run.Screens[11]);
             Assert.Contains("== CoachSendEventEmailActivity", run.Screens[11]);
-            var (ev, drills) = SavedPractice(name);
+            var (ev, drills) = Assert.Single(SavedPractices(name));
             Assert.Equal("Practice", ev["EventType"]);
             Assert.Equal(new[] { 4, 5, 6 }, drills);
-            var list = ScheduledDrills(data, run.Last, new DateTime(2031, 3, 17));
+            var list = ScheduledDrills(data, run.Last, new DateTime(2031, 3, 17, 16, 0, 0));
             Assert.Contains("row 0: [bluedrillimage] | Give and Go", list);
             Assert.Contains("row 2: [bluedrillimage] | Breakout Passes", list);
         }
 
+        /// <summary>At 7:30 PM, weekly until four weeks on: five practices, each with the favourite's drills.</summary>
         [Fact]
-        public void ACoachSchedulesAFavouritePracticeWithItsDrills()
+        public void ACoachSchedulesAWeeklyFavouritePracticeWithItsDrills()
         {
             var data = AppFixture.NewDir();
             string name = "Favourite " + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var run = _app.Start(data, LogIn("coach", new[] { "tap 9", "tap existingPracticeBtn", "item FavoritePracticeListView 0" }
-                .Concat(Schedule(2031, 3, 18, "EventTimeSpinner 40", "EventDetailName " + name, "EventDetailSaveButton")).ToArray()));
+            var run = _app.Start(data, LogIn("coach", new[] { "tap 9", "tap existingPracticeBtn", "item FavoritePracticeListView 0",
+                    "select EventDetailRecurringTypeSpinner 2", "tap EventDetailPickDate2", "date 2031 4 15" }
+                .Concat(Schedule(2031, 3, 18, "EventTimeSpinner 54", "EventDetailName " + name, "EventDetailSaveButton")).ToArray()));
 
             Assert.Contains("row 0: Carl's Tuesday Skate", run.Screens[5]);
-            Assert.Contains("toast: Saved!", run.Screens[11]);
-            var (_, drills) = SavedPractice(name);
-            Assert.Equal(new[] { 2, 3 }, drills);
-            var list = ScheduledDrills(data, run.Last, new DateTime(2031, 3, 18));
+            Assert.Contains("toast: Saved!", run.Screens[14]);
+            var saved = SavedPractices(name);
+            Assert.Equal(Enumerable.Range(0, 5).Select(w => new DateTime(2031, 3, 18, 19, 30, 0).AddDays(7 * w)), saved.Select(p => (DateTime)p.Item1["start_date"]));
+            Assert.All(saved, p => Assert.Equal(new[] { 2, 3 }, p.Item2));
+            var list = ScheduledDrills(data, run.Last, new DateTime(2031, 4, 15, 19, 30, 0));
             Assert.Contains("row 0: [bluedrillimage] | Crossover Circles", list);
             Assert.Contains("row 1: [bluedrillimage] | Stop and Start", list);
         }
@@ -119,9 +121,9 @@ namespace BrileDex.Android.Tests
             Assert.DoesNotContain(_app.ServerTable("Events").Select(), r => r["TeamID"].Equals(3));
         }
 
-        /// <summary>As coded: Gold lists every drill of a category at the team's age level and Silver only the first; both list every pre-built plan.</summary>
+        /// <summary>Silver and Gold list every drill of a category at the team's age level, and every pre-built plan.</summary>
         [Theory]
-        [InlineData("Silver", 1, 6)]
+        [InlineData("Silver", 3, 6)]
         [InlineData("Gold", 3, 6)]
         public void PaidLevelsListMoreDrillsAndPlans(string level, int drills, int plans)
         {
@@ -139,6 +141,29 @@ namespace BrileDex.Android.Tests
             {
                 _app.SetSubscriptionLevel(3, "Bronze");
             }
+        }
+
+        /// <summary>ListPracticeActivity, started by name: team 1's practices from six hours ago on, earliest first; a player's row opens it read-only, a coach has the add button.</summary>
+        [Fact]
+        public void ThePracticeListShowsTheTeamsUpcomingPractices()
+        {
+            string player = AppFixture.NewDir(), coach = AppFixture.NewDir();
+            _app.Start(player, LogIn("player"));
+            _app.Start(coach, LogIn("coach"));
+            var practices = _app.ServerTable("Events").Select().Where(r => (int)r["TeamID"] == 1 && (string)r["EventType"] == "Practice"
+                && (DateTime)r["start_date"] >= DateTime.Now.AddHours(-6)).OrderBy(r => (DateTime)r["start_date"]).ToList();
+            int row = practices.FindIndex(r => r["id"].Equals(1902));
+
+            var run = _app.StartActivity(player, "ListPracticeActivity", "item listPracticeLibraryList " + row);
+            var list = _app.StartActivity(coach, "ListPracticeActivity").Last;
+
+            Assert.Contains($"listPracticeLibraryList ListView {practices.Count} rows", run.Screens[0]);
+            Assert.Contains("Practice | Riverside Arena | Tue, March 08 at 17:00", run.Screens[0]);
+            Assert.Contains($"row {row}: Practice | Riverside Arena | Tue, March 15 at 18:00", run.Screens[0]);
+            Assert.DoesNotContain("savePreBuiltTemplateButton", run.Screens[0]);
+            Assert.Contains("eventDetailRONotes TextView \"Power play\"", run.Last);
+            Assert.Contains($"listPracticeLibraryList ListView {practices.Count} rows", list);
+            Assert.Contains("savePreBuiltTemplateButton Button \"New Practice\"", list);
         }
     }
 }
