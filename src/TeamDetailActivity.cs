@@ -94,6 +94,8 @@ namespace BrileDex.Android
 			else if(Settings._CurrentUserRole == "Player"){ _teamID = Settings._CurrentlyLoggedInPlayer.TeamID; }
 			else if(Settings._CurrentUserRole == "Manager"){ _teamID = Settings._CurrentlyLoggedInManager.TeamID; }
 			else if(Settings._CurrentUserRole == "AssistantCoach"){ _teamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID; }
+			else if(Settings._CurrentUserRole == "Parent"){ _teamID = Settings._CurrentlyLoggedInParent.TeamID; }
+			else if(Settings._CurrentUserRole == "TeamFan"){ _teamID = Settings._CurrentlyLoggedInTeamFan.TeamID; }
 
 			_teamDetailDS = Settings.WebService.SelectTeamDetail(_teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 			_team = new Teams(_teamDetailDS);
