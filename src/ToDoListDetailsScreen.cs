@@ -231,10 +231,6 @@ namespace BrileDex.Android
 				Toast.MakeText (this, "Not Saved!", ToastLength.Short).Show();
 		}
 
-		/// <summary>
-		/// For Parent and TeamFan only teamID is set, so those roles save with an empty membership
-		/// id.
-		/// </summary>
 		void SaveTaskData()
 		{
 			progress = ProgressDialog.Show(this, string.Empty, "Saving Record ...");
@@ -270,10 +266,14 @@ namespace BrileDex.Android
 			else if(Settings._CurrentUserRole == "Parent")
 			{
 				teamID = Settings._CurrentlyLoggedInParent.TeamID;
+				userID = Settings._CurrentlyLoggedInParent.ParentID;
+				membershipUserID = Settings._CurrentlyLoggedInParent.UserId.ToString();
 			}
 			else if(Settings._CurrentUserRole == "TeamFan")
 			{
 				teamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
+				userID = Settings._CurrentlyLoggedInTeamFan.TeamFanID;
+				membershipUserID = Settings._CurrentlyLoggedInTeamFan.UserId.ToString();
 			}
 			// The toggle is hidden for new tasks and starts unchecked, so new tasks are normally
 			// saved with status 1.
