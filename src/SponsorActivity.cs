@@ -266,6 +266,10 @@ namespace BrileDex.Android
 			{
 				teamID = Settings._CurrentlyLoggedInParent.TeamID;
 			}
+			else if (Settings._CurrentUserRole == "TeamFan") 
+			{
+				teamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
+			}
 
 			// This is a network call made from OnCreate, so it blocks the UI thread until it
 			// returns.
