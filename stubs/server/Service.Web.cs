@@ -8,11 +8,16 @@ namespace BrileDex.Server
 {
     public partial class TalnevanWsvAuth
     {
-        /// <summary>No credentials, as the app calls it. The team's sponsors, one row a slot.</summary>
+        /// <summary>No credentials, as the app calls it. The team's sponsors, one row a slot, four slots: blank where the team has no sponsor.</summary>
         [WebMethod, SoapDocumentMethod(Pp + "MobileGetAllSponsorsForTeam", RequestNamespace = Pp, ResponseNamespace = Pp, Use = L, ParameterStyle = W)]
         public DataSet MobileGetAllSponsorsForTeam(int teamID)
         {
-            lock (Store.Gate) return Store.Copy("Sponsors", Store.Db.Tables["Sponsors"].Select().Where(r => r["TeamID"].Equals(teamID)));
+            lock (Store.Gate)
+            {
+                var ds = Store.Copy("Sponsors", Store.Db.Tables["Sponsors"].Select().Where(r => r["TeamID"].Equals(teamID)));
+                while (ds.Tables[0].Rows.Count < 4) ds.Tables[0].Rows.Add(null, teamID);
+                return ds;
+            }
         }
     }
 }
