@@ -39,10 +39,13 @@ namespace BrileDex.Android.Tests
             Assert.Contains("viewalltodolist_listview ListView 0 rows", run.Last);
         }
 
-        [Fact]
-        public void TasksAreAddedCompletedAndDeleted()
+        [Theory]
+        [InlineData("assistantcoach")]
+        [InlineData("parent")]
+        [InlineData("teamfan")]
+        public void TasksAreAddedCompletedAndDeleted(string user)
         {
-            var data = LoggedIn("assistantcoach");
+            var data = LoggedIn(user);
             string keep = "Buy pucks " + Guid.NewGuid().ToString("N").Substring(0, 8), drop = "Book ice " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var added = Dashboard(data, "tap toDoListImageButton",
                 "tap toDoList_AddTask_button", "type taskName " + keep, "type taskDescription Two dozen", "tap btnSave",
@@ -50,6 +53,7 @@ namespace BrileDex.Android.Tests
                 "back", "tap toDoListImageButton");
             Assert.Contains("toast: Saved!", added.Screens[5]);
             Assert.Contains("toast: Saved!", added.Screens[9]);
+            Assert.DoesNotContain("Sharpen skates", added.Last);
             int k = Row(added.Last, keep), d = Row(added.Last, drop);
 
             var changed = Dashboard(data, "tap toDoListImageButton",
@@ -87,6 +91,8 @@ namespace BrileDex.Android.Tests
         [InlineData("coach", "rosterImageButton", "RosterActivity")]
         [InlineData("coach", "myInfoImageButton", "CoachDetailActivity")]
         [InlineData("coach", "teamInfoImageButton", "TeamDetailActivity")]
+        [InlineData("parent", "teamInfoImageButton", "TeamDetailActivity")]
+        [InlineData("teamfan", "teamInfoImageButton", "TeamDetailActivity")]
         [InlineData("coach", "drillsImageButton", "DrillCategoriesActivity")]
         [InlineData("coach", "scheduleImageButton", "SchedulerActivity")]
         [InlineData("coach", "toDoListImageButton", "ToDoListActivity")]

@@ -35,6 +35,7 @@ namespace BrileDex.Android.Tests
         [Theory]
         [InlineData("coach")]
         [InlineData("parent")]
+        [InlineData("teamfan")]
         public void SponsorsShowTheFourSeededSponsors(string user)
         {
             var run = _app.Start(AppFixture.NewDir(), LogIn(user).Concat(new[] { "tap 5", "tap sponsorBackButton" }).ToArray());
@@ -56,6 +57,18 @@ namespace BrileDex.Android.Tests
             Assert.DoesNotContain("sponsorImage4", sponsors);
             Assert.DoesNotContain("dialog:", sponsors);
             Assert.Contains("== LockerActivity", run.Last);
+        }
+
+        [Fact]
+        public void SponsorsShowATeamsTwoSponsorsAndHideTheBlankSlots()
+        {
+            var sponsors = _app.Start(AppFixture.NewDir(), LogIn("sponsorcoach").Concat(new[] { "tap 5" }).ToArray()).Last;
+
+            Assert.Contains("sponsor1Name EditText \"Westbrook Hardware\" (disabled)", sponsors);
+            Assert.Contains("sponsor2Email EditText \"orders@sunridgepizza.example\" (disabled)", sponsors);
+            Assert.DoesNotContain("sponsor3", sponsors);
+            Assert.DoesNotContain("sponsor4", sponsors);
+            Assert.DoesNotContain("dialog:", sponsors);
         }
 
         [Theory]
