@@ -148,7 +148,7 @@ namespace BrileDex.Android
             }
             if (teamWebsiteTextEdit != null)
             {
-                teamWebsiteTextEdit.Text = _team.Email;
+                teamWebsiteTextEdit.Text = _team.TeamWebsite;
             }
 			      	
     		_logobyteImage = _team.TeamLogo;
@@ -219,9 +219,6 @@ namespace BrileDex.Android
 	            	int _coachID = _prefs.GetInt("CoachID", 0);
 	            	var ds = Settings.WebService.SelectUserCoachDetails (_coachID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
 	                Settings._CurrentlyLoggedInCoach = new Coach(ds);
-                	// For Coach, prefTeamID is read after TeamID is overwritten, so it is this
-                	// screen's team; the other roles read it before, so it is the previously
-                	// stored team.
                 	Settings._CurrentlyLoggedInCoach.TeamID = this._teamID;
                 	forRoleID = Settings._CurrentlyLoggedInCoach.CoachID;
                 	progresult = Settings.WebService.UpdateCoachActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
@@ -237,8 +234,8 @@ namespace BrileDex.Android
                 	int _playerID = _prefs.GetInt("PlayerID", 0);
                 	var ds = Settings.WebService.SelectUserPlayerDetails (_playerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
                 	Settings._CurrentlyLoggedInPlayer = new Player(ds);
-   	                prefTeamID = Settings._CurrentlyLoggedInPlayer.TeamID;
                 	Settings._CurrentlyLoggedInPlayer.TeamID = this._teamID;
+   	                prefTeamID = Settings._CurrentlyLoggedInPlayer.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInPlayer.PlayerID;
                 	progresult = Settings.WebService.UpdatePlayerActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
                 }
@@ -252,8 +249,8 @@ namespace BrileDex.Android
 		            int _managerID = _prefs.GetInt("ManagerID", 0);
 		            var ds = Settings.WebService.SelectUserManagerDetails (_managerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
 		            Settings._CurrentlyLoggedInManager = new Manager(ds);
-                	prefTeamID = Settings._CurrentlyLoggedInManager.TeamID;
                 	Settings._CurrentlyLoggedInManager.TeamID = this._teamID;
+                	prefTeamID = Settings._CurrentlyLoggedInManager.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInManager.ManagerID;
                 	progresult = Settings.WebService.UpdateManagerActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
                 }
@@ -267,8 +264,8 @@ namespace BrileDex.Android
             	    int _assistantCoachID = _prefs.GetInt("AssistantCoachID", 0);
             	    var ds = Settings.WebService.SelectUserAssistantCoachDetails (_assistantCoachID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
             	    Settings._CurrentlyLoggedInAssistantCoach = new AssistantCoach(ds);
-                	prefTeamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
                 	Settings._CurrentlyLoggedInAssistantCoach.TeamID = this._teamID;
+                	prefTeamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInAssistantCoach.AssistantCoachID;
                 	progresult = Settings.WebService.UpdateAssistantCoachActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
                 }
@@ -282,8 +279,8 @@ namespace BrileDex.Android
             	    int _parentID = _prefs.GetInt("ParentID", 0);
             	    var ds = Settings.WebService.SelectUserParentDetails (_parentID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
             	    Settings._CurrentlyLoggedInParent = new Parent(ds);
-                	prefTeamID = Settings._CurrentlyLoggedInParent.TeamID;
                 	Settings._CurrentlyLoggedInParent.TeamID = this._teamID;
+                	prefTeamID = Settings._CurrentlyLoggedInParent.TeamID;
                     Settings._CurrentlyLoggedInParent.PlayerID = Settings.ParentPlayerModePlayerID;
                 	forRoleID = Settings._CurrentlyLoggedInParent.ParentID;
                 	progresult = Settings.WebService.UpdateParentActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
@@ -301,8 +298,8 @@ namespace BrileDex.Android
 	                int _teamFanID = _prefs.GetInt("TeamFanID", 0);
 	                var ds = Settings.WebService.SelectUserTeamFanDetails (_teamFanID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 	                Settings._CurrentlyLoggedInTeamFan = new TeamFan(ds);
-                	prefTeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 	Settings._CurrentlyLoggedInTeamFan.TeamID = this._teamID;
+                	prefTeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInTeamFan.TeamFanID;
                 	progresult = Settings.WebService.UpdateTeamFanActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
                 }
