@@ -43,6 +43,23 @@ namespace BrileDex.Server
             }
         }
 
+        /// <summary>
+        /// Check the credentials, then the role row with this id. The id names its user in that role: when the row is not on
+        /// the user's active team, the user's row of that role there answers (the row a new login gets).
+        /// </summary>
+        internal static DataSet Details(string table, int id, string userName, string passWord)
+        {
+            lock (Store.Gate)
+            {
+                Store.Login(userName, passWord);
+                var row = Store.Row(table, table + "ID", id);
+                var user = row == null ? null : Store.Row("Users", "UserID", row["UserID"]);
+                if (user != null && !row["TeamID"].Equals(user["ActiveTeamID"]))
+                    row = Store.Own(user, table).FirstOrDefault(r => r["TeamID"].Equals(user["ActiveTeamID"])) ?? row;
+                return Store.Copy(table, new[] { row }.Where(r => r != null));
+            }
+        }
+
         /// <summary>Check the credentials, then one field of a team ("" for an unknown team).</summary>
         internal static string TeamField(int teamID, string field, string userName, string passWord)
         {
@@ -106,24 +123,24 @@ namespace BrileDex.Server
         public DataSet SelectUserTeamFan(string userName, string passWord, string verifyHash) => Mine("TeamFan", userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Com + "SelectUserCoachDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectUserCoachDetails(int coachID, string userName, string passWord, string verifyHash) => Select("Coach", "CoachID", coachID, userName, passWord);
+        public DataSet SelectUserCoachDetails(int coachID, string userName, string passWord, string verifyHash) => Details("Coach", coachID, userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Com + "SelectUserPlayerDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectUserPlayerDetails(int playerID, string userName, string passWord, string verifyHash) => Select("Player", "PlayerID", playerID, userName, passWord);
+        public DataSet SelectUserPlayerDetails(int playerID, string userName, string passWord, string verifyHash) => Details("Player", playerID, userName, passWord);
 
         /// <summary>coachID carries a ManagerID, as the client names it.</summary>
         [WebMethod, SoapDocumentMethod(Ex + "SelectUserManagerDetails", RequestNamespace = Ex, ResponseNamespace = Ex, Use = L, ParameterStyle = W)]
-        public DataSet SelectUserManagerDetails(int coachID, string userName, string passWord, string verifyHash) => Select("Manager", "ManagerID", coachID, userName, passWord);
+        public DataSet SelectUserManagerDetails(int coachID, string userName, string passWord, string verifyHash) => Details("Manager", coachID, userName, passWord);
 
         /// <summary>coachID carries an AssistantCoachID, as the client names it.</summary>
         [WebMethod, SoapDocumentMethod(Com + "SelectUserAssistantCoachDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectUserAssistantCoachDetails(int coachID, string userName, string passWord, string verifyHash) => Select("AssistantCoach", "AssistantCoachID", coachID, userName, passWord);
+        public DataSet SelectUserAssistantCoachDetails(int coachID, string userName, string passWord, string verifyHash) => Details("AssistantCoach", coachID, userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Com + "SelectUserParentDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectUserParentDetails(int parentID, string userName, string passWord, string verifyHash) => Select("Parent", "ParentID", parentID, userName, passWord);
+        public DataSet SelectUserParentDetails(int parentID, string userName, string passWord, string verifyHash) => Details("Parent", parentID, userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Com + "SelectUserTeamFanDetails", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectUserTeamFanDetails(int teamFanID, string userName, string passWord, string verifyHash) => Select("TeamFan", "TeamFanID", teamFanID, userName, passWord);
+        public DataSet SelectUserTeamFanDetails(int teamFanID, string userName, string passWord, string verifyHash) => Details("TeamFan", teamFanID, userName, passWord);
 
         [WebMethod, SoapDocumentMethod(Pp + "GetTeamTimeZone", RequestNamespace = Pp, ResponseNamespace = Pp, Use = L, ParameterStyle = W)]
         public string GetTeamTimeZone(int teamID, string userName, string passWord, string verifyHash) => TeamField(teamID, "TimeZoneDisplayName", userName, passWord);
