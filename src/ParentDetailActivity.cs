@@ -69,8 +69,7 @@ namespace BrileDex.Android
             // through it are visible everywhere else in the app.
             _parent = Settings._CurrentlyLoggedInParent;
 
-            // The fields are filled only when the view exists in the layout. The phone field is
-            // looked up but never filled.
+            // The fields are filled only when the view exists in the layout.
             if (firstNameTextEdit != null)
             {
                 firstNameTextEdit.Text = _parent.FirstName;
@@ -82,6 +81,10 @@ namespace BrileDex.Android
             if (emailTextEdit != null)
             {
                 emailTextEdit.Text = _parent.Email;
+            }
+            if (phoneTextEdit != null)
+            {
+                phoneTextEdit.Text = _parent.Phone;
             }
 
 

@@ -4,7 +4,7 @@ namespace BrileDex.Android
 {
     /// <summary>
     /// Team fan account data, built from the first row of the first table in a web service DataSet.
-    /// The columns read are TeamID, TeamFanID, UserID, FirstName, LastName, ImgContent and Status.
+    /// The columns read are TeamID, TeamFanID, UserID, FirstName, LastName, Email1, Phone1, ImgContent and Status.
     /// </summary>
     public class TeamFan
     {
@@ -18,6 +18,8 @@ namespace BrileDex.Android
             UserId = (Guid)ds.Tables[0].Rows[0]["UserID"];
             FirstName = ds.Tables[0].Rows[0]["FirstName"].ToString();
             LastName = ds.Tables[0].Rows[0]["LastName"].ToString();
+            Email = ds.Tables[0].Rows[0]["Email1"].ToString();
+            Phone = ds.Tables[0].Rows[0]["Phone1"].ToString();
             try
             {
                 // The image is optional. A DBNull or missing column makes the cast fail, which

@@ -86,6 +86,10 @@ namespace BrileDex.Android
             {
                 emailTextEdit.Text = _teamFan.Email;
             }
+            if (phoneTextEdit != null)
+            {
+                phoneTextEdit.Text = _teamFan.Phone;
+            }
             // ImgContent is null when the fan record had no usable image, and that null is passed
             // on to ConvertBytesToBitmap.
             _byteImage = _teamFan.ImgContent;
