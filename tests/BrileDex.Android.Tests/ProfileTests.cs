@@ -51,12 +51,25 @@ namespace BrileDex.Android.Tests
             }
         }
 
+        [Fact]
+        public void APlayerOfTwoTeamsSetsTheSecondActiveAndAStoredLoginOpensIt()
+        {
+            var data = AppFixture.NewDir();
+            var run = _app.Start(data, LogIn("twoteamplayer").Concat(SetActive(1)).ToArray());
+            var again = _app.Start(data, "screen");
+
+            Assert.Contains("row 1: [sportstable] | Cedar Creek Cougars", run.Screens[5]);
+            Assert.Contains("toast: Team Set As Active!", run.Screens[7]);
+            Assert.Contains("Button \"Cedar Creek Cougars\"", run.Last);
+            Assert.Contains("Button \"Cedar Creek Cougars\"", again.Last);
+        }
+
         [Theory]
         [InlineData("profilecoach", "Coach", "firstName", "phone", "email", "btnSave")]
         [InlineData("profileplayer", "Player", "playerDetailFirstName", "playerDetailPhone", "playerDetailEmail", "playerDetailSaveButton")]
-        [InlineData("profileparent", "Parent", "textParentFirstName", null, null, "btnParentSave")]
-        [InlineData("profilefan", "TeamFan", "textFanFirstName", null, null, "btnFanSave")]
-        public void MyProfileSavesAndANewLoginShowsTheNewValues(string user, string table, string nameField, string phoneField, string emailField, string save)
+        [InlineData("profileparent", "Parent", "textParentFirstName", null, null, "btnParentSave", "textParentPhone EditText \"403-555-0606\"")]
+        [InlineData("profilefan", "TeamFan", "textFanFirstName", null, null, "btnFanSave", "textFanPhone EditText \"403-555-0605\"", "textFanEmail EditText \"hal.hughes@example.com\"")]
+        public void MyProfileSavesAndANewLoginShowsTheNewValues(string user, string table, string nameField, string phoneField, string emailField, string save, params string[] kept)
         {
             var name = "Nm" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var edits = new List<string> { "tap 6", $"type {nameField} {name}" };
@@ -77,6 +90,8 @@ namespace BrileDex.Android.Tests
                 Assert.Contains($"{phoneField} EditText \"555-0199\"", again.Last);
                 Assert.Contains($"{emailField} EditText \"{name}@example.com\"", again.Last);
             }
+            foreach (var field in kept)
+                Assert.Contains(field, again.Last);
             var row = _app.ServerTable(table).Select().Single(r => (string)r["FirstName"] == name);
             if (table == "Player")
                 Assert.Equal(new DateTime(2012, 5, 6), (DateTime)row["DateOfBirth"]);
@@ -100,6 +115,7 @@ namespace BrileDex.Android.Tests
             var player = _app.Start(AppFixture.NewDir(), LogIn("profileplayer").Concat(new[] { "tap 2", "tap settings_myteam_button" }).ToArray());
             Assert.Contains("== TeamDetailActivityRO", player.Last);
             Assert.Contains("teamNameApprovedTextView TextView \"Pinewood Pumas\"", player.Last);
+            Assert.Contains($"teamWebsiteApprovedTextView TextView \"{site}\"", player.Last);
             Assert.DoesNotContain("EditText", player.Last);
         }
 

@@ -81,6 +81,19 @@ namespace BrileDex.Android.Tests
         }
 
         [Fact]
+        public void ACoachStartedOnAFansCardSeesTheirEmailAndPhoneAndEmailsThem()
+        {
+            var data = AppFixture.NewDir();
+            _app.Start(data, LogIn("coach"));
+
+            var run = _app.StartActivity(data, "TeamFanDetailActivityRO --ei TeamFanID 502", "tap teamFanDetailEmailAction");
+
+            Assert.Contains("phoneTextEdit TextView \"403-555-0116\"", run.Screens[0]);
+            Assert.Contains("emailTextEdit TextView \"fiona.frost@example.com\"", run.Screens[0]);
+            Assert.Contains("android.intent.extra.EMAIL=[fiona.frost@example.com]", run.Last);
+        }
+
+        [Fact]
         public void AnEmptyListShowsTheEmptyRosterDialogWhoseOkGoesBack()
         {
             var run = _app.Start(AppFixture.NewDir(), ToRoster("coach2").Concat(new[] { "tap allButton", "dialog negative" }).ToArray());
