@@ -50,23 +50,20 @@ namespace BrileDex.Server
 
         /// <summary>The events of a team, earliest first.</summary>
         [WebMethod, SoapDocumentMethod(Com + "SelectAllEventsForTeam", RequestNamespace = Com, ResponseNamespace = Com, Use = L, ParameterStyle = W)]
-        public DataSet SelectAllEventsForTeam(int teamID, string userName, string passWord, string verifyHash)
-        {
-            lock (Store.Gate)
-            {
-                Store.Login(userName, passWord);
-                return Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["TeamID"].Equals(teamID)).OrderBy(r => (DateTime)r["start_date"]));
-            }
-        }
+        public DataSet SelectAllEventsForTeam(int teamID, string userName, string passWord, string verifyHash) => TeamEvents(teamID, null, userName, passWord);
 
         /// <summary>The events of a team of one type (EventType), earliest first.</summary>
         [WebMethod, SoapDocumentMethod(Ex + "SelectAllEventsForTeamByType", RequestNamespace = Ex, ResponseNamespace = Ex, Use = L, ParameterStyle = SoapParameterStyle.Bare)]
-        public DataSet SelectAllEventsForTeamByType(int teamID, string typeEvent, string userName, string passWord, string verifyHash)
+        public DataSet SelectAllEventsForTeamByType(int teamID, string typeEvent, string userName, string passWord, string verifyHash) => TeamEvents(teamID, typeEvent, userName, passWord);
+
+        /// <summary>Check the credentials, then a team's events (of one type, or of every type for null), earliest first.</summary>
+        static DataSet TeamEvents(int teamID, string type, string userName, string passWord)
         {
             lock (Store.Gate)
             {
                 Store.Login(userName, passWord);
-                return Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["TeamID"].Equals(teamID) && (string)r["EventType"] == typeEvent).OrderBy(r => (DateTime)r["start_date"]));
+                return Store.Copy("Events", Store.Db.Tables["Events"].Select().Where(r => r["TeamID"].Equals(teamID) && (type == null || (string)r["EventType"] == type))
+                    .OrderBy(r => (DateTime)r["start_date"]));
             }
         }
 
