@@ -47,6 +47,7 @@ namespace BrileDex.Android
                             {
 
                             });
+                        _EventAlert.Show();
                     }
                     progress.Dismiss();
                 });
@@ -85,6 +86,7 @@ namespace BrileDex.Android
             {
                 saveButton.Click += (sender, e) =>
                 {
+                    Settings.EventTypeForAdd = "Practice";
                     Intent intent = new Intent(this, typeof(SchedulerDetailActivity));
                     // An ID of 0 tells the detail screen to create a new practice.
                     intent.PutExtra("id",0);

@@ -77,8 +77,8 @@ namespace BrileDex.Android
             Event viewEvent = null;
             if (_ID > 0)
             {
-                // The event is fetched synchronously while the loading dialog is up. Every later
-                // section reads from viewEvent, which is only filled when the id is positive.
+                // The event is fetched synchronously while the loading dialog is up. Later
+                // sections read from viewEvent only when the id is positive.
                 DataSet ds = Settings.WebService.GetSingleEventForMobile(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);// get the event if there is one
 
                 viewEvent = new Event(ds);
@@ -112,7 +112,10 @@ namespace BrileDex.Android
             });
 
             //Selects the event's duration
-            spinner1.SetSelection(getIndex(spinner1, viewEvent.Duration));
+            if (_ID > 0)
+            {
+                spinner1.SetSelection(getIndex(spinner1, viewEvent.Duration));
+            }
 
 
             //Sets up the opponent spinner data
@@ -184,7 +187,7 @@ namespace BrileDex.Android
                     _teamLocation = string.Empty;
                 }
             });
-            if (viewEvent.Location != string.Empty)
+            if (_ID > 0 && viewEvent.Location != string.Empty)
             {
                 _locationSpinner.SetSelection(getIndexLocation(_locationSpinner, viewEvent.LocationName, locationAdapter));
             }
@@ -436,7 +439,10 @@ namespace BrileDex.Android
             // on a five-minute step, or that falls between 12:05 AM and 5:55 AM, matches nothing.
             // getIndex then returns 0, and the spinner shows 6:00 AM. For example, 18:07 becomes
             // "6:07 PM", which is not in the list.
-            spinner2.SetSelection(getIndex(spinner2, viewEvent.start_date.ToString("h:mm tt", System.Globalization.CultureInfo.InvariantCulture)));
+            if (_ID > 0)
+            {
+                spinner2.SetSelection(getIndex(spinner2, viewEvent.start_date.ToString("h:mm tt", System.Globalization.CultureInfo.InvariantCulture)));
+            }
             #endregion
                      
 
@@ -496,11 +502,11 @@ namespace BrileDex.Android
             });
 
             //If an existing event, sets up the recurrence details
-            Settings.RecurringEventID = viewEvent.RecurringEventID;
-            Settings.RecurringEventSeq = viewEvent.RecurringEventSeq;
-            Settings.RecurringTypeDetached = viewEvent.RecurringTypeDetached;
             if (_ID > 0)
             {
+                Settings.RecurringEventID = viewEvent.RecurringEventID;
+                Settings.RecurringEventSeq = viewEvent.RecurringEventSeq;
+                Settings.RecurringTypeDetached = viewEvent.RecurringTypeDetached;
                 string recurType = string.Empty;
 
                 Settings.RecurType = viewEvent.EventRecurringType;
@@ -883,8 +889,15 @@ namespace BrileDex.Android
         protected void Save(int duration, DateTime startDate, DateTime endDate, string eventName, string eventType, string eventLocation, string notes,
             Android.TALNEVAN_Webservice.SchedulerRecurringEventType evRecurType, DateTime seriesEndDate)
         {
-            //Updates an existing event
-            UpdateData(duration, startDate, endDate, eventName, eventType, eventLocation, notes, evRecurType, seriesEndDate);
+            //Creates a new event, or updates an existing one
+            if (_ID == 0)
+            {
+                SaveUserData();
+            }
+            else
+            {
+                UpdateData(duration, startDate, endDate, eventName, eventType, eventLocation, notes, evRecurType, seriesEndDate);
+            }
         }
         #endregion Save event
 

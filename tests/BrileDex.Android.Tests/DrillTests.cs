@@ -143,13 +143,16 @@ namespace BrileDex.Android.Tests
             }
         }
 
-        /// <summary>ListPracticeActivity, started by name: team 1's practices from six hours ago on, earliest first; a player's row opens it read-only, a coach has the add button.</summary>
+        /// <summary>ListPracticeActivity, started by name: team 1's practices from six hours ago on, earliest first; a player's row opens it read-only;
+        /// a coach's New Practice adds a weekly practice for three weeks on, which both lists show; a team with none says so.</summary>
         [Fact]
         public void ThePracticeListShowsTheTeamsUpcomingPractices()
         {
-            string player = AppFixture.NewDir(), coach = AppFixture.NewDir();
+            string player = AppFixture.NewDir(), coach = AppFixture.NewDir(), empty = AppFixture.NewDir();
+            string notes = "Handmade " + Guid.NewGuid().ToString("N").Substring(0, 8);
             _app.Start(player, LogIn("player"));
             _app.Start(coach, LogIn("coach"));
+            _app.Start(empty, LogIn("coach2"));
             var practices = _app.ServerTable("Events").Select().Where(r => (int)r["TeamID"] == 1 && (string)r["EventType"] == "Practice"
                 && (DateTime)r["start_date"] >= DateTime.Now.AddHours(-6)).OrderBy(r => (DateTime)r["start_date"]).ToList();
             int row = practices.FindIndex(r => r["id"].Equals(1902));
@@ -164,6 +167,21 @@ namespace BrileDex.Android.Tests
             Assert.Contains("eventDetailRONotes TextView \"Power play\"", run.Last);
             Assert.Contains($"listPracticeLibraryList ListView {practices.Count} rows", list);
             Assert.Contains("savePreBuiltTemplateButton Button \"New Practice\"", list);
+
+            var added = _app.StartActivity(coach, "ListPracticeActivity", "tap savePreBuiltTemplateButton", "tap pickDateEventDetail", "date 2036 6 3",
+                "select eventTimePickerSpinner 144", "select eventDurationPickerSpinnerEventDetail 5", "select locationsPickerSpinner 0",
+                "select eventDetailPickerSpinner 2", "tap pickRecurringDateEventDetail", "date 2036 6 24", "type eventDetailNotesEditText " + notes,
+                "tap saveEventDetailsButtonEventDetail");
+            Assert.Contains("toast: Saved!", added.Last);
+            var saved = _app.ServerTable("Events").Select().Where(r => (string)r["Notes"] == notes).OrderBy(r => (DateTime)r["start_date"]).ToList();
+            Assert.Equal(Enumerable.Range(0, 4).Select(w => new DateTime(2036, 6, 3, 18, 0, 0).AddDays(7 * w)), saved.Select(r => (DateTime)r["start_date"]));
+            Assert.All(saved, r => Assert.Equal(("Practice", 1, 1, 90), ((string)r["EventType"], (int)r["TeamID"], (int)r["TeamEventLocationID"], (int)r["Duration"])));
+            Assert.Contains($"listPracticeLibraryList ListView {practices.Count + 4} rows", _app.StartActivity(coach, "ListPracticeActivity").Last);
+            Assert.Contains("Practice | Riverside Arena | Tue, June 24 at 18:00", _app.Start(coach, "tap 10").Last);
+
+            var none = _app.StartActivity(empty, "ListPracticeActivity", "dialog positive");
+            Assert.Contains("dialog: \"Practice Listing\" \"You have no upcoming practices!\"", none.Screens[0]);
+            Assert.DoesNotContain("dialog:", none.Last);
         }
     }
 }
