@@ -46,6 +46,8 @@ namespace Android.App
         /// <summary>Whether OnDestroy has run: a dialog can no longer be shown over it.</summary>
         internal bool Destroyed { get; private set; }
 
+        public bool IsDestroyed => Destroyed;
+
         internal Activity ResultTo { get; set; }
 
         internal int RequestCode { get; set; } = -1;
@@ -107,6 +109,11 @@ namespace Android.App
         }
 
         protected internal virtual void OnCreate(Bundle savedInstanceState)
+        {
+        }
+
+        /// <summary>Never called here: the host doesn't recreate activities.</summary>
+        protected virtual void OnSaveInstanceState(Bundle outState)
         {
         }
 

@@ -427,6 +427,14 @@ namespace Android.OS
 {
     public class Bundle : Java.Lang.Object
     {
+        private readonly Dictionary<string, string> strings = new Dictionary<string, string>();
+
+        public string GetString(string key) => strings.TryGetValue(key, out string value) ? value : null;
+
+        public void PutString(string key, string value)
+        {
+            strings[key] = value;
+        }
     }
 
     public static class Environment

@@ -34,6 +34,11 @@ namespace Android.App
             ActivityThread.DialogShown(this);
         }
 
+        public bool IsShowing => ActivityThread.Dialogs.Contains(this);
+
+        /// <summary>Raised when Back (Cancel) closes it.</summary>
+        public event EventHandler CancelEvent;
+
         public void Dismiss()
         {
             ActivityThread.DialogDismissed(this);
@@ -42,6 +47,7 @@ namespace Android.App
         public void Cancel()
         {
             Dismiss();
+            CancelEvent?.Invoke(this, EventArgs.Empty);
         }
     }
 
