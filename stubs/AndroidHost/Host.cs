@@ -25,7 +25,7 @@ namespace AndroidHost
 
     /// <summary>
     /// Runs the app as Android's host would. After each command it runs the main-thread queue
-    /// until the app is quiet: nothing queued, no ProgressDialog in front, and nothing posted,
+    /// until the app is quiet: nothing queued, no ProgressDialog in front nor ProgressBar showing, and nothing posted,
     /// run, shown or dismissed for SettleTime; it gives up after Timeout (TimedOut is then true).
     /// The app is the assembly beside this one that has an activity marked MainLauncher = true.
     /// </summary>
@@ -133,6 +133,8 @@ namespace AndroidHost
                         Need(words, 2, "tap ID");
                         var tapped = Touchable(words[1]);
                         ActivityThread.RunGuarded(() => tapped.PerformClick());
+                        // The settle time counts from the tap, so work it hands to another thread can post back.
+                        ActivityThread.Post(() => { });
                         break;
                     case "type":
                         Need(words, 2, "type ID TEXT");
@@ -196,7 +198,7 @@ namespace AndroidHost
                     ActivityThread.RunPending();
                     var seen = ActivityThread.LastChange;
                     var now = DateTime.UtcNow;
-                    bool busy = ActivityThread.PendingCount > 0 || ActivityThread.Dialogs.LastOrDefault() is ProgressDialog;
+                    bool busy = ActivityThread.PendingCount > 0 || ActivityThread.Dialogs.LastOrDefault() is ProgressDialog || ShowsProgressBar();
                     var quietFor = now - seen;
                     if (!busy && quietFor >= SettleTime)
                     {
@@ -473,6 +475,18 @@ namespace AndroidHost
             {
                 ActivityThread.RunGuarded(() => ActivityThread.Layout(activity.Window.DecorView));
             }
+        }
+
+        /// <summary>Whether the activity in front shows a ProgressBar: the app is still working.</summary>
+        private bool ShowsProgressBar()
+        {
+            var views = new List<View>();
+            var activity = Activity;
+            if (activity != null)
+            {
+                Collect(activity.Window.DecorView, views);
+            }
+            return views.Any(view => view is ProgressBar);
         }
 
         /// <summary>Visible views in tree order; plain containers only when they take taps; lists and spinners without their rows.</summary>
