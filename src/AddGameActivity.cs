@@ -543,7 +543,10 @@ namespace BrileDex.Android
                     {
                         progress.Dismiss();
                     });
-                    _alert.Show();
+                    _alert.Show().CancelEvent += delegate
+                    {
+                        progress.Dismiss();
+                    };
                 });
             }
             else

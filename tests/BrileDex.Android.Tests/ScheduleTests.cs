@@ -152,13 +152,16 @@ namespace BrileDex.Android.Tests
             var second = Tag("second");
 
             var run = _app.Start(coach.Data, Then(new[] { coach.Schedule }, Add("btnEvType", day, 60, first), new[] { "tap cancelButton" },
-                Add("btnEvType", day.AddHours(-2), 60, second), new[] { "dialog positive", "tap AddDetailSaveButton", "dialog negative" }));
+                Add("btnEvType", day.AddHours(-2), 60, second), new[] { "back", "tap AddDetailSaveButton", "dialog positive", "tap AddDetailSaveButton", "dialog negative" }));
 
-            int asked = run.Screens.Length - 4;
+            int asked = run.Screens.Length - 6;
             Assert.Contains("dialog: \"Duplicate Date\" \"A Game already exists on this date, would you like to change the date or cancel adding it?\" [positive: Change Date] [negative: Cancel]", run.Screens[asked]);
-            Assert.Contains("== AddGameActivity", run.Screens[asked + 1]);
+            // Back closes the alert and the saving dialog with it; Save asks again.
             Assert.DoesNotContain("dialog:", run.Screens[asked + 1]);
             Assert.Contains("dialog: \"Duplicate Date\"", run.Screens[asked + 2]);
+            Assert.Contains("== AddGameActivity", run.Screens[asked + 3]);
+            Assert.DoesNotContain("dialog:", run.Screens[asked + 3]);
+            Assert.Contains("dialog: \"Duplicate Date\"", run.Screens[asked + 4]);
             Assert.Contains("== SchedulerActivity", run.Last);
             Assert.Single(Events(first));
             Assert.Empty(Events(second));
