@@ -567,7 +567,7 @@ namespace BrileDex.Android
                         AlertDialog.Builder dialog = new AlertDialog.Builder(this);
                         dialog.SetTitle("Duplicate Date");
                         dialog.SetMessage("A " + Settings.EventTypeForAdd + " already exists on this date, would you like to change the date or cancel adding it?");
-                        dialog.SetCancelable(true);
+                        dialog.SetCancelable(false);
                         dialog.SetNegativeButton("Cancel", delegate(object sender, DialogClickEventArgs e)
                         {
                             Finish();
