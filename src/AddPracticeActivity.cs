@@ -590,7 +590,7 @@ namespace BrileDex.Android
                 alert.SetTitle("Duplicate Date");
                 alert.SetMessage("A " + Settings.EventTypeForAdd + " already exists on this date, would you like to change the date or cancel adding it?");
                 // A cancelable alert can also be dismissed with the back key, which runs neither
-                // button. In that case the "Saving Record..." dialog stays up.
+                // button. In that case the "Saving Record..." dialog is dismissed on cancel.
                 alert.SetCancelable(true);
 
                 // Cancel closes the whole screen without saving. The progress dialog is left to go
@@ -608,7 +608,12 @@ namespace BrileDex.Android
                     this.progress.Dismiss();
                 });
 
-                alert.Show();
+                global::Android.App.AlertDialog duplicateAlert = alert.Create();
+                duplicateAlert.CancelEvent += delegate
+                {
+                    this.progress.Dismiss();
+                };
+                duplicateAlert.Show();
             }
             else
             {
