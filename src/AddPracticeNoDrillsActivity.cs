@@ -289,7 +289,7 @@ namespace BrileDex.Android
         alert.SetMessage("A " + Settings.EventTypeForAdd + " already exists on this date," +
                " would you like to change the date or cancel adding it?");
 
-        alert.SetCancelable(true);
+        alert.SetCancelable(false);
 
         alert.SetNegativeButton("Cancel", (e, a) => {
           // Cancel leaves the screen without saving, and the progress dialog shown in SaveUserData
@@ -370,8 +370,12 @@ namespace BrileDex.Android
           recurringMaxDate = recurringEndDate.AddDays(1);
 
         // A positive result is treated as the new listing's ID, and zero or below as failure.
-        // Convert.ToInt32 throws if the service returns text that is not a number.
-        int result = Convert.ToInt32(Settings.WebService.ProcessRequest(schedulerEvent, 1, reoccuringType,
+        // A failed call, or text that is not a number, is also treated as failure.
+        System.Threading.ThreadPool.QueueUserWorkItem(state => {
+        int result = 0;
+        try
+        {
+        result = Convert.ToInt32(Settings.WebService.ProcessRequest(schedulerEvent, 1, reoccuringType,
                                                                         Settings.TeamName, Settings.TeamGuid,
                                                                         startDateTime.ToUniversalTime().ToString(), recurringMaxDate.ToString(),
 
@@ -385,7 +389,13 @@ namespace BrileDex.Android
                                                                         Settings.LoggedInUserName,
                                                                         Settings.LoggedInFissure,
                                                                         Settings.VerifyHash));
+        }
+        catch (Exception)
+        {
+          result = 0;
+        }
 
+        RunOnUiThread(() => {
         progress.Dismiss();
 
         // This flag is set before the result is checked, so it is true even when the save fails.
@@ -410,6 +420,8 @@ namespace BrileDex.Android
           Settings.CurrentPracticeListingID = 0;
           Toast.MakeText(this, "Not Saved!", ToastLength.Short).Show();
         }
+        });
+        });
       }
     }
 
