@@ -15,7 +15,7 @@ namespace BrileDex.Android
     /// </summary>
     class ListProvStateAdapter : BaseAdapter
     {
-        private List<ProvStates> _provStateList;
+        private List<ProvStates> _provStateList = new List<ProvStates>();
         private Activity _activity;
 
         public ListProvStateAdapter(Activity activity)
@@ -104,7 +104,7 @@ namespace BrileDex.Android
     /// </summary>
     class ListCountryAdapter : BaseAdapter
     {
-        private List<Countries> _CountriesList;
+        private List<Countries> _CountriesList = new List<Countries>();
         private Activity _activity;
 
         public ListCountryAdapter(Activity activity)
@@ -186,7 +186,7 @@ namespace BrileDex.Android
     /// </summary>
     class ListAgeLevelAdapter : BaseAdapter
     {
-        private List<AgeLevels> _AgeLevelsList;
+        private List<AgeLevels> _AgeLevelsList = new List<AgeLevels>();
         private Activity _activity;
 
         public ListAgeLevelAdapter(Activity activity)
@@ -268,7 +268,7 @@ namespace BrileDex.Android
     /// </summary>
     class ListSeasonAdapter : BaseAdapter
     {
-        private List<Seasons> _SeasonsList;
+        private List<Seasons> _SeasonsList = new List<Seasons>();
         private Activity _activity;
 
         public ListSeasonAdapter(Activity activity)
@@ -349,7 +349,7 @@ namespace BrileDex.Android
     /// </summary>
     class ListSportAdapter : BaseAdapter
     {
-        private List<Sport> _SportsList;
+        private List<Sport> _SportsList = new List<Sport>();
         private Activity _activity;
 
         public ListSportAdapter(Activity activity)
@@ -525,7 +525,7 @@ namespace BrileDex.Android
     /// </summary>
     public class ListTimeZoneAdapter : BaseAdapter
     {
-        private List<TimeZones> _timeZonesList;
+        private List<TimeZones> _timeZonesList = new List<TimeZones>();
         private Activity _activity;
 
         public ListTimeZoneAdapter(Activity activity)
