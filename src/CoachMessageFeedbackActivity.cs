@@ -146,10 +146,13 @@ namespace BrileDex.Android
 
             string _teanName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 
-            // The sender's display name is always built from the logged-in coach object, whatever
-            // the current role is.
+            // The sender's display name is built from the logged-in coach object when the current
+            // role is Coach, and taken from the logged-in name for any other role.
+            string senderName = Settings._CurrentUserRole == "Coach"
+                ? Settings._CurrentlyLoggedInCoach.FirstName + " " + Settings._CurrentlyLoggedInCoach.LastName
+                : Settings.LoggedInName;
             var isMessageSent = Settings.WebService.CoachSendFeedbackOnlyV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName,
-                _playerID, coachMessageFeedbackMessage.Text, Settings._CurrentlyLoggedInCoach.FirstName + " " + Settings._CurrentlyLoggedInCoach.LastName, _teanName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                _playerID, coachMessageFeedbackMessage.Text, senderName, _teanName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
             progress.Dismiss();
 
             if (isMessageSent==true)

@@ -130,11 +130,13 @@ namespace BrileDex.Android.Tests
             Assert.Contains("== CoachTrophyFeedbackActivity", empty.Last);
         }
 
-        [Fact]
-        public void FeedbackStartedByNameSendsToTheChosenPlayer()
+        [Theory]
+        [InlineData("coach", "carl.coleman@example.com")]
+        [InlineData("manager", "mary.mason@example.com")]
+        public void FeedbackStartedByNameSendsToTheChosenPlayer(string user, string replyEmail)
         {
             var data = AppFixture.NewDir();
-            _app.Start(data, LogIn("coach"));
+            _app.Start(data, LogIn(user));
             var message = Unique("Nice saves");
 
             var run = _app.StartActivity(data, "CoachMessageFeedbackActivity", "select coachMessageFeedbackPlayerSpinner 2",
@@ -144,7 +146,7 @@ namespace BrileDex.Android.Tests
             Assert.Contains("toast: Message Sent!", run.Last);
             var sent = Assert.Single(Sent(message));
             Assert.Equal("riley.reed@example.com", sent["ToEmail"]);
-            Assert.Equal("carl.coleman@example.com", sent["ReplyEmail"]);
+            Assert.Equal(replyEmail, sent["ReplyEmail"]);
         }
     }
 }
