@@ -41,15 +41,11 @@ namespace BrileDex.Android
             cancelButton = FindViewById<Button>(Resource.Id.cancelButton);
 
 
-            // The send runs synchronously on the UI thread, so Finish is reached only after the
-            // web service call returns.
+            // The send runs on a background thread; IsEventUpdateMessage is cleared and Finish is
+            // reached on the UI thread only after the web service call returns.
             sendNotificationButton.Click += (sender, e) =>
             {
                 SendNotificationToTeam();
-                // IsEventUpdateMessage is cleared on both exits so the next visit to this screen
-                // defaults to an "added" message rather than an "update" one.
-                Settings.IsEventUpdateMessage = false;
-                Finish();
             };
             cancelButton.Click += (sender, e) =>
             {
@@ -124,6 +120,8 @@ namespace BrileDex.Android
             }
 
             bool success = false;
+            System.Threading.Tasks.Task.Run(() =>
+            {
             // Update branch: the boolean argument passed to SendEventNotificationEmailV2 is true
             // here and false in the addition branch below.
             if (Settings.IsEventUpdateMessage == true)
@@ -197,8 +195,10 @@ namespace BrileDex.Android
                     success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Event added to the calendar on " + Settings.CurrentEventStartDate, "Event", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
                 }
             }
-            // Dismisses the "Sending" dialog opened at the top of this method. Any exception
-            // thrown by the web service call skips this line and the toast.
+            }).ContinueWith(t => RunOnUiThread(() =>
+            {
+            // Dismisses the "Sending" dialog opened at the top of this method once the web
+            // service call has returned or thrown.
             progress.Dismiss();
             if (success == true)
             {
@@ -208,6 +208,11 @@ namespace BrileDex.Android
             {
                 Toast.MakeText(this, "Notification Not Sent!", ToastLength.Short).Show();
             }
+            // IsEventUpdateMessage is cleared on both exits so the next visit to this screen
+            // defaults to an "added" message rather than an "update" one.
+            Settings.IsEventUpdateMessage = false;
+            Finish();
+            }));
         }
 
     }
