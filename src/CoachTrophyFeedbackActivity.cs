@@ -208,7 +208,7 @@ namespace BrileDex.Android
     /// </summary>
     class TrophyAdapter : BaseAdapter
     {
-        List<Trophy> _trophyList;
+        List<Trophy> _trophyList = new List<Trophy>();
         Activity _activity;
 
         public TrophyAdapter(Activity activity)
