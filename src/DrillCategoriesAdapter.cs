@@ -65,6 +65,7 @@ namespace BrileDex.Android
             catch (Exception ex)
             {
                 Console.WriteLine("Error in LoadAllDrillCategories : " + ex.Message);
+                _drillCategoriesList = _drillCategoriesList ?? new List<DrillCategories>();
             }
         }
         public override int Count
