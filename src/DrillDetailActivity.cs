@@ -26,7 +26,7 @@ namespace BrileDex.Android
 		protected override void OnCreate (Bundle bundle)
         {
             // The dialog is shown before base.OnCreate and dismissed only at the end, so it covers
-            // the synchronous web service call below.
+            // the web service call below.
             progress = ProgressDialog.Show(this, "", "Loading...");
             progress.SetProgressStyle(ProgressDialogStyle.Spinner);
             base.OnCreate (bundle);
@@ -47,12 +47,14 @@ namespace BrileDex.Android
 			_drillID = int.Parse(id.ToString());
 
 			//get the entire object 
+			System.Threading.Tasks.Task.Run(() => {
 			DataSet drillDetails = Settings.WebService.SelectSingleDrillDetailsForIos(
 				_drillID,
 				Settings.LoggedInUserName, 
 				Settings.LoggedInFissure, 
 				Settings.VerifyHash
 			);
+			RunOnUiThread(() => {
 
 			// Everything below reads from this object; the buttons' intents capture its values
 			// when they are clicked.
@@ -103,6 +105,8 @@ namespace BrileDex.Android
 			};
             // Any exception above skips this line and leaves the dialog showing.
             progress.Dismiss();
+			});
+			});
         }
 
 	}
