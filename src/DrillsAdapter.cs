@@ -18,7 +18,7 @@ namespace BrileDex.Android
     /// </summary>
     class DrillsAdapter : BaseAdapter
     {
-        List<Drills> _drillsList;
+        List<Drills> _drillsList = new List<Drills>();
         Activity _activity;
 
         public DrillsAdapter(Activity activity)
