@@ -108,18 +108,17 @@ namespace BrileDex.Android
         #region Protected methods
 
         /// <summary>
-        /// The activity finishes right after SendInvite returns, whether or not the invite
+        /// The activity finishes once SendInvite has the result, whether or not the invite
         /// succeeded. The result toast is shown just before the screen closes.
         /// </summary>
         protected void Save()
         {
             SendInvite();
-            Finish();
         }
 
         /// <summary>
-        /// The web-service call below runs on the calling thread, which is the UI thread when Save
-        /// is triggered from the button. The "Sending message" dialog is reassigned to the progress
+        /// The web-service call below runs on a background thread, and its result is handled back
+        /// on the UI thread. The "Sending message" dialog is reassigned to the progress
         /// field, replacing the loading dialog reference.
         /// </summary>
         private void SendInvite()
@@ -181,20 +180,30 @@ namespace BrileDex.Android
             // that were validated; they hold the same text unless it changed in between. The
             // inviter's name is built as first plus space plus last, so "Ann" and "Lee" give "Ann
             // Lee".
-            int result = Settings.WebService.InviteNewAssistantCoach(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-
-            progress.Dismiss();
-
-            // Any result greater than zero counts as sent; zero or a negative value is reported as
-            // not sent.
-            if (result > 0)
+            string inviteeFirstName = inviteFirstName.Text;
+            string inviteeLastName = inviteLastName.Text;
+            string inviteeEmail = inviteEmail.Text;
+            System.Threading.Tasks.Task.Run(() =>
             {
-                Toast.MakeText(this, "Invite Sent!", ToastLength.Short).Show();
-            }
-            else
-            {
-                Toast.MakeText(this, "Invite Not Sent!", ToastLength.Short).Show();
-            }
+                int result = Settings.WebService.InviteNewAssistantCoach(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+
+                RunOnUiThread(() =>
+                {
+                    progress.Dismiss();
+
+                    // Any result greater than zero counts as sent; zero or a negative value is reported as
+                    // not sent.
+                    if (result > 0)
+                    {
+                        Toast.MakeText(this, "Invite Sent!", ToastLength.Short).Show();
+                    }
+                    else
+                    {
+                        Toast.MakeText(this, "Invite Not Sent!", ToastLength.Short).Show();
+                    }
+                    Finish();
+                });
+            });
         }
 
         #endregion
@@ -293,16 +302,15 @@ namespace BrileDex.Android
         #region Protected methods
 
         /// <summary>
-        /// The activity finishes right after SendInvite returns, whatever the result.
+        /// The activity finishes once SendInvite has the result, whatever the result.
         /// </summary>
         protected void Save()
         {
             SendInvite();
-            Finish();
         }
 
         /// <summary>
-        /// The web-service call below blocks the UI thread while it runs. The sending dialog
+        /// The web-service call below runs on a background thread. The sending dialog
         /// replaces the reference held in the progress field.
         /// </summary>
         private void SendInvite()
@@ -360,19 +368,29 @@ namespace BrileDex.Android
             
             // The invitee fields are read again from the EditTexts. The inviter name is first plus
             // space plus last.
-            int result = Settings.WebService.InviteNewTeamFan(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-
-            progress.Dismiss();
-
-            // Only a positive result is reported as sent.
-            if (result > 0)
+            string inviteeFirstName = inviteFirstName.Text;
+            string inviteeLastName = inviteLastName.Text;
+            string inviteeEmail = inviteEmail.Text;
+            System.Threading.Tasks.Task.Run(() =>
             {
-                Toast.MakeText(this, "Invite Sent!", ToastLength.Short).Show();
-            }
-            else
-            {
-                Toast.MakeText(this, "Invite Not Sent!", ToastLength.Short).Show();
-            }
+                int result = Settings.WebService.InviteNewTeamFan(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+
+                RunOnUiThread(() =>
+                {
+                    progress.Dismiss();
+
+                    // Only a positive result is reported as sent.
+                    if (result > 0)
+                    {
+                        Toast.MakeText(this, "Invite Sent!", ToastLength.Short).Show();
+                    }
+                    else
+                    {
+                        Toast.MakeText(this, "Invite Not Sent!", ToastLength.Short).Show();
+                    }
+                    Finish();
+                });
+            });
         }
 
         #endregion
