@@ -150,7 +150,15 @@ namespace BrileDex.Android
             }
 
             // A value greater than zero is treated as sent; anything else is treated as a failure.
-            int i = Settings.WebService.InviteNewManager(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            int i;
+            try
+            {
+                i = Settings.WebService.InviteNewManager(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            }
+            catch (Exception)
+            {
+                i = 0;
+            }
 
             // need to dismiss
             progress.Dismiss();
