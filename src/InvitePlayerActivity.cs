@@ -94,18 +94,17 @@ namespace BrileDex.Android
         }
 
         /// <summary>
-        /// SendInvite blocks until the web service answers, and only then does Finish close the
-        /// form; that happens whether or not the invite was sent.
+        /// SendInvite waits for the web service on a background thread, and only then does Finish
+        /// close the form; that happens whether or not the invite was sent.
         /// </summary>
         protected void Save()
         {
             SendInvite();
-            Finish();
         }
 
         void SendInvite()
         {
-            // The web call below runs on the UI thread, so this dialog may not be drawn before the
+            // The web call below runs on a background thread, so this dialog stays drawn until the
             // call returns.
             progress = ProgressDialog.Show(this, string.Empty, "Sending message...");
             progress.SetProgressStyle(ProgressDialogStyle.Spinner);
@@ -154,15 +153,36 @@ namespace BrileDex.Android
 
             // A result above zero counts as success; zero or a negative value is reported as not
             // sent.
-            int i = Settings.WebService.InviteNewPlayer(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            string firstName = inviteFirstName.Text;
+            string lastName = inviteLastName.Text;
+            string email = inviteEmail.Text;
+            string senderName = currentUserFirst + " " + currentUserLast;
 
-            // need to dismiss
-            progress.Dismiss();
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                int i = 0;
+                try
+                {
+                    i = Settings.WebService.InviteNewPlayer(firstName, lastName, email, Settings.TeamID, Settings.TeamName, senderName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                }
+                catch (Exception)
+                {
+                    i = 0;
+                }
 
-            if (i > 0)
-                Toast.MakeText(this, "Invite Sent!", ToastLength.Short).Show();
-            else
-                Toast.MakeText(this, "Invite Not Sent!", ToastLength.Short).Show();
+                RunOnUiThread(() =>
+                {
+                    // need to dismiss
+                    progress.Dismiss();
+
+                    if (i > 0)
+                        Toast.MakeText(this, "Invite Sent!", ToastLength.Short).Show();
+                    else
+                        Toast.MakeText(this, "Invite Not Sent!", ToastLength.Short).Show();
+
+                    Finish();
+                });
+            });
         }
     }
 }
