@@ -48,7 +48,11 @@ namespace BrileDex.Android
 					_eventListView = FindViewById<ListView> (Resource.Id.EventListView);
 					_eventListView.Adapter = eventAdapter;
 					// The loading dialog is dismissed only once the list has its adapter.
-					progress.Dismiss();
+					if (progress != null)
+					{
+						progress.Dismiss();
+						progress = null;
+					}
 				});        
 			}).Start ();
 
@@ -59,6 +63,16 @@ namespace BrileDex.Android
 			{
 				Finish();
 			};
+		}
+
+		protected override void OnDestroy ()
+		{
+			if (progress != null)
+			{
+				progress.Dismiss ();
+				progress = null;
+			}
+			base.OnDestroy ();
 		}
 
 	}
