@@ -42,6 +42,8 @@ namespace BrileDex.Android
 						// Jump back into the GUI thread to update the ListView
 						this.RunOnUiThread(() =>
 						{
+							if (this.progress == null)
+								return;
 							this._eventListView = FindViewById<ListView>(Resource.Id.FavoritePracticeListView);
 							this._eventListView.Adapter = eventAdapter;
 
@@ -89,6 +91,16 @@ namespace BrileDex.Android
 			{
 				this.Finish();
 			};
+		}
+
+		protected override void OnDestroy()
+		{
+			if (this.progress != null)
+			{
+				this.progress.Dismiss();
+				this.progress = null;
+			}
+			base.OnDestroy();
 		}
 	}
 }
