@@ -102,7 +102,7 @@ namespace BrileDex.Android
     /// </summary>
     class ListPracticeAdapter : BaseAdapter
     {
-        List<Event> _eventList;
+        List<Event> _eventList = new List<Event>();
         Activity _activity;
 
         public ListPracticeAdapter(Activity activity)
@@ -246,7 +246,7 @@ namespace BrileDex.Android
     /// </summary>
     class FavoritePracticesAdapter : BaseAdapter
     {
-        List<Event> _favoritePracticeList;
+        List<Event> _favoritePracticeList = new List<Event>();
         Activity _activity;
 
         public FavoritePracticesAdapter(Activity activity)
@@ -302,7 +302,7 @@ namespace BrileDex.Android
                 }
 
                 var dataSetAge = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-                // If the service returns no age data set, the list is never created.
+                // If the service returns no age data set, the list stays empty.
                 if (dataSetAge != null)
                 {
                     // Uses the first age row only, and throws if the table is empty.
@@ -366,7 +366,7 @@ namespace BrileDex.Android
     /// </summary>
     class PreBuiltPracticesAdapter : BaseAdapter
     {
-        List<Event> _preBuiltsList;
+        List<Event> _preBuiltsList = new List<Event>();
         Activity _activity;
 
         public PreBuiltPracticesAdapter(Activity activity)
