@@ -95,6 +95,10 @@ namespace BrileDex.Android
             catch (Exception ex)
             {
                 Console.WriteLine("Error in LoadAllLocations : " + ex.Message);
+                if (_locationsList == null)
+                {
+                    _locationsList = new List<Location>();
+                }
             }
         }
         public override int Count
