@@ -346,7 +346,7 @@ namespace BrileDex.Android
 			imageLayoutParams_f.LeftMargin = 75;
 			imageLayoutParams_f.TopMargin = 190;
 			if (displayMetrics.WidthPixels > 1000) {
-				imageLayoutParams_m.LeftMargin = (displayMetrics.WidthPixels/4*3) - image_sx_f/2;
+				imageLayoutParams_f.LeftMargin = (displayMetrics.WidthPixels/4*3) - image_sx_f/2;
 				imageLayoutParams_f.TopMargin = 240;
 			}
 			lockLayout.AddView(fileImage, imageLayoutParams_f);
