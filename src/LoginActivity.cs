@@ -123,6 +123,7 @@ namespace BrileDex.Android
                 // Check and see if the user logged in already.  That will be a preference stored on the device...
                 var isLoggedIn = _prefs.GetBoolean("keyLoggedIn", false);
                 if (isLoggedIn) {
+                    try {
                     string roleType = Utils.GetStringStoredValue("keyRole", this);
                     Settings.LoggedInUserName = Utils.GetStringStoredValue("keyUName", this);
                     Settings.LoggedInFissure = Utils.GetStringStoredValue("keyFissure", this);
@@ -234,10 +235,14 @@ namespace BrileDex.Android
                     var lockerActivity = new Intent(this, typeof(LockerActivity));
                     StartActivity(lockerActivity);
                     Finish();
+                    } catch (Exception) {
+                        Settings.IsLoggedIn = false;
+                        Toast.MakeText(this, "Unable to restore your session. Please log in.", ToastLength.Short).Show();
+                    }
                 }
 
                 var loginBtn = FindViewById<Button>(Resource.Id.login);
-                loginBtn.Click += (e, a) => {
+                loginBtn.Click += async (e, a) => {
                     //Connection to webservice
                     var one = FindViewById<EditText>(Resource.Id.username);
                     var two = FindViewById<EditText>(Resource.Id.password);
@@ -250,7 +255,15 @@ namespace BrileDex.Android
                         Toast.MakeText(this, "Please enter a Password", ToastLength.Short).Show();
                     }
 
-                    var isValidUser = LoginUser(userString, passwordstring);
+                    bool isValidUser;
+                    try {
+                        isValidUser = await LoginUserAsync(userString, passwordstring);
+                    } catch (Exception) {
+                        login.Visibility = ViewStates.Visible;
+                        progressIndicator.Visibility = ViewStates.Invisible;
+                        Toast.MakeText(this, "Unable to log in. Please check your connection and try again.", ToastLength.Short).Show();
+                        return;
+                    }
                     if (isValidUser) {
                         Settings.LoggedInUserName = userString;
                         Settings.LoggedInFissure = passwordstring;
@@ -286,8 +299,10 @@ namespace BrileDex.Android
                 
 
             } catch (Exception) {
-                _editor.Clear();
-                _editor.Commit();
+                if (_editor != null) {
+                    _editor.Clear();
+                    _editor.Commit();
+                }
             }
         }
 
@@ -343,8 +358,10 @@ namespace BrileDex.Android
         }
 
         private bool LoginUser(string username, string password) {
-            login.Visibility = ViewStates.Invisible;
-            progressIndicator.Visibility = ViewStates.Visible;
+            RunOnUiThread(() => {
+                login.Visibility = ViewStates.Invisible;
+                progressIndicator.Visibility = ViewStates.Visible;
+            });
 
             var roleType = Settings.WebService.ValidateCreds(username, password);
 
@@ -497,8 +514,10 @@ namespace BrileDex.Android
 
                 //END cache the items
 
-                login.Visibility = ViewStates.Visible;
-                progressIndicator.Visibility = ViewStates.Invisible;
+                RunOnUiThread(() => {
+                    login.Visibility = ViewStates.Visible;
+                    progressIndicator.Visibility = ViewStates.Invisible;
+                });
                 return true;
             }
             Settings.IsLoggedIn = false;
@@ -507,8 +526,10 @@ namespace BrileDex.Android
             _editor.Commit();
 
             Settings.IsLoggedIn = false;
-            login.Visibility = ViewStates.Visible;
-            progressIndicator.Visibility = ViewStates.Invisible;
+            RunOnUiThread(() => {
+                login.Visibility = ViewStates.Visible;
+                progressIndicator.Visibility = ViewStates.Invisible;
+            });
             return false;
         }
 

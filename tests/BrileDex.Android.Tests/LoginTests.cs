@@ -87,6 +87,21 @@ namespace BrileDex.Android.Tests
         }
 
         [Fact]
+        public void WithTheServerDownLoginSaysSoAndAStoredLoginIsKeptForLater()
+        {
+            string data = AppFixture.NewDir(), down = "http://127.0.0.1:9";
+            var refused = _app.StartWith(down, AppFixture.NewDir(), LogIn("coach", "Passw0rd!"));
+            Assert.Contains("toast: Unable to log in. Please check your connection and try again.", refused.Last);
+            Assert.Contains("login Button \"Login\"", refused.Last);
+
+            _app.Start(data, LogIn("coach", "Passw0rd!"));
+            var offline = _app.StartWith(down, data);
+            Assert.Contains("== LoginActivity", offline.Screens[0]);
+            Assert.Contains("toast: Unable to restore your session. Please log in.", offline.Screens[0]);
+            Assert.Contains("== LockerActivity", _app.Start(data).Screens[0]);
+        }
+
+        [Fact]
         public void SettingsShowsTheVersionAndQuitCloses()
         {
             var run = _app.Start(AppFixture.NewDir(), LogIn("coach", "Passw0rd!").Concat(new[] { "tap 2", "tap settings_quit_button" }).ToArray());
