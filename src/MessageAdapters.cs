@@ -36,7 +36,7 @@ namespace BrileDex.Android
 		public void LoadAllPlayers()
 		{
 			// Any error is only written to the console. The list then holds the rows added before
-			// the failure, or stays unset if the failure came before it was created.
+			// the failure, or is empty if the failure came before it was created.
 			try
 			{
 				if (Settings._CurrentUserRole == "Coach")
@@ -93,6 +93,7 @@ namespace BrileDex.Android
 			catch (Exception ex)
 			{				
 				Console.Write ("Error: " + ex.Message);
+				_playerList = _playerList ?? new List<Player>();
 			}
 
 		} // End of public void LoadAllPlayers()
@@ -170,7 +171,7 @@ namespace BrileDex.Android
 		public void LoadAllCoaches()
 		{
 			// Errors are only written to the console. Rows added before the failure stay in the
-			// list.
+			// list, which is empty if the failure came before it was created.
 			try
 			{
 				if (Settings._CurrentUserRole == "Coach")
@@ -225,6 +226,7 @@ namespace BrileDex.Android
 			catch (Exception ex)
 			{				
 				Console.Write ("Error: " + ex.Message);
+				_memberList = _memberList ?? new List<Coach>();
 			}
 
 		} // End of public void LoadAllCoaches()
