@@ -43,8 +43,8 @@ namespace BrileDex.Android
 
 				DataSet ds = Settings.WebService.SelectAllAssistantCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 	
-				// Created only after the fetch returns, so if the call throws, _memberList stays
-				// null and Count will then throw.
+				// Created only after the fetch returns, so if the call throws, the catch below
+				// leaves an empty list.
 				_memberList = new List<AssistantCoach>();
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++ )
 				{
@@ -61,6 +61,8 @@ namespace BrileDex.Android
 			catch (Exception e)
 			{
 				System.Console.Write("Error: " + e.Message);
+				if (_memberList == null)
+					_memberList = new List<AssistantCoach>();
 			}
 		}
 
