@@ -118,9 +118,26 @@ namespace BrileDex.Android
 
                 // SendMessage runs only after validation passes, and the screen stays open when
                 // the send returns false so the text is kept.
-                if (goodToSave && SendMessage())
+                if (goodToSave)
                 {
-                    Finish();
+                    sendButton.Enabled = false;
+                    var sendThread = new Thread(new ThreadStart(() =>
+                    {
+                        bool sent = SendMessage();
+
+                        RunOnUiThread(() =>
+                        {
+                            if (sent)
+                            {
+                                Finish();
+                            }
+                            else
+                            {
+                                sendButton.Enabled = true;
+                            }
+                        });
+                    }));
+                    sendThread.Start();
                 }
             };
 
