@@ -13,7 +13,7 @@ namespace BrileDex.Android
 	/// </summary>
 	public class MessageManagersAdapter : BaseAdapter 
 	{
-		List<Manager> _memberList;
+		List<Manager> _memberList = new List<Manager>();
 		Activity _activity;
 
 		public MessageManagersAdapter(Activity activity)
@@ -43,17 +43,23 @@ namespace BrileDex.Android
 
 				DataSet ds = Settings.WebService.SelectAllManagersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 	
-				// Created only after the fetch returns, so if the call throws, _memberList stays
-				// null and Count will then throw.
+				// Replaced only after the fetch returns, so if the call throws, _memberList keeps
+				// its previous (initially empty) contents.
 				_memberList = new List<Manager>();
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++ )
 				{
-					// int.Parse throws on an empty or non-numeric ManagerID, which ends the loop
-					// and keeps only the rows added before it.
+					// A row with an empty or non-numeric ManagerID is skipped; the remaining rows
+					// are still added.
+					int managerId;
+					if (!int.TryParse(ds.Tables[0].Rows[i]["ManagerID"].ToString(), out managerId))
+					{
+						System.Console.Write("Error: invalid ManagerID in row " + i);
+						continue;
+					}
 					var member = new Manager { FirstName = ds.Tables[0].Rows[i]["FirstName"].ToString(), 
 											   LastName = ds.Tables[0].Rows[i]["LastName"].ToString(),
 											   Email1 = ds.Tables[0].Rows[i]["Email1"].ToString(),
-											   ManagerID = int.Parse(ds.Tables[0].Rows[i]["ManagerID"].ToString())};
+											   ManagerID = managerId};
 					_memberList.Add(member);
 				}
 				
