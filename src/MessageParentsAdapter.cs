@@ -41,19 +41,21 @@ namespace BrileDex.Android
 				else if (Settings._CurrentUserRole == "TeamFan")
 					Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
 
+				// Created before the fetch, so if the call throws, the list is empty rather than null.
+				_memberList = new List<Parent>();
+
 				DataSet ds = Settings.WebService.SelectAllParentsForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 	
-				// Created only after the fetch returns, so if the call throws, _memberList stays
-				// null and Count will then throw.
-				_memberList = new List<Parent>();
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++ )
 				{
-					// int.Parse throws on an empty or non-numeric ParentID, which ends the loop
-					// and keeps only the rows added before it.
+					// A row with an empty or non-numeric ParentID is skipped; the loop goes on.
+					int parentId;
+					if (!int.TryParse(ds.Tables[0].Rows[i]["ParentID"].ToString(), out parentId))
+						continue;
 					var member = new Parent {  FirstName = ds.Tables[0].Rows[i]["FirstName"].ToString(), 
 											   LastName = ds.Tables[0].Rows[i]["LastName"].ToString(),
 											   Email = ds.Tables[0].Rows[i]["Email"].ToString(),
-											   ParentID = int.Parse(ds.Tables[0].Rows[i]["ParentID"].ToString())};
+											   ParentID = parentId};
 					_memberList.Add(member);
 				}
 				
