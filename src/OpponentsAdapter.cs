@@ -75,6 +75,10 @@ namespace BrileDex.Android
             catch (Exception ex)
             {
                 Console.WriteLine("Error in LoadAllOpponents : " + ex.Message);
+                if (_opponentsList == null)
+                {
+                    _opponentsList = new List<Opponent>();
+                }
             }
         }
         public override int Count
