@@ -155,7 +155,7 @@ namespace BrileDex.Android
         }
 
         /// <summary>
-        /// Runs a delete for a nonzero ID. The result is not read, and the screen remains open.
+        /// Runs a delete for a nonzero ID, then closes the screen. The result is not read.
         /// </summary>
         protected void Delete()
         {
@@ -164,6 +164,8 @@ namespace BrileDex.Android
             if (_teamOpponentID != 0)
             {
                 DeleteLocationDataRecord();
+                Toast.MakeText(this, "Deleted!", ToastLength.Short).Show();
+                Finish();
 
             }
 

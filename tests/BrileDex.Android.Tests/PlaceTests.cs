@@ -89,10 +89,11 @@ namespace BrileDex.Android.Tests
             var changed = _app.Start(data, "tap 2", "tap settings_opponents_button", "item OpponentsList " + keptRow,
                 "type OpponentsDetailNotesEdit Slow", "tap SeasonsDetailSaveButton",
                 "back", "tap settings_opponents_button", "item OpponentsList " + keptRow, "tap SeasonsDetailBackButton",
-                "item OpponentsList " + goneRow, "tap SeasonsDetailDeleteButton", "tap SeasonsDetailBackButton",
+                "item OpponentsList " + goneRow, "tap SeasonsDetailDeleteButton",
                 "back", "tap settings_opponents_button");
 
             Assert.Contains("toast: Saved!", changed.Screens[5]);
+            Assert.Contains("toast: Deleted!", changed.Screens[11]);
             Assert.Contains("OpponentsDetailNameTextEdit EditText \"" + kept + "\"", changed.Screens[8]);
             Assert.Contains("OpponentsDetailNotesEdit EditText \"Slow\"", changed.Screens[8]);
             RowOf(changed.Last, kept);
