@@ -97,7 +97,7 @@ namespace BrileDex.Android
     /// </summary>
     public class ParentsPlayersAdapter : BaseAdapter 
     {		
-        private List<Player> _playerList;
+        private List<Player> _playerList = new List<Player>();
 	    private Activity _activity;
 
         /// <summary>
