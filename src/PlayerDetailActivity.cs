@@ -201,9 +201,8 @@ namespace BrileDex.Android
 
             if (dobTextEdit !=null)
             {
-                // The stored date of birth is shown shifted forward by one day, for example a
-                // stored 2000-03-04 appears as 2000-03-05.
-                dobTextEdit.Text = _player.DateOfBirth.AddDays(1).ToShortDateString();
+                // The stored date of birth is shown as stored.
+                dobTextEdit.Text = _player.DateOfBirth.ToShortDateString();
             }
 
             if (jerseyNumberTextEdit != null)
@@ -303,12 +302,16 @@ namespace BrileDex.Android
             StartActivityForResult(intent, 0);
         }
         /// <summary>
-        /// Runs for every result, including a cancelled capture, and assumes _file was set by
+        /// Runs for every result; a cancelled capture returns early. Assumes _file was set by
         /// TakeAPicture.
         /// </summary>
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (resultCode != Result.Ok)
+            {
+                return;
+            }
 
             // Make it available in the gallery
 
@@ -361,17 +364,19 @@ namespace BrileDex.Android
 
             int teamID = 0;
             int playerID;
+            int jerseyNumber;
 
             bool updateSuccess = false;
 
             // Only the Player role sends an update, and it always writes the logged-in player's
-            // ids, never _playerID, so any other role always gets "Not Saved!".
-            if (Settings._CurrentUserRole == "Player")
+            // ids, never _playerID, so any other role always gets "Not Saved!". A jersey number
+            // that isn't a whole number sends nothing and gets "Not Saved!" too.
+            if (Settings._CurrentUserRole == "Player" && int.TryParse(jerseyNumberTextEdit.Text, out jerseyNumber))
             {
                 teamID = Settings._CurrentlyLoggedInPlayer.TeamID;
                 playerID = Settings._CurrentlyLoggedInPlayer.PlayerID;
                 updateSuccess  =  Settings.WebService.UpdatePlayerMobileVersion(playerID, teamID, firstNameTextEdit.Text, lastNameTextEdit.Text, genderTextEdit.Text, 
-                        dobTextEdit.Text, int.Parse(jerseyNumberTextEdit.Text), positionTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, _byteImage,
+                        dobTextEdit.Text, jerseyNumber, positionTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, _byteImage,
                         Settings._CurrentlyLoggedInPlayer.UserId.ToString(),
                         Settings.LoggedInUserName, Settings.LoggedInFissure,
                         Settings.VerifyHash);

@@ -98,6 +98,21 @@ namespace BrileDex.Android.Tests
         }
 
         [Fact]
+        public void APlayersProfileKeepsTheStoredBirthDateAndSavesNothingForAJerseyThatIsNoNumber()
+        {
+            Func<DateTime> born = () => (DateTime)_app.ServerTable("Player").Select().Single(r => (int)r["PlayerID"] == 460)["DateOfBirth"];
+            var stored = born();
+
+            var refused = _app.Start(AppFixture.NewDir(), LogIn("profileplayer", "tap 6", "type PlayerDetailJerseyNumber", "tap playerDetailSaveButton"));
+            Assert.Contains($"playerDetailDateOfBirth TextView \"{stored.ToShortDateString()}\"", refused.Screens[4]);
+            Assert.Contains("toast: Not Saved!", refused.Last);
+
+            var saved = _app.Start(AppFixture.NewDir(), LogIn("profileplayer", "tap 6", "tap playerDetailSaveButton"));
+            Assert.Contains("toast: Saved!", saved.Last);
+            Assert.Equal(stored, born());
+        }
+
+        [Fact]
         public void TheCoachEditsTheTeamAndAPlayerGetsTheReadOnlyCard()
         {
             var site = "http://www.pumas-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".example";
