@@ -158,7 +158,7 @@ namespace BrileDex.Android
 
             if (dobTextEdit != null)
             {
-                dobTextEdit.Text = _player.DateOfBirth.AddDays(1).ToShortDateString();
+                dobTextEdit.Text = _player.DateOfBirth.ToShortDateString();
             }
 
             if(jerseyNumberTextEdit != null)
