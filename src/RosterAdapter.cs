@@ -18,7 +18,7 @@ namespace BrileDex.Android
     /// </summary>
     class RosterAdapter : BaseAdapter
     {
-        List<Player> _playerList;
+        List<Player> _playerList = new List<Player>();
         Activity _activity;
 
         public RosterAdapter(Activity activity)
