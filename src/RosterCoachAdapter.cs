@@ -74,8 +74,9 @@ namespace BrileDex.Android
             }
             catch (Exception ex)
             {
-                // If the call fails before the list is created, _memberList stays null and Count
-                // throws.
+                // If the call fails before the list is created, an empty list is used instead.
+                if (_memberList == null)
+                    _memberList = new List<Coach>();
                 Console.Write("Error: " + ex.Message);
             }
         }
