@@ -74,8 +74,10 @@ namespace BrileDex.Android
             }
             catch (Exception ex)
             {
-                // If the call fails before the list is created, _memberList stays null and Count
-                // throws.
+                // If the call fails before the list is created, an empty list is used so Count
+                // stays valid.
+                if (_memberList == null)
+                    _memberList = new List<Parent>();
                 Console.Write("Error: " + ex.Message);
             }
         }
