@@ -16,7 +16,7 @@ namespace BrileDex.Android
     /// </summary>
     public class RosterPlayerAdapter : BaseAdapter
     {
-        List<Player> _playerList;
+        List<Player> _playerList = new List<Player>();
         Activity _activity;
 
         public RosterPlayerAdapter(Activity activity)
@@ -61,6 +61,10 @@ namespace BrileDex.Android
 
                 for (int i = 0; i < returnedPlayers.Tables[0].Rows.Count; i++)
                 {
+                    int jerseyNumber, playerID;
+                    int.TryParse(returnedPlayers.Tables[0].Rows[i]["JerseyNumber"].ToString(), out jerseyNumber);
+                    int.TryParse(returnedPlayers.Tables[0].Rows[i]["PlayerID"].ToString(), out playerID);
+
                     //Add new object
                     _playerList.Add(new Player()
                     {
@@ -68,16 +72,15 @@ namespace BrileDex.Android
                         LastName = returnedPlayers.Tables[0].Rows[i]["LastName"].ToString(),
                         Email1 = returnedPlayers.Tables[0].Rows[i]["Email1"].ToString(),
                         Position = returnedPlayers.Tables[0].Rows[i]["Position"].ToString(),
-                        JerseyNumber = int.Parse(returnedPlayers.Tables[0].Rows[i]["JerseyNumber"].ToString()),
-                        PlayerID = int.Parse(returnedPlayers.Tables[0].Rows[i]["PlayerID"].ToString())
+                        JerseyNumber = jerseyNumber,
+                        PlayerID = playerID
                     });
                 }
 
             }
             catch (Exception ex)
             {
-                // If the web service call itself fails, _playerList stays null and Count then
-                // throws.
+                // If the web service call itself fails, _playerList keeps its previous contents.
                 Console.Write("Error: " + ex.Message);
             }
         }
