@@ -100,8 +100,8 @@ namespace BrileDex.Android
 			var id=Intent.GetSerializableExtra ("id");
 			_id = int.Parse(id.ToString());
 			DataSet eventData=Settings.WebService.GetSingleEventForMobile(_id, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-			// A failed parse is only logged, leaving _event null, so the _event reads below then
-			// throw.
+			// A failed parse is logged and the screen closes, since the _event reads below need
+			// it.
 			try
 			{
 				_event=new Event(eventData);
@@ -110,6 +110,9 @@ namespace BrileDex.Android
 			catch(Exception ex)
 			{
 				Console.WriteLine(ex.Message);
+				progress.Dismiss();
+				Finish();
+				return;
 			}
 			string opponentName=string.Empty;
 			// An ID of zero or less means no opponent, and opponentName stays empty.
