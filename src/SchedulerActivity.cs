@@ -58,15 +58,26 @@ namespace BrileDex.Android
             // UI thread.
             new System.Threading.Thread(new System.Threading.ThreadStart(delegate
             {
-                //This is the meat of the page
-                SchedulerAdapter eventAdapter = new SchedulerAdapter(this);
-
-                RunOnUiThread(() => 
+                SchedulerAdapter eventAdapter = null;
+                try
                 {
-                    _eventListView = FindViewById<ListView>(Resource.Id.eventList);
-                    _eventListView.Adapter = eventAdapter;
-                    progress.Dismiss();
-                });
+                    //This is the meat of the page
+                    eventAdapter = new SchedulerAdapter(this);
+                }
+                finally
+                {
+                    RunOnUiThread(() => 
+                    {
+                        if (IsDestroyed)
+                            return;
+                        if (eventAdapter != null)
+                        {
+                            _eventListView = FindViewById<ListView>(Resource.Id.eventList);
+                            _eventListView.Adapter = eventAdapter;
+                        }
+                        progress.Dismiss();
+                    });
+                }
             })).Start();
 
             
@@ -116,6 +127,13 @@ namespace BrileDex.Android
                     this.StartActivity(intent);
                 };
             }
+        }
+
+        protected override void OnDestroy()
+        {
+            if (progress != null && progress.IsShowing)
+                progress.Dismiss();
+            base.OnDestroy();
         }
     }
 }
