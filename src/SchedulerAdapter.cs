@@ -162,6 +162,10 @@ namespace BrileDex.Android
                 // A failure in a required column (text, id, start_date, or the location or
                 // opponent id) stops the loop. Events added before it remain.
                 Console.WriteLine("Error in LoadAllEvents : " + ex.Message);
+                if (_eventList == null)
+                {
+                    _eventList = new List<Event>();
+                }
             }
         }
         public override int Count
