@@ -40,11 +40,14 @@ namespace BrileDex.Android
 			else if(Settings._CurrentUserRole == "Parent"){ id = Settings._CurrentlyLoggedInParent.TeamID; }
 			else if(Settings._CurrentUserRole == "TeamFan"){ id = Settings._CurrentlyLoggedInTeamFan.TeamID; }
 
-			// Blocking web-service call on the UI thread; the team GUID is only stored once it
+			// Web-service call runs off the UI thread; the team GUID is only stored once it
 			// returns.
-			DataSet ds_Team = Settings.WebService.SelectTeamDetail(id, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-			Teams team = new Teams(ds_Team);
-			Settings.TeamGuid = team.TeamGuid.ToString();
+			System.Threading.ThreadPool.QueueUserWorkItem(state =>
+			{
+				DataSet ds_Team = Settings.WebService.SelectTeamDetail(id, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				Teams team = new Teams(ds_Team);
+				Settings.TeamGuid = team.TeamGuid.ToString();
+			});
 
 			var locationsButton = FindViewById<Button>(Resource.Id.settings_locations_button);
 			locationsButton.Click += (e,a) => 
