@@ -19,8 +19,7 @@ namespace BrileDex.Android
         {
 
             this._activity = activity;
-            // Loads synchronously in the constructor; when that fails, _teamsList stays null and
-            // Count throws.
+            // Loads synchronously in the constructor; when the call fails, _teamsList is empty.
             this.LoadAllTeams();
         }
         public void LoadAllTeams()
@@ -91,6 +90,7 @@ namespace BrileDex.Android
             catch (Exception ex)
             {
                 Console.WriteLine("Error in LoadAllTeams : " + ex.Message);
+                this._teamsList = this._teamsList ?? new List<Teams>();
             }
 
         }
