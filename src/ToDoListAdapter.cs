@@ -79,6 +79,7 @@ namespace BrileDex.Android
             catch (Exception ex)
             {
                 Console.WriteLine("Error in LoadAllTasks : " + ex.Message);
+                _toDoList = new List<Task>();
             }
         }
         public override int Count
