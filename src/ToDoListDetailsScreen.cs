@@ -66,12 +66,12 @@ namespace BrileDex.Android
 				// Edit
 				new System.Threading.Thread(new System.Threading.ThreadStart(() =>
 					{
-						// The web-service fetch runs inside RunOnUiThread, so the background
-						// thread only hands work back to the UI thread and the network call still
-						// runs there.
+						// The web-service fetch runs on the background thread; only the view
+						// updates are handed back to the UI thread.
+						var task = SelectTaskDataRecord(_taskID);
 						RunOnUiThread(() =>
 							{
-								_task = SelectTaskDataRecord(_taskID);
+								_task = task;
 								cancelDeleteButton.Text = "Delete";
 								if(nameTextEdit != null)
 									nameTextEdit.Text = _task.TaskTitle;
@@ -151,8 +151,10 @@ namespace BrileDex.Android
 			if(_taskID != 0)
 				UpdateTaskData();
 			else
+			{
 				SaveTaskData();
-			Finish();
+				Finish();
+			}
 		}
 
 		/// <summary>
@@ -223,12 +225,19 @@ namespace BrileDex.Android
 			// Same status mapping as the loader: checked means 2 (complete), unchecked means 1.
 			int status = completeToggle.Checked ? 2 : 1;
 
-			bool result = Settings.WebService.UpdateTask(_taskID, nameTextEdit.Text, descriptionTextEdit.Text, membershipUserID, status, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-			progress.Dismiss();
-			if(result)
-				Toast.MakeText (this, "Saved!", ToastLength.Short).Show();
-			else
-				Toast.MakeText (this, "Not Saved!", ToastLength.Short).Show();
+			new System.Threading.Thread(new System.Threading.ThreadStart(() =>
+				{
+					bool result = Settings.WebService.UpdateTask(_taskID, nameTextEdit.Text, descriptionTextEdit.Text, membershipUserID, status, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					RunOnUiThread(() =>
+						{
+							progress.Dismiss();
+							if(result)
+								Toast.MakeText (this, "Saved!", ToastLength.Short).Show();
+							else
+								Toast.MakeText (this, "Not Saved!", ToastLength.Short).Show();
+							Finish();
+						});
+				})).Start();
 		}
 
 		void SaveTaskData()
