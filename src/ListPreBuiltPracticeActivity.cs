@@ -19,6 +19,13 @@ namespace BrileDex.Android
 		private ListView _eventListView;
 		#endregion
 
+		protected override void OnDestroy()
+		{
+			if (progress != null && progress.IsShowing)
+				progress.Dismiss();
+			base.OnDestroy();
+		}
+
 		protected override void OnCreate(Bundle bundle)
 		{
             // The spinner is shown before base.OnCreate and stays up until the adapter built on

@@ -15,6 +15,13 @@ namespace BrileDex.Android
         ProgressDialog progress;
         ListView _locationsListView;
 
+        protected override void OnDestroy()
+        {
+            if (progress != null && progress.IsShowing)
+                progress.Dismiss();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             progress = ProgressDialog.Show(this, string.Empty, "Loading...");

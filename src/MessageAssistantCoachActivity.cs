@@ -30,6 +30,13 @@ namespace BrileDex.Android
         private Dictionary<string, int> _userNameIdLookUpActive;
         private int[] _idList;
 
+        protected override void OnDestroy()
+        {
+            if (progress != null && progress.IsShowing)
+                progress.Dismiss();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             // The spinner is shown before the layout is set and stays up until the roster adapter

@@ -147,6 +147,13 @@ namespace BrileDex.Android
 
 		private int[] _idList;
 
+        protected override void OnDestroy()
+        {
+            if (progress != null && progress.IsShowing)
+                progress.Dismiss();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             // The spinner is shown before base.OnCreate and stays up until the background thread
@@ -394,6 +401,13 @@ namespace BrileDex.Android
         Dictionary<string, int> _userNameIdLookUpActive;
 
 		private int[] _idList;
+
+        protected override void OnDestroy()
+        {
+            if (progress != null && progress.IsShowing)
+                progress.Dismiss();
+            base.OnDestroy();
+        }
 
         protected override void OnCreate(Bundle bundle)
         {

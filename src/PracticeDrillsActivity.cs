@@ -24,6 +24,13 @@ namespace BrileDex.Android
         ListView _drillsListView;
         protected Button backButton;
 
+        protected override void OnDestroy()
+        {
+            if (progress != null && progress.IsShowing)
+                progress.Dismiss();
+            base.OnDestroy();
+        }
+
         protected override void OnCreate(Bundle bundle)
         {
             progress = ProgressDialog.Show(this, string.Empty, "Loading...");

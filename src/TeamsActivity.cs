@@ -22,6 +22,13 @@ namespace BrileDex.Android
 		ListView _teamsListView;
         TeamsAdapter teamsAdapter;
 
+	    protected override void OnDestroy ()
+	    {
+	        if (progress != null && progress.IsShowing)
+	            progress.Dismiss();
+	        base.OnDestroy ();
+	    }
+
 	    protected override void OnCreate (Bundle bundle)
 		{
             // The spinner is shown before the layout is set and is dismissed only by the

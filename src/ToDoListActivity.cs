@@ -17,6 +17,13 @@ namespace BrileDex.Android
 
 		public ToDoListActivity () { }
 
+		protected override void OnDestroy ()
+		{
+			if (progress != null && progress.IsShowing)
+				progress.Dismiss();
+			base.OnDestroy ();
+		}
+
 		protected override void OnCreate (Bundle bundle)
 		{
 			progress = ProgressDialog.Show(this, "", "Loading...");
