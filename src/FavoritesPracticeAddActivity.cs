@@ -372,7 +372,7 @@ namespace BrileDex.Android
 					var builder = new AlertDialog.Builder(this);
 					builder.SetTitle("Duplicate Date");
 					builder.SetMessage("A " + Settings.EventTypeForAdd + " already exists on this date, would you like to change the date or cancel adding it?");
-					builder.SetCancelable(true);
+					builder.SetCancelable(false);
 			
 					// Cancel leaves the screen; Change Date only hides the progress dialog so
 					// another date can be picked.

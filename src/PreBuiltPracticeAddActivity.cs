@@ -284,7 +284,7 @@ namespace BrileDex.Android
 					builder = new AlertDialog.Builder(this);
 					builder.SetTitle("Duplicate Date");
 					builder.SetMessage("A " + Settings.EventTypeForAdd + " already exists on this date, would you like to change the date or cancel adding it?");
-					builder.SetCancelable(true);
+					builder.SetCancelable(false);
 					builder.SetNegativeButton(
 						"Cancel",
 						delegate
