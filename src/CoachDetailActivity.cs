@@ -155,12 +155,15 @@ namespace BrileDex.Android
 		}
 
 		/// <summary>
-		/// resultCode and requestCode are not checked, so a cancelled capture still tries to load
-		/// _file.
+		/// requestCode is not checked; a cancelled capture returns early.
 		/// </summary>
 		protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
 		{
 			base.OnActivityResult(requestCode, resultCode, data);
+			if (resultCode != Result.Ok)
+			{
+				return;
+			}
 			// Make it available in the gallery
 			Intent mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);
 			global::Android.Net.Uri contentUri = global::Android.Net.Uri.FromFile(_file);

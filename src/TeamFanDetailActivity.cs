@@ -148,12 +148,16 @@ namespace BrileDex.Android
         }
 
         /// <summary>
-        /// Runs for any result, including a cancelled capture, and relies on _file set by
+        /// Runs for every result; a cancelled capture returns early. Relies on _file set by
         /// TakeAPicture.
         /// </summary>
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
+            if (resultCode != Result.Ok)
+            {
+                return;
+            }
 
             // Make it available in the gallery
             Intent mediaScanIntent = new Intent(Intent.ActionMediaScannerScanFile);
