@@ -172,8 +172,7 @@ namespace BrileDex.Android
         }
 
         /// <summary>
-        /// The screen stays open after a delete, and the server's result is not read. Only Cancel
-        /// or Back close it.
+        /// Runs a delete for a nonzero ID, then closes the screen. The result is not read.
         /// </summary>
         protected void Delete()
         {
@@ -182,6 +181,8 @@ namespace BrileDex.Android
             if (_teamEventLocationID != 0)
             {
                 DeleteLocationDataRecord();
+                Toast.MakeText(this, "Deleted!", ToastLength.Short).Show();
+                Finish();
 
             }
 

@@ -53,10 +53,11 @@ namespace BrileDex.Android.Tests
             var changed = _app.Start(data, "tap 2", "tap settings_locations_button", "item locationslist " + keptRow,
                 "type locationsDetailLocationLocationCityEdit Red Deer", "tap locationsDetailSaveButton",
                 "back", "tap settings_locations_button", "item locationslist " + keptRow, "tap locationsDetailBackButton",
-                "item locationslist " + goneRow, "tap locationsDetailDeleteButton", "tap locationsDetailBackButton",
+                "item locationslist " + goneRow, "tap locationsDetailDeleteButton",
                 "back", "tap settings_locations_button");
 
             Assert.Contains("toast: Saved!", changed.Screens[5]);
+            Assert.Contains("toast: Deleted!", changed.Screens[11]);
             Assert.Equal(keptRow, RowOf(changed.Screens[7], kept));
             Assert.Contains("locationsDetailLocationNameEdit EditText \"" + kept + "\"", changed.Screens[8]);
             Assert.Contains("locationsDetailLocationLocationCityEdit EditText \"Red Deer\"", changed.Screens[8]);
