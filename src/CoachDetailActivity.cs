@@ -43,6 +43,10 @@ namespace BrileDex.Android
 			progress.SetProgressStyle(ProgressDialogStyle.Spinner);
 
 			base.OnCreate(bundle);
+			if (bundle != null && bundle.GetString("photoFile") != null)
+			{
+				_file = new Java.IO.File(bundle.GetString("photoFile"));
+			}
 			SetContentView(Resource.Layout.CoachDetailView);
 
 			// The photo button is bound only when some app handles image capture.
@@ -152,6 +156,15 @@ namespace BrileDex.Android
 			// afterwards.
 			intent.PutExtra(MediaStore.ExtraOutput, global::Android.Net.Uri.FromFile(_file));
 			StartActivityForResult(intent, 0);
+		}
+
+		protected override void OnSaveInstanceState(Bundle outState)
+		{
+			base.OnSaveInstanceState(outState);
+			if (_file != null)
+			{
+				outState.PutString("photoFile", _file.Path);
+			}
 		}
 
 		/// <summary>

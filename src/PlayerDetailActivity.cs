@@ -72,6 +72,10 @@ namespace BrileDex.Android
             progress.SetProgressStyle(ProgressDialogStyle.Spinner);
 
             base.OnCreate(bundle);
+            if (bundle != null && bundle.GetString("photoFile") != null)
+            {
+                _file = new File(bundle.GetString("photoFile"));
+            }
 
             // Set our view from the "PlayerDetail" layout resource
             SetContentView(Resource.Layout.PlayerDetail);
@@ -301,6 +305,16 @@ namespace BrileDex.Android
             intent.PutExtra(MediaStore.ExtraOutput, global::Android.Net.Uri.FromFile(_file));
             StartActivityForResult(intent, 0);
         }
+
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            if (_file != null)
+            {
+                outState.PutString("photoFile", _file.Path);
+            }
+        }
+
         /// <summary>
         /// Runs for every result; a cancelled capture returns early. Assumes _file was set by
         /// TakeAPicture.

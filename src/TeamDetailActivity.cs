@@ -49,6 +49,11 @@ namespace BrileDex.Android
 			progress = ProgressDialog.Show(this, "", "Loading...");
 			progress.SetProgressStyle(ProgressDialogStyle.Spinner);
 			base.OnCreate (bundle);
+			if (bundle != null && bundle.GetString("photoFile") != null)
+			{
+				_file = new Java.IO.File(bundle.GetString("photoFile"));
+				PhotoTypeActive = bundle.GetInt("photoType");
+			}
 
 			SetContentView (Resource.Layout.TeamDetailScreen);
 
@@ -175,6 +180,16 @@ namespace BrileDex.Android
 			intent.PutExtra(global::Android.Provider.MediaStore.ExtraOutput, global::Android.Net.Uri.FromFile(_file));
 
 			StartActivityForResult(intent, 0);
+		}
+
+		protected override void OnSaveInstanceState(Bundle outState)
+		{
+			base.OnSaveInstanceState(outState);
+			if (_file != null)
+			{
+				outState.PutString("photoFile", _file.Path);
+				outState.PutInt("photoType", PhotoTypeActive);
+			}
 		}
 
 		protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)

@@ -49,6 +49,10 @@ namespace BrileDex.Android
             progress = ProgressDialog.Show(this, string.Empty, "Loading...");
             progress.SetProgressStyle(ProgressDialogStyle.Spinner);
             base.OnCreate(bundle);
+            if (bundle != null && bundle.GetString("photoFile") != null)
+            {
+                _file = new File(bundle.GetString("photoFile"));
+            }
 
             SetContentView(Resource.Layout.FanDetailLayout);
 
@@ -145,6 +149,15 @@ namespace BrileDex.Android
             // reads _file instead of the returned intent.
             intent.PutExtra(MediaStore.ExtraOutput, Uri.FromFile(_file));
             StartActivityForResult(intent, 0);
+        }
+
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            base.OnSaveInstanceState(outState);
+            if (_file != null)
+            {
+                outState.PutString("photoFile", _file.Path);
+            }
         }
 
         /// <summary>

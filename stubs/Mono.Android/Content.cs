@@ -435,6 +435,13 @@ namespace Android.OS
         {
             strings[key] = value;
         }
+
+        public int GetInt(string key) => int.TryParse(GetString(key), out int value) ? value : 0;
+
+        public void PutInt(string key, int value)
+        {
+            PutString(key, value.ToString());
+        }
     }
 
     public static class Environment
