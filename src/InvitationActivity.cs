@@ -185,7 +185,15 @@ namespace BrileDex.Android
             string inviteeEmail = inviteEmail.Text;
             System.Threading.Tasks.Task.Run(() =>
             {
-                int result = Settings.WebService.InviteNewAssistantCoach(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                int result;
+                try
+                {
+                    result = Settings.WebService.InviteNewAssistantCoach(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                }
+                catch (System.Exception)
+                {
+                    result = 0;
+                }
 
                 RunOnUiThread(() =>
                 {
@@ -373,7 +381,15 @@ namespace BrileDex.Android
             string inviteeEmail = inviteEmail.Text;
             System.Threading.Tasks.Task.Run(() =>
             {
-                int result = Settings.WebService.InviteNewTeamFan(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                int result;
+                try
+                {
+                    result = Settings.WebService.InviteNewTeamFan(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                }
+                catch (System.Exception)
+                {
+                    result = 0;
+                }
 
                 RunOnUiThread(() =>
                 {
