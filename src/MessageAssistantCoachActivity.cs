@@ -57,7 +57,7 @@ namespace BrileDex.Android
             }
             Settings.GATracker.Send(valueToSend);
 
-            SetContentView(2130903110);
+            SetContentView(Resource.Layout.MessageAssistantCoachLayout);
 
             // Building the adapter calls the web service, so it runs off the UI thread; only
             // attaching it to the list and showing dialogs go back through RunOnUiThread.
@@ -67,7 +67,7 @@ namespace BrileDex.Android
 
                 RunOnUiThread(() =>
                 {
-                    _rosterListView = FindViewById<ListView>(2131493205);
+                    _rosterListView = FindViewById<ListView>(Resource.Id.MessageAssistantCoachListView);
 
                     _rosterListView.Adapter = rosterAdapter;
 
@@ -100,9 +100,9 @@ namespace BrileDex.Android
 
             // These views come from the layout set above, so wiring them does not wait for the
             // background load.
-            messageToUserText = FindViewById<TextView>(2131493206);
-            sendButton = FindViewById<Button>(2131493207);
-            backButton = FindViewById<Button>(2131493208);
+            messageToUserText = FindViewById<TextView>(Resource.Id.MessageAssistantCoachEmailText);
+            sendButton = FindViewById<Button>(Resource.Id.MessageAssistantCoachSend);
+            backButton = FindViewById<Button>(Resource.Id.MessageAssistantCoachBack);
            
 
             sendButton.Click += (sender, e) =>

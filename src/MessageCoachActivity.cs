@@ -51,7 +51,7 @@ namespace BrileDex.Android
             }
             Settings.GATracker.Send(valueToSend);
 
-            SetContentView(2130903112);
+            SetContentView(Resource.Layout.MessageCoachLayout);
 
             // Building the adapter calls the web service, so it runs off the UI thread; only
             // attaching it to the list and showing dialogs go back through RunOnUiThread.
@@ -61,7 +61,7 @@ namespace BrileDex.Android
 
                 RunOnUiThread(() =>
                 {
-                    _rosterListView = FindViewById<ListView>(2131493211);
+                    _rosterListView = FindViewById<ListView>(Resource.Id.MessageCoachListView);
 
                     _rosterListView.Adapter = rosterAdapter;
 
@@ -94,9 +94,9 @@ namespace BrileDex.Android
 
             // These views come from the layout set above, so wiring them does not wait for the
             // background load.
-            messageToUserText = FindViewById<TextView>(2131493212);
-            sendButton = FindViewById<Button>(2131493213);
-            backButton = FindViewById<Button>(2131493214);
+            messageToUserText = FindViewById<TextView>(Resource.Id.MessageCoachEmailText);
+            sendButton = FindViewById<Button>(Resource.Id.MessageCoachSend);
+            backButton = FindViewById<Button>(Resource.Id.MessageCoachBack);
            
 
             sendButton.Click += (sender, e) =>

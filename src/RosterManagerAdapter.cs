@@ -104,15 +104,15 @@ namespace BrileDex.Android
             View view = convertView;
             // Reuses recycled row views and inflates a new one only when none is supplied.
             if (view == null)
-                view = _activity.LayoutInflater.Inflate(2130903106, parent, false);
+                view = _activity.LayoutInflater.Inflate(Resource.Layout.ManagerListItem, parent, false);
 
-            TextView nameText = view.FindViewById<TextView>(2131493198);
+            TextView nameText = view.FindViewById<TextView>(Resource.Id.ManagerNameText);
 
-            ImageView photo = view.FindViewById<ImageView>(2131493197);
+            ImageView photo = view.FindViewById<ImageView>(Resource.Id.ManagerimageView1);
 
             nameText.Text = _memberList[position].FirstName + " " + _memberList[position].LastName;
 
-            photo.SetImageResource(2130837678);
+            photo.SetImageResource(Resource.Drawable.ic_player1);
 
             return view;
         }

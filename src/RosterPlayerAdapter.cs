@@ -107,19 +107,19 @@ namespace BrileDex.Android
             View view = convertView;
             // Reuses recycled row views and inflates a new one only when none is supplied.
             if (view == null)
-                view = _activity.LayoutInflater.Inflate(2130903139, parent, false);
+                view = _activity.LayoutInflater.Inflate(Resource.Layout.PlayerListItem, parent, false);
 
-            TextView nameText = view.FindViewById<TextView>(2131493345);
-            TextView positionText = view.FindViewById<TextView>(2131493346);
-            TextView numberText = view.FindViewById<TextView>(2131493347);
+            TextView nameText = view.FindViewById<TextView>(Resource.Id.NameText);
+            TextView positionText = view.FindViewById<TextView>(Resource.Id.PositionText);
+            TextView numberText = view.FindViewById<TextView>(Resource.Id.JerseyNumberText);
 
-            ImageView photo = view.FindViewById<ImageView>(2131493011);
+            ImageView photo = view.FindViewById<ImageView>(Resource.Id.imageView1);
 
             positionText.Text = "Position: " + _playerList[position].Position;
             numberText.Text = "Jersey #: " + _playerList[position].JerseyNumber.ToString();
             nameText.Text = _playerList[position].FirstName + " " + _playerList[position].LastName;
 
-            photo.SetImageResource(2130837678);
+            photo.SetImageResource(Resource.Drawable.ic_player1);
 
             return view;
         }
