@@ -372,7 +372,7 @@ namespace BrileDex.Android
         // A positive result is treated as the new listing's ID, and zero or below as failure.
         // A failed call, or text that is not a number, is also treated as failure.
         System.Threading.ThreadPool.QueueUserWorkItem(state => {
-        int result = 0;
+        int result;
         try
         {
         result = Convert.ToInt32(Settings.WebService.ProcessRequest(schedulerEvent, 1, reoccuringType,

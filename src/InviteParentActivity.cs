@@ -186,7 +186,7 @@ namespace BrileDex.Android
 
             // Takes the selected player ID as an extra argument compared with the other invites; a
             // result above zero means sent.
-            int i = 0;
+            int i;
             try
             {
                 i = Settings.WebService.InviteNewParent(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, _playerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);

@@ -160,7 +160,7 @@ namespace BrileDex.Android
 
             System.Threading.Tasks.Task.Run(() =>
             {
-                int i = 0;
+                int i;
                 try
                 {
                     i = Settings.WebService.InviteNewPlayer(firstName, lastName, email, Settings.TeamID, Settings.TeamName, senderName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
