@@ -699,7 +699,7 @@ namespace BrileDex.Android
             }
         }
 
-        private void DeleteLocationDataRecord()
+        private void DeletePracticeListingRecord()
         {
             Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
         }

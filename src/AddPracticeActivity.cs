@@ -726,7 +726,7 @@ namespace BrileDex.Android
 
         #region obsolete?
 
-        private void DeleteLocationDataRecord()
+        private void DeletePracticeListingRecord()
         {
            Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
         }

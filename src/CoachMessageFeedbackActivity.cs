@@ -104,7 +104,7 @@ namespace BrileDex.Android
                 {
                     // The send runs synchronously on the UI thread, so Finish runs only after the
                     // web service call returns, whether it succeeded or not.
-                    SendMesageToUser();
+                    SendMessageToUser();
                     Finish();
                 }
             }
@@ -117,7 +117,7 @@ namespace BrileDex.Android
         /// Works out the team from the current role and sends the message together with that team's
         /// name.
         /// </summary>
-        private void SendMesageToUser()
+        private void SendMessageToUser()
         {
             progress = ProgressDialog.Show(this, string.Empty, "Sending message...");
             progress.SetProgressStyle(ProgressDialogStyle.Spinner);
@@ -144,7 +144,7 @@ namespace BrileDex.Android
                 Settings.TeamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
             }
 
-            string _teanName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            string teamName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 
             // The sender's display name is built from the logged-in coach object when the current
             // role is Coach, and taken from the logged-in name for any other role.
@@ -152,7 +152,7 @@ namespace BrileDex.Android
                 ? Settings._CurrentlyLoggedInCoach.FirstName + " " + Settings._CurrentlyLoggedInCoach.LastName
                 : Settings.LoggedInName;
             var isMessageSent = Settings.WebService.CoachSendFeedbackOnlyV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName,
-                _playerID, coachMessageFeedbackMessage.Text, senderName, _teanName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                _playerID, coachMessageFeedbackMessage.Text, senderName, teamName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
             progress.Dismiss();
 
             if (isMessageSent==true)

@@ -125,7 +125,7 @@ namespace BrileDex.Android
 
                 if (validEntry == true)
                 {
-                    SendMesageToUser();
+                    SendMessageToUser();
                     Finish();
                 }
             }
@@ -142,7 +142,7 @@ namespace BrileDex.Android
         /// Unlike the plain message screen, this picks the sender's ID and full name from whichever
         /// role is logged in.
         /// </summary>
-        private void SendMesageToUser()
+        private void SendMessageToUser()
         {
             progress = ProgressDialog.Show(this, string.Empty, "Sending message...");
             progress.SetProgressStyle(ProgressDialogStyle.Spinner);
@@ -183,12 +183,12 @@ namespace BrileDex.Android
             }
 
             // Needs Settings.TeamID, which is set just above for the matching role.
-            string _teanName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            string teamName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
 
             // The send is synchronous, so the progress dialog only shows for the length of this
             // call.
             var isMessageSent = Settings.WebService.CoachSendFeedbackAndTrophy(_playerID, _currentUserRoleID, _trophyID,
-            coachTrophyFeedbackMessage.Text, _currentUserName, _teanName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            coachTrophyFeedbackMessage.Text, _currentUserName, teamName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
             progress.Dismiss();
 
             if (isMessageSent==true)

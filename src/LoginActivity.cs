@@ -244,14 +244,14 @@ namespace BrileDex.Android
                 var loginBtn = FindViewById<Button>(Resource.Id.login);
                 loginBtn.Click += async (e, a) => {
                     //Connection to webservice
-                    var one = FindViewById<EditText>(Resource.Id.username);
-                    var two = FindViewById<EditText>(Resource.Id.password);
-                    String userString = one.Text;
-                    String passwordstring = two.Text;
-                    if (one.Text == String.Empty) {
+                    var userNameText = FindViewById<EditText>(Resource.Id.username);
+                    var passwordText = FindViewById<EditText>(Resource.Id.password);
+                    String userString = userNameText.Text;
+                    String passwordstring = passwordText.Text;
+                    if (userNameText.Text == String.Empty) {
                         Toast.MakeText(this, "Please enter a UserName", ToastLength.Short).Show();
                     }
-                    if (two.Text == String.Empty) {
+                    if (passwordText.Text == String.Empty) {
                         Toast.MakeText(this, "Please enter a Password", ToastLength.Short).Show();
                     }
 
@@ -389,8 +389,8 @@ namespace BrileDex.Android
             {
                 Settings.IsLoggedIn = true;
                 Settings._CurrentUserRole = "Player";
-                var coachSet = Settings.WebService.SelectUserPlayer(username, password, Settings.VerifyHash);
-                Settings._CurrentlyLoggedInPlayer = new Player(coachSet);
+                var playerSet = Settings.WebService.SelectUserPlayer(username, password, Settings.VerifyHash);
+                Settings._CurrentlyLoggedInPlayer = new Player(playerSet);
                 Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInPlayer.Email1;
                 Settings.LoggedInName = Settings._CurrentlyLoggedInPlayer.FirstName + " " + Settings._CurrentlyLoggedInPlayer.LastName;
                 _editor.PutInt("keyID", Settings._CurrentlyLoggedInPlayer.PlayerID);
@@ -406,8 +406,8 @@ namespace BrileDex.Android
             {
                 Settings.IsLoggedIn = true;
                 Settings._CurrentUserRole = "Manager";
-                var coachSet = Settings.WebService.SelectUserManager(username, password, Settings.VerifyHash);
-                Settings._CurrentlyLoggedInManager = new Manager(coachSet);
+                var managerSet = Settings.WebService.SelectUserManager(username, password, Settings.VerifyHash);
+                Settings._CurrentlyLoggedInManager = new Manager(managerSet);
                 Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInManager.Email1;
                 Settings.LoggedInName = Settings._CurrentlyLoggedInManager.FirstName + " " + Settings._CurrentlyLoggedInManager.LastName;
                 _editor.PutInt("keyID", Settings._CurrentlyLoggedInManager.ManagerID);
@@ -423,8 +423,8 @@ namespace BrileDex.Android
             {
                 Settings.IsLoggedIn = true;
                 Settings._CurrentUserRole = "AssistantCoach";
-                var coachSet = Settings.WebService.SelectUserAssistantCoach(username, password, Settings.VerifyHash);
-                Settings._CurrentlyLoggedInAssistantCoach = new AssistantCoach(coachSet);
+                var assistantCoachSet = Settings.WebService.SelectUserAssistantCoach(username, password, Settings.VerifyHash);
+                Settings._CurrentlyLoggedInAssistantCoach = new AssistantCoach(assistantCoachSet);
                 Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInAssistantCoach.Email1;
                 Settings.LoggedInName = Settings._CurrentlyLoggedInAssistantCoach.FirstName + " " + Settings._CurrentlyLoggedInAssistantCoach.LastName;
                 _editor.PutInt("keyID", Settings._CurrentlyLoggedInAssistantCoach.AssistantCoachID);
@@ -440,8 +440,8 @@ namespace BrileDex.Android
             {
                 Settings.IsLoggedIn = true;
                 Settings._CurrentUserRole = "Parent";
-                var coachSet = Settings.WebService.SelectUserParent(username, password, Settings.VerifyHash);
-                Settings._CurrentlyLoggedInParent = new Parent(coachSet);
+                var parentSet = Settings.WebService.SelectUserParent(username, password, Settings.VerifyHash);
+                Settings._CurrentlyLoggedInParent = new Parent(parentSet);
                 Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInParent.Email;
                 Settings.LoggedInName = Settings._CurrentlyLoggedInParent.FirstName + " " + Settings._CurrentlyLoggedInParent.LastName;
                 _editor.PutInt("keyID", Settings._CurrentlyLoggedInParent.ParentID);
@@ -457,8 +457,8 @@ namespace BrileDex.Android
             {
                 Settings.IsLoggedIn = true;
                 Settings._CurrentUserRole = "TeamFan";
-                var coachSet = Settings.WebService.SelectUserTeamFan(username, password, Settings.VerifyHash);
-                Settings._CurrentlyLoggedInTeamFan = new TeamFan(coachSet);
+                var teamFanSet = Settings.WebService.SelectUserTeamFan(username, password, Settings.VerifyHash);
+                Settings._CurrentlyLoggedInTeamFan = new TeamFan(teamFanSet);
                 Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInTeamFan.Email;
                 Settings.LoggedInName = Settings._CurrentlyLoggedInTeamFan.FirstName + " " + Settings._CurrentlyLoggedInTeamFan.LastName;
                 _editor.PutInt("keyID", Settings._CurrentlyLoggedInTeamFan.TeamFanID);

@@ -163,7 +163,7 @@ namespace BrileDex.Android
 
             if (_teamOpponentID != 0)
             {
-                DeleteLocationDataRecord();
+                DeleteOpponentDataRecord();
                 Toast.MakeText(this, "Deleted!", ToastLength.Short).Show();
                 Finish();
 
@@ -299,9 +299,9 @@ namespace BrileDex.Android
         }
 
         /// <summary>
-        /// Deletes the opponent by _teamOpponentID, even though the method name says Location.
+        /// Deletes the opponent by _teamOpponentID.
         /// </summary>
-        private void DeleteLocationDataRecord()
+        private void DeleteOpponentDataRecord()
         {
 
             Settings.WebService.TeamOpponentDelete(
