@@ -636,7 +636,7 @@ namespace BrileDex.Android
                 // as the new listing ID.
                 int practiceSuccessValue = Convert.ToInt32(Settings.WebService.ProcessRequest(_event, 1, rt, Settings.TeamName, Settings.TeamGuid, _startDate.ToString(), pushDate.ToString(), _insUpdate, _refreshRecurring, string.Empty, string.Empty,
                                                                                                 _processAllChildren, _detachFromParent, Settings.TimeZoneDisplayName, Settings.LoggedInUserName,
-                                                                                                Settings.LoggedInFissure, Settings.VerifyHash));
+                                                                                                Settings.LoggedInPassword, Settings.VerifyHash));
 
                 // The progress dialog is dismissed before the result is checked, so it closes
                 // whether or not the save worked.
@@ -665,7 +665,7 @@ namespace BrileDex.Android
 
         private void DeletePracticeListingRecord()
         {
-            Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
         }
     }
 }

@@ -673,7 +673,7 @@ namespace BrileDex.Android
                     bln_ignoreCollisions,
                     Settings.TimeZoneDisplayName,
                     Settings.LoggedInUserName,
-                    Settings.LoggedInFissure,
+                    Settings.LoggedInPassword,
                     Settings.VerifyHash));
                 // The dialog is dismissed before either outcome so that neither the success path,
                 // which finishes the activity, nor the failure path leaves it on screen.
@@ -701,7 +701,7 @@ namespace BrileDex.Android
 
         private void DeletePracticeListingRecord()
         {
-            Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
         }
 
 

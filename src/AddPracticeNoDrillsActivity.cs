@@ -387,7 +387,7 @@ namespace BrileDex.Android
                                                                         playerRelayForThisEvent,
                                                                         Settings.TimeZoneDisplayName,
                                                                         Settings.LoggedInUserName,
-                                                                        Settings.LoggedInFissure,
+                                                                        Settings.LoggedInPassword,
                                                                         Settings.VerifyHash));
         }
         catch (Exception)
@@ -429,7 +429,7 @@ namespace BrileDex.Android
 
     private void DeletePracticeListingRecord()
     {
-      Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+      Settings.WebService.DeletePracticeListing(_ID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
     }
   }
 }

@@ -231,7 +231,7 @@ namespace BrileDex.Android
 					_byteImage, 
 					userID,
 					Settings.LoggedInUserName, 
-					Settings.LoggedInFissure, 
+					Settings.LoggedInPassword, 
 					Settings.VerifyHash);
 				// The cached user in Settings is updated even when the service reports failure, so
 				// other screens show the edits either way.
@@ -253,7 +253,7 @@ namespace BrileDex.Android
 					_byteImage, 
 					userID,
 					Settings.LoggedInUserName, 
-					Settings.LoggedInFissure, 
+					Settings.LoggedInPassword, 
 					Settings.VerifyHash);
 				Settings._CurrentlyLoggedInManager.ImgContent = _byteImage;
 				Settings._CurrentlyLoggedInManager.FirstName = firstNameTextEdit.Text;
@@ -273,7 +273,7 @@ namespace BrileDex.Android
 					_byteImage, 
 					userID,
 					Settings.LoggedInUserName, 
-					Settings.LoggedInFissure, 
+					Settings.LoggedInPassword, 
 					Settings.VerifyHash);
 				Settings._CurrentlyLoggedInAssistantCoach.ImgContent = _byteImage;
 				Settings._CurrentlyLoggedInAssistantCoach.FirstName = firstNameTextEdit.Text;

@@ -144,7 +144,7 @@ namespace BrileDex.Android
                 Settings.TeamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
             }
 
-            string teamName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            string teamName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             // The sender's display name is built from the logged-in coach object when the current
             // role is Coach, and taken from the logged-in name for any other role.
@@ -152,7 +152,7 @@ namespace BrileDex.Android
                 ? Settings._CurrentlyLoggedInCoach.FirstName + " " + Settings._CurrentlyLoggedInCoach.LastName
                 : Settings.LoggedInName;
             var isMessageSent = Settings.WebService.CoachSendFeedbackOnlyV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName,
-                _playerID, coachMessageFeedbackMessage.Text, senderName, teamName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                _playerID, coachMessageFeedbackMessage.Text, senderName, teamName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
             progress.Dismiss();
 
             if (isMessageSent==true)

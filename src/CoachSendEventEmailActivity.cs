@@ -130,7 +130,7 @@ namespace BrileDex.Android
                 // listing ID and time zone instead of a prebuilt subject and body.
                 if (Settings.EventTypeForAdd == "Practice")
                 {
-                    success = Settings.WebService.SetupPracticeEmailUpdateV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, Settings.CurrentPracticeListingID, Settings.TimeZoneDisplayName, loggedInUserNameStr, Settings.TeamName, teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SetupPracticeEmailUpdateV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, Settings.CurrentPracticeListingID, Settings.TimeZoneDisplayName, loggedInUserNameStr, Settings.TeamName, teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Game")
                 {
@@ -138,23 +138,23 @@ namespace BrileDex.Android
                     // a start date of "5/3/2016 6:00 PM" give "UPDATE: You have a 90 min game on
                     // 5/3/2016 6:00 PM". The last date argument is today's date in short format,
                     // not the event date.
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min game on " + Settings.CurrentEventStartDate, "Game", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min game on " + Settings.CurrentEventStartDate, "Game", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Off-Ice Training")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Off-Ice Training on " + Settings.CurrentEventStartDate, "Off-Ice Training", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Off-Ice Training on " + Settings.CurrentEventStartDate, "Off-Ice Training", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Parent Meeting")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Parent Meeting on " + Settings.CurrentEventStartDate, "Parent Meeting", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Parent Meeting on " + Settings.CurrentEventStartDate, "Parent Meeting", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Tournament")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Tournament on " + Settings.CurrentEventStartDate, "Tournament", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Tournament on " + Settings.CurrentEventStartDate, "Tournament", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Event")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Event on " + Settings.CurrentEventStartDate, "Event", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, true, "A calendar update from " + loggedInUserNameStr + " - teamcalendar.example", "UPDATE: You have a " + Settings.CurrentEventDuration + " min Event on " + Settings.CurrentEventStartDate, "Event", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
             }
             else
@@ -167,32 +167,32 @@ namespace BrileDex.Android
                     // e-mail instead of the practice setup e-mail.
                     if (Settings.NoDrillsEmail)
                     {
-                        success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min practice added to the calendar on " + Settings.CurrentEventStartDate, "Practice", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min practice added to the calendar on " + Settings.CurrentEventStartDate, "Practice", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                     }
                     else
                     {
-                        success = Settings.WebService.SetupPracticeEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, Settings.CurrentPracticeListingID, Settings.TimeZoneDisplayName, loggedInUserNameStr, Settings.TeamName, teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        success = Settings.WebService.SetupPracticeEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, Settings.CurrentPracticeListingID, Settings.TimeZoneDisplayName, loggedInUserNameStr, Settings.TeamName, teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                     }
                 }
                 else if (Settings.EventTypeForAdd == "Game")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min game added to the calendar on " + Settings.CurrentEventStartDate, "Game", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min game added to the calendar on " + Settings.CurrentEventStartDate, "Game", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Off-Ice Training")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Off-Ice Training added to the calendar on " + Settings.CurrentEventStartDate, "Off-Ice Training", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Off-Ice Training added to the calendar on " + Settings.CurrentEventStartDate, "Off-Ice Training", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Parent Meeting")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Parent Meeting added to the calendar on " + Settings.CurrentEventStartDate, "Parent Meeting", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Parent Meeting added to the calendar on " + Settings.CurrentEventStartDate, "Parent Meeting", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Tournament")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Tournament added to the calendar on " + Settings.CurrentEventStartDate, "Tournament", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Tournament added to the calendar on " + Settings.CurrentEventStartDate, "Tournament", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.EventTypeForAdd == "Event")
                 {
-                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Event added to the calendar on " + Settings.CurrentEventStartDate, "Event", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    success = Settings.WebService.SendEventNotificationEmailV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, false, "A calendar addition from " + loggedInUserNameStr + " - teamcalendar.example", "You have a " + Settings.CurrentEventDuration + " min Event added to the calendar on " + Settings.CurrentEventStartDate, "Event", loggedInUserNameStr, Settings.TeamName, teamID, DateTime.Now.ToShortDateString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
             }
             }).ContinueWith(t => RunOnUiThread(() =>

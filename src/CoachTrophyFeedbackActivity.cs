@@ -183,12 +183,12 @@ namespace BrileDex.Android
             }
 
             // Needs Settings.TeamID, which is set just above for the matching role.
-            string teamName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            string teamName = Settings.WebService.SelectTeamName(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             // The send is synchronous, so the progress dialog only shows for the length of this
             // call.
             var isMessageSent = Settings.WebService.CoachSendFeedbackAndTrophy(_playerID, _currentUserRoleID, _trophyID,
-            coachTrophyFeedbackMessage.Text, _currentUserName, teamName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            coachTrophyFeedbackMessage.Text, _currentUserName, teamName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
             progress.Dismiss();
 
             if (isMessageSent==true)
@@ -244,7 +244,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
                 }
 
-                var dataSetTrophies = Settings.WebService.GetAllTrophiesDataSet(Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                var dataSetTrophies = Settings.WebService.GetAllTrophiesDataSet(Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 _trophyList = new List<Trophy>();
 

@@ -35,19 +35,19 @@ namespace BrileDex.Android
                 // leaves ds null, so reading its tables throws and the error is only logged.
                 if (Settings.SportID == 1)
                 {
-                    ds = Settings.WebService.LoadDrillCategoriesHockey(Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    ds = Settings.WebService.LoadDrillCategoriesHockey(Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
 				else if (Settings.SportID == 2)
 				{
-					ds = Settings.WebService.LoadDrillCategoriesBaseball(Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					ds = Settings.WebService.LoadDrillCategoriesBaseball(Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				}
 				else if (Settings.SportID == 3)
 				{
-					ds = Settings.WebService.LoadDrillCategoriesSoccer(Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					ds = Settings.WebService.LoadDrillCategoriesSoccer(Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				}
 				else if (Settings.SportID == 4)
 				{
-					ds = Settings.WebService.LoadDrillCategoriesBasketball(Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					ds = Settings.WebService.LoadDrillCategoriesBasketball(Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				}
                 
             _drillCategoriesList = new List<DrillCategories>();

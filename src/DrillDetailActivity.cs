@@ -51,7 +51,7 @@ namespace BrileDex.Android
 			DataSet drillDetails = Settings.WebService.SelectSingleDrillDetailsForIos(
 				_drillID,
 				Settings.LoggedInUserName, 
-				Settings.LoggedInFissure, 
+				Settings.LoggedInPassword, 
 				Settings.VerifyHash
 			);
 			RunOnUiThread(() => {

@@ -59,7 +59,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                System.Data.DataSet ds = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 if (ds != null)
                 {
@@ -67,7 +67,7 @@ namespace BrileDex.Android
                     // level.
                     int AgeLevelID = System.Convert.ToInt32(ds.Tables[0].Rows[0]["AgeLevelID"].ToString());
 
-                    System.Data.DataSet ds2 = Settings.WebService.GetDrillsForComboByCategoryAndAgeLevel(Settings.DrillCategoryID, AgeLevelID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    System.Data.DataSet ds2 = Settings.WebService.GetDrillsForComboByCategoryAndAgeLevel(Settings.DrillCategoryID, AgeLevelID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                     // MaxDrills is how many rows, counted from the top of the returned table,
                     // become list entries.

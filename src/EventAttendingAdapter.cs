@@ -38,10 +38,10 @@ namespace BrileDex.Android
 				DataSet ds4 = null;
 				// Rows are added coaches first, then players, managers and assistant coaches, with
 				// TypeUser 0, 1, 2 and 3 in that order.
-				ds2 = Settings.WebService.EventGetCoachAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-				ds1 = Settings.WebService.EventGetPlayerAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-				ds3 = Settings.WebService.EventGetManagerAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
-				ds4 = Settings.WebService.EventGetAssistantCoachAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				ds2 = Settings.WebService.EventGetCoachAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
+				ds1 = Settings.WebService.EventGetPlayerAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
+				ds3 = Settings.WebService.EventGetManagerAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
+				ds4 = Settings.WebService.EventGetAssistantCoachAttendanceV2(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				_teamMembersAttending = new List<TeamMemberAttending>();
 
 				for (int i = 0; i < ds2.Tables[0].Rows.Count; i++)

@@ -188,7 +188,7 @@ namespace BrileDex.Android
                 int result;
                 try
                 {
-                    result = Settings.WebService.InviteNewAssistantCoach(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    result = Settings.WebService.InviteNewAssistantCoach(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 catch (System.Exception)
                 {
@@ -384,7 +384,7 @@ namespace BrileDex.Android
                 int result;
                 try
                 {
-                    result = Settings.WebService.InviteNewTeamFan(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    result = Settings.WebService.InviteNewTeamFan(inviteeFirstName, inviteeLastName, inviteeEmail, Settings.TeamID, Settings.TeamName, FirstName + " " + LastName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 catch (System.Exception)
                 {

@@ -153,7 +153,7 @@ namespace BrileDex.Android
             int i;
             try
             {
-                i = Settings.WebService.InviteNewManager(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                i = Settings.WebService.InviteNewManager(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
             }
             catch (Exception)
             {

@@ -189,7 +189,7 @@ namespace BrileDex.Android
             int i;
             try
             {
-                i = Settings.WebService.InviteNewParent(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, _playerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                i = Settings.WebService.InviteNewParent(inviteFirstName.Text, inviteLastName.Text, inviteEmail.Text, Settings.TeamID, Settings.TeamName, currentUserFirst + " " + currentUserLast, _playerID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
             }
             catch (Exception)
             {

@@ -163,7 +163,7 @@ namespace BrileDex.Android
                 int i;
                 try
                 {
-                    i = Settings.WebService.InviteNewPlayer(firstName, lastName, email, Settings.TeamID, Settings.TeamName, senderName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    i = Settings.WebService.InviteNewPlayer(firstName, lastName, email, Settings.TeamID, Settings.TeamName, senderName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 catch (Exception)
                 {

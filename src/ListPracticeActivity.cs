@@ -152,7 +152,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                var dataSetEvents = Settings.WebService.SelectAllEventsForTeamByType(Settings.TeamID, "Practice", Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                var dataSetEvents = Settings.WebService.SelectAllEventsForTeamByType(Settings.TeamID, "Practice", Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 _eventList = new List<Event>();
 
@@ -308,14 +308,14 @@ namespace BrileDex.Android
                     _coachId = Settings._CurrentlyLoggedInParent.ParentID;
                 }
 
-                var dataSetAge = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                var dataSetAge = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 // If the service returns no age data set, the list stays empty.
                 if (dataSetAge != null)
                 {
                     // Uses the first age row only, and throws if the table is empty.
                     var ageLevel = Convert.ToInt32(dataSetAge.Tables[0].Rows[0]["AgeLevelID"].ToString());
 
-                    var dataSetEvents = Settings.WebService.GetCoachesPracticeLibraryByCoachAndAgeLevelV2(_coachGuid.ToString(), ageLevel, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    var dataSetEvents = Settings.WebService.GetCoachesPracticeLibraryByCoachAndAgeLevelV2(_coachGuid.ToString(), ageLevel, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                     _favoritePracticeList = new List<Event>();
 
@@ -412,13 +412,13 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                var dataSetAge = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                var dataSetAge = Settings.WebService.GetTeamAgeLevel(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 if (dataSetAge != null)
                 {
                     var ageLevel = Convert.ToInt32(dataSetAge.Tables[0].Rows[0]["AgeLevelID"].ToString());
 
-                    var dataSetEvents = Settings.WebService.SelectAllPreBuiltPracticesForAgeLevel(ageLevel, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    var dataSetEvents = Settings.WebService.SelectAllPreBuiltPracticesForAgeLevel(ageLevel, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                     _preBuiltsList = new List<Event>();
                     // Bronze and any unrecognised tier show the first 5 rows. Silver and Gold show

@@ -76,7 +76,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                System.Data.DataSet ds = Settings.WebService.TeamEventLocationSelectAllForTeam(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.TeamEventLocationSelectAllForTeam(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _locationsList = new List<Location>();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {

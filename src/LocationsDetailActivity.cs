@@ -75,7 +75,7 @@ namespace BrileDex.Android
             {
                 DataSet data = Settings.WebService.TeamEventLocationSelectSingle(_teamEventLocationID, 
                                         Settings.LoggedInUserName, 
-                                        Settings.LoggedInFissure, 
+                                        Settings.LoggedInPassword, 
                                         Settings.VerifyHash);
                 
                 _location = new Location(data);
@@ -242,7 +242,7 @@ namespace BrileDex.Android
                                     1,
                                     teamID,
                                     Settings.LoggedInUserName,
-                                    Settings.LoggedInFissure,
+                                    Settings.LoggedInPassword,
                                     Settings.VerifyHash);
 
             progress.Dismiss();
@@ -312,7 +312,7 @@ namespace BrileDex.Android
                                     1,
                                     teamID,
                                     Settings.LoggedInUserName,
-                                    Settings.LoggedInFissure,
+                                    Settings.LoggedInPassword,
                                     Settings.VerifyHash);
 
             progress.Dismiss();
@@ -328,7 +328,7 @@ namespace BrileDex.Android
         }
 
         /// <summary>
-        /// Sends the user name, LoggedInFissure and VerifyHash with the record ID, as every other
+        /// Sends the user name, LoggedInPassword and VerifyHash with the record ID, as every other
         /// service call here does.
         /// </summary>
         private void DeleteLocationDataRecord()
@@ -337,7 +337,7 @@ namespace BrileDex.Android
             Settings.WebService.TeamEventLocationDelete(
                                 _teamEventLocationID,
                                 Settings.LoggedInUserName,
-                                Settings.LoggedInFissure,
+                                Settings.LoggedInPassword,
                                 Settings.VerifyHash);
 
 

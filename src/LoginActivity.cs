@@ -126,7 +126,7 @@ namespace BrileDex.Android
                     try {
                     string roleType = Utils.GetStringStoredValue("keyRole", this);
                     Settings.LoggedInUserName = Utils.GetStringStoredValue("keyUName", this);
-                    Settings.LoggedInFissure = Utils.GetStringStoredValue("keyFissure", this);
+                    Settings.LoggedInPassword = Utils.GetStringStoredValue("keyFissure", this);
                     Settings.TimeZoneDisplayName = Utils.GetStringStoredValue("TimeZoneDisplayName", this);
                     int teamID = 0;
                     Log.Info("LoginActivity.OnCreate", Settings.WebService.Url);
@@ -137,7 +137,7 @@ namespace BrileDex.Android
                         Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
                         //Retrieve from other sources
                         var keyID = _prefs.GetInt("keyID",0);
-                        var dataDetails = Settings.WebService.SelectUserCoachDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        var dataDetails = Settings.WebService.SelectUserCoachDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                         Settings._CurrentlyLoggedInCoach = new Coach(dataDetails);
                         Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInCoach.Email1;
                         Settings.LoggedInName = Settings._CurrentlyLoggedInCoach.FirstName + " " + Settings._CurrentlyLoggedInCoach.LastName;
@@ -151,7 +151,7 @@ namespace BrileDex.Android
                         Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
                         //Retrieve from other sources
                         var keyID = _prefs.GetInt("keyID", 0);
-                        var dataDetails = Settings.WebService.SelectUserPlayerDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        var dataDetails = Settings.WebService.SelectUserPlayerDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                         Settings._CurrentlyLoggedInPlayer = new Player(dataDetails);
                         Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInPlayer.Email1;
                         Settings.LoggedInName = Settings._CurrentlyLoggedInPlayer.FirstName + " " + Settings._CurrentlyLoggedInPlayer.LastName;
@@ -165,7 +165,7 @@ namespace BrileDex.Android
                         Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
                         //Retrieve from other sources
                         var keyID = _prefs.GetInt("keyID", 0);
-                        var dataDetails = Settings.WebService.SelectUserManagerDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        var dataDetails = Settings.WebService.SelectUserManagerDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                         Settings._CurrentlyLoggedInManager = new Manager(dataDetails);
                         Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInManager.Email1;
                         Settings.LoggedInName = Settings._CurrentlyLoggedInManager.FirstName + " " + Settings._CurrentlyLoggedInManager.LastName;
@@ -179,7 +179,7 @@ namespace BrileDex.Android
                         Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
                         //Retrieve from other sources
                         var keyID = _prefs.GetInt("keyID", 0);
-                        var dataDetails = Settings.WebService.SelectUserAssistantCoachDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        var dataDetails = Settings.WebService.SelectUserAssistantCoachDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                         Settings._CurrentlyLoggedInAssistantCoach = new AssistantCoach(dataDetails);
                         Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInAssistantCoach.Email1;
                         Settings.LoggedInName = Settings._CurrentlyLoggedInAssistantCoach.FirstName + " " + Settings._CurrentlyLoggedInAssistantCoach.LastName;
@@ -193,7 +193,7 @@ namespace BrileDex.Android
                         Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
                         //Retrieve from other sources
                         var keyID = _prefs.GetInt("keyID", 0);
-                        var dataDetails = Settings.WebService.SelectUserParentDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        var dataDetails = Settings.WebService.SelectUserParentDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                         Settings._CurrentlyLoggedInParent = new Parent(dataDetails);
                         Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInParent.Email;
                         Settings.LoggedInName = Settings._CurrentlyLoggedInParent.FirstName + " " + Settings._CurrentlyLoggedInParent.LastName;
@@ -207,13 +207,13 @@ namespace BrileDex.Android
                         Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
                         //Retrieve from other sources
                         var keyID = _prefs.GetInt("keyID", 0);
-                        var dataDetails = Settings.WebService.SelectUserTeamFanDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        var dataDetails = Settings.WebService.SelectUserTeamFanDetails(keyID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                         Settings._CurrentlyLoggedInTeamFan = new TeamFan(dataDetails);
                         Settings.LoggedInUserRoleEmail = Settings._CurrentlyLoggedInTeamFan.Email;
                         Settings.LoggedInName = Settings._CurrentlyLoggedInTeamFan.FirstName + " " + Settings._CurrentlyLoggedInTeamFan.LastName;
                         teamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                     }
-                    var teamDetails = Settings.WebService.SelectTeamDetail(teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    var teamDetails = Settings.WebService.SelectTeamDetail(teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                     Teams currentTeam = new Teams(teamDetails);
                     Settings.TeamGuid = currentTeam.TeamGuid.ToString();
                     Settings.TeamName = currentTeam.TeamName;
@@ -266,7 +266,7 @@ namespace BrileDex.Android
                     }
                     if (isValidUser) {
                         Settings.LoggedInUserName = userString;
-                        Settings.LoggedInFissure = passwordstring;
+                        Settings.LoggedInPassword = passwordstring;
                         var lockerActivity = new Intent(this, typeof(LockerActivity));
                         StartActivity(lockerActivity);
                         Finish();
@@ -482,8 +482,8 @@ namespace BrileDex.Android
 
                 Settings.IsLoggedIn = true;
                 Settings.LoggedInUserName = _prefs.GetString("keyUName", "Can't find string");
-                Settings.LoggedInFissure = _prefs.GetString("keyFissure", "Can't find string");
-                var teamDetails = Settings.WebService.SelectTeamDetail(teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                Settings.LoggedInPassword = _prefs.GetString("keyFissure", "Can't find string");
+                var teamDetails = Settings.WebService.SelectTeamDetail(teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 Teams currentTeam = new Teams(teamDetails);
                 Settings.TeamGuid = currentTeam.TeamGuid.ToString();
                 Settings.TeamName = currentTeam.TeamName;

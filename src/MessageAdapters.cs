@@ -65,7 +65,7 @@ namespace BrileDex.Android
 				}
 
 				// Call the Select statement that returns a dataset.				
-				var _results = Settings.WebService.SelectAllPlayersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				var _results = Settings.WebService.SelectAllPlayersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				// Setup and Configure our elements
 				_playerList = new List<Player>();
@@ -201,7 +201,7 @@ namespace BrileDex.Android
 
 
 				// Call the Select statement that returns a dataset.	
-				var _results = Settings.WebService.SelectAllCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				var _results = Settings.WebService.SelectAllCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				// Setup and Configure our elements
 				_memberList = new List<Coach>();

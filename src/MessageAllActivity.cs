@@ -114,7 +114,7 @@ namespace BrileDex.Android
 				
 					// The subject line ends with the role string itself, e.g. "A message from your
 					// BrileDex Coach".
-					resp = Settings.WebService.SendEmailMessageToTeamV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, "A message from your BrileDex " + Settings._CurrentUserRole, messageToUserText.Text, senderName, Settings.TeamName, teamId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					resp = Settings.WebService.SendEmailMessageToTeamV2(Settings.LoggedInUserRoleEmail, Settings._CurrentUserRole, Settings.LoggedInName, "A message from your BrileDex " + Settings._CurrentUserRole, messageToUserText.Text, senderName, Settings.TeamName, teamId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				if (resp)
 				{

@@ -170,7 +170,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                System.Data.DataSet returnedUsers = Settings.WebService.SelectAllAssistantCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet returnedUsers = Settings.WebService.SelectAllAssistantCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 // The array size matches the first table's row count, so a team with no assistant
                 // coaches gives an empty array.
@@ -251,7 +251,7 @@ namespace BrileDex.Android
                         Settings.TeamName,
                         currentUserRole,
                         _idList,
-                        Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 if (success)
                 {

@@ -41,7 +41,7 @@ namespace BrileDex.Android
 				else if (Settings._CurrentUserRole == "TeamFan")
 					Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
 
-				DataSet ds = Settings.WebService.SelectAllAssistantCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet ds = Settings.WebService.SelectAllAssistantCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 	
 				// Created only after the fetch returns, so if the call throws, the catch below
 				// leaves an empty list.

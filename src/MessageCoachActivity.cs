@@ -181,7 +181,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                System.Data.DataSet returnedUsers = Settings.WebService.SelectAllCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet returnedUsers = Settings.WebService.SelectAllCoachesForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 // The array size matches the first table's row count, so a team with no coaches
                 // gives an empty array.
@@ -258,7 +258,7 @@ namespace BrileDex.Android
                         Settings._CurrentUserRole,
                         Settings.LoggedInName,
                         "A message from your BrileDex " + Settings._CurrentUserRole,
-                        messageToUserText.Text, currentUserName, Settings.TeamName, currentUserRole, _idList, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        messageToUserText.Text, currentUserName, Settings.TeamName, currentUserRole, _idList, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 if (success)
                 {

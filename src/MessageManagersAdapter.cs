@@ -41,7 +41,7 @@ namespace BrileDex.Android
 				else if (Settings._CurrentUserRole == "TeamFan")
 					Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
 
-				DataSet ds = Settings.WebService.SelectAllManagersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet ds = Settings.WebService.SelectAllManagersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 	
 				// Replaced only after the fetch returns, so if the call throws, _memberList keeps
 				// its previous (initially empty) contents.

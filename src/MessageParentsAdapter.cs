@@ -44,7 +44,7 @@ namespace BrileDex.Android
 				// Created before the fetch, so if the call throws, the list is empty rather than null.
 				_memberList = new List<Parent>();
 
-				DataSet ds = Settings.WebService.SelectAllParentsForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet ds = Settings.WebService.SelectAllParentsForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 	
 				for (int i = 0; i < ds.Tables[0].Rows.Count; i++ )
 				{

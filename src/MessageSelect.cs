@@ -283,7 +283,7 @@ namespace BrileDex.Android
 				}
                 
 				//get all the data for the Player
-				var rosterData = Settings.WebService.SelectAllPlayersForTeamForLists(Settings.TeamID,Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				var rosterData = Settings.WebService.SelectAllPlayersForTeamForLists(Settings.TeamID,Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				//create an array of ints for hte id's and load them when the method loads the table
 				_idList = new int[rosterData.Tables[0].Rows.Count];
@@ -360,7 +360,7 @@ namespace BrileDex.Android
 				success = Settings.WebService.SendGenericEmailMessageToPlayersV2(Settings.LoggedInUserRoleEmail,
 					Settings._CurrentUserRole, Settings.LoggedInName,
 					"A message from your BrileDex " + Settings._CurrentUserRole,
-					messageToUserText.Text, name, Settings.TeamName, roleName, _idList, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					messageToUserText.Text, name, Settings.TeamName, roleName, _idList, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				//Was the message sent?
 				if (success)
@@ -528,7 +528,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 				//get all the data for the Parent
-				var rosterData = Settings.WebService.SelectAllParentsForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				var rosterData = Settings.WebService.SelectAllParentsForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				//create an array of ints for hte id's and load them when the method loads the table
 				_idList = new int[rosterData.Tables[0].Rows.Count];
@@ -600,7 +600,7 @@ namespace BrileDex.Android
 				success = Settings.WebService.SendGenericEmailMessageToParentsV2(Settings.LoggedInUserRoleEmail,
 					Settings._CurrentUserRole, Settings.LoggedInName,
 					"A message from your BrileDex " + Settings._CurrentUserRole,
-					messageToUserText.Text, name, Settings.TeamName, roleName, _idList, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					messageToUserText.Text, name, Settings.TeamName, roleName, _idList, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				//Was the message sent?
 				if (success)
@@ -759,7 +759,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 				//get all the data for the Manager
-				var rosterData = Settings.WebService.SelectAllManagersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				var rosterData = Settings.WebService.SelectAllManagersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				//create an array of ints for hte id's and load them when the method loads the table
 				_idList = new int[rosterData.Tables[0].Rows.Count];
@@ -830,7 +830,7 @@ namespace BrileDex.Android
 				success = Settings.WebService.SendGenericEmailMessageToManagersV2(Settings.LoggedInUserRoleEmail,
 					Settings._CurrentUserRole, Settings.LoggedInName,
 					"A message from your BrileDex " + Settings._CurrentUserRole,
-					messageToUserText.Text, name, Settings.TeamName, roleName, _idList, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					messageToUserText.Text, name, Settings.TeamName, roleName, _idList, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
 				//Was the message sent?
 				if (success)

@@ -58,7 +58,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                System.Data.DataSet ds = Settings.WebService.TeamOpponentSelectAll(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.TeamOpponentSelectAll(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _opponentsList = new List<Opponent>();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {

@@ -69,7 +69,7 @@ namespace BrileDex.Android
             if (_teamOpponentID > 0)
             {
                 DataSet data = Settings.WebService.TeamOpponentSelectSingle(_teamOpponentID, 
-                    Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 _opponent = new Opponent(data);
 
@@ -222,7 +222,7 @@ namespace BrileDex.Android
                                     1,
                                     teamID,
                                     Settings.LoggedInUserName,
-                                    Settings.LoggedInFissure,
+                                    Settings.LoggedInPassword,
                                     Settings.VerifyHash);
 
             progress.Dismiss();
@@ -283,7 +283,7 @@ namespace BrileDex.Android
                                     1,
                                     teamID,
                                     Settings.LoggedInUserName,
-                                    Settings.LoggedInFissure,
+                                    Settings.LoggedInPassword,
                                     Settings.VerifyHash);
 
             progress.Dismiss();
@@ -307,7 +307,7 @@ namespace BrileDex.Android
             Settings.WebService.TeamOpponentDelete(
                                 _teamOpponentID,
                                 Settings.LoggedInUserName,
-                                Settings.LoggedInFissure,
+                                Settings.LoggedInPassword,
                                 Settings.VerifyHash);
 
 

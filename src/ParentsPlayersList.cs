@@ -117,7 +117,7 @@ namespace BrileDex.Android
                 int _teamID = Settings._CurrentlyLoggedInParent.TeamID;
                 int _parentID = Settings._CurrentlyLoggedInParent.ParentID;
 
-                DataSet dataSet = Settings.WebService.GetParentsChildrenForMobile(_parentID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                DataSet dataSet = Settings.WebService.GetParentsChildrenForMobile(_parentID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                                 
                 // The list is created before the loop. A parse failure on a row therefore keeps
                 // the players added before it.

@@ -136,7 +136,7 @@ namespace BrileDex.Android
 
             if (isThisForRosterView)
             {
-                System.Data.DataSet _ds = Settings.WebService.SelectPlayerDetails(_playerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet _ds = Settings.WebService.SelectPlayerDetails(_playerID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _player = new Player(_ds);
             }
             else
@@ -392,7 +392,7 @@ namespace BrileDex.Android
                 updateSuccess  =  Settings.WebService.UpdatePlayerMobileVersion(playerID, teamID, firstNameTextEdit.Text, lastNameTextEdit.Text, genderTextEdit.Text, 
                         dobTextEdit.Text, jerseyNumber, positionTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, _byteImage,
                         Settings._CurrentlyLoggedInPlayer.UserId.ToString(),
-                        Settings.LoggedInUserName, Settings.LoggedInFissure,
+                        Settings.LoggedInUserName, Settings.LoggedInPassword,
                         Settings.VerifyHash);
 
                 //Update Data Globally

@@ -89,7 +89,7 @@ namespace BrileDex.Android
             if (isThisForRosterView)
             {
                 // This blocks until the service answers. Player reads the returned DataSet itself.
-                System.Data.DataSet ds = Settings.WebService.SelectPlayerDetails(_playerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.SelectPlayerDetails(_playerID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _player = new Player(ds);                
             }
             else /// If this is making a call to Player Details from the Settings View

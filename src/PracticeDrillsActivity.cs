@@ -100,7 +100,7 @@ namespace BrileDex.Android
         {
             try
             {
-                DataSet ds = Settings.WebService.GetAllPracticeDrillsAsDs(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                DataSet ds = Settings.WebService.GetAllPracticeDrillsAsDs(Settings.CurrentPracticeListingID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 _practiceDrills = new List<PracticeDrills>();
                 // Only the first table of the returned DataSet is read.

@@ -61,7 +61,7 @@ namespace BrileDex.Android
                 }
 
 
-                System.Data.DataSet ds = Settings.WebService.SelectAllPlayersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.SelectAllPlayersForTeamForLists(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _playerList = new List<Player>();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {

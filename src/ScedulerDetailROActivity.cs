@@ -99,7 +99,7 @@ namespace BrileDex.Android
 			}
 			var id=Intent.GetSerializableExtra ("id");
 			_id = int.Parse(id.ToString());
-			DataSet eventData=Settings.WebService.GetSingleEventForMobile(_id, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			DataSet eventData=Settings.WebService.GetSingleEventForMobile(_id, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			// A failed parse is logged and the screen closes, since the _event reads below need
 			// it.
 			try
@@ -118,14 +118,14 @@ namespace BrileDex.Android
 			// An ID of zero or less means no opponent, and opponentName stays empty.
 			if(_event.TeamOpponentID>0)
 			{
-				DataSet opponent=Settings.WebService.TeamOpponentSelectSingle(_event.TeamOpponentID,Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet opponent=Settings.WebService.TeamOpponentSelectSingle(_event.TeamOpponentID,Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				// Assumes the lookup returns at least one row; an empty result throws.
 				opponentName=opponent.Tables[0].Rows[0]["OpponentName"].ToString();
 			}
 			string locationName=string.Empty;
 			if(_event.TeamEventLocationID>0)
 			{
-				DataSet location=Settings.WebService.TeamEventLocationSelectSingle(_event.TeamEventLocationID,Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet location=Settings.WebService.TeamEventLocationSelectSingle(_event.TeamEventLocationID,Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				locationName=location.Tables[0].Rows[0]["LocationName"].ToString();
 			}
 			// The drill list is only wired up for practices; for other types the button is hidden
@@ -344,12 +344,12 @@ namespace BrileDex.Android
 					myTeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
 					role = 5;
 				}
-				int attendinStatus = Settings.WebService.AttendanceGetStatusV2(role, _id, currentUserId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				int attendinStatus = Settings.WebService.AttendanceGetStatusV2(role, _id, currentUserId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				// Status 0 (no answer) is written to the server as 2, "not attending", and shown
 				// that way.
 				if (attendinStatus == 0)
 				{
-					Settings.WebService.AttendanceSetStatus(role, 2, _id, myTeamID, currentUserId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					Settings.WebService.AttendanceSetStatus(role, 2, _id, myTeamID, currentUserId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 					eventAttendingButtonRO.State = ThreeChoice.ThreeChoiceButtonState.Right;
 					_attending = 2;
 				}
@@ -428,7 +428,7 @@ namespace BrileDex.Android
 				eventAttendingButtonRO.RightText = "No";
 			}
 
-			bool returnVal=Settings.WebService.AttendanceSetStatus(role,_attending,_id,myTeamID,currentUserId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			bool returnVal=Settings.WebService.AttendanceSetStatus(role,_attending,_id,myTeamID,currentUserId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			// The caller sets inStateChange to true right after this returns, so clearing it here
 			// does not stop the nested call.
 			inStateChange = false;

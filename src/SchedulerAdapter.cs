@@ -58,7 +58,7 @@ namespace BrileDex.Android
                     Settings.TeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 }
 
-                System.Data.DataSet ds = Settings.WebService.SelectAllEventsForTeam(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.SelectAllEventsForTeam(Settings.TeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _eventList = new List<Event>();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {

@@ -79,7 +79,7 @@ namespace BrileDex.Android
             {
                 // The event is fetched synchronously while the loading dialog is up. Later
                 // sections read from viewEvent only when the id is positive.
-                DataSet ds = Settings.WebService.GetSingleEventForMobile(_ID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);// get the event if there is one
+                DataSet ds = Settings.WebService.GetSingleEventForMobile(_ID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);// get the event if there is one
 
                 viewEvent = new Event(ds);
                 // Settings.EventTypeForAdd is shared state. The drills button check below reads
@@ -985,7 +985,7 @@ namespace BrileDex.Android
                     // current listing id, even when it is 0 or less.
                     results = Settings.WebService.ProcessRequest(eventDetails, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Edit, evRecurType,
                         Settings.TeamName, Settings.TeamGuid, startDate.ToString(), recur.ToString(), deleting, SeriesUpdateOnly, string.Empty, string.Empty,
-                        executeOnSeries, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                        executeOnSeries, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                     Settings.CurrentPracticeListingID = results;
 
@@ -1060,7 +1060,7 @@ namespace BrileDex.Android
 
             results = Settings.WebService.ProcessRequest(ev, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Edit, recurTypeObj,
                        Settings.TeamName, Settings.TeamGuid, startDate.ToString(), isSeriesDate.ToString(), executeOnSeries, SeriesUpdateOnly, string.Empty, string.Empty,
-                       edting, deleting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                       edting, deleting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             Settings.CurrentPracticeListingID = results;
 
@@ -1092,7 +1092,7 @@ namespace BrileDex.Android
 
             results = Settings.WebService.ProcessRequest(ev, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Edit, recurTypeObj,
                        Settings.TeamName, Settings.TeamGuid, startDate.ToString(), isSeriesDate.ToString(), executeOnSeries, SeriesUpdateOnly, string.Empty, string.Empty,
-                       deleting, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                       deleting, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             Settings.CurrentPracticeListingID = results;
 
@@ -1224,7 +1224,7 @@ namespace BrileDex.Android
                 // listing id to 0.
                 results = Convert.ToInt32(Settings.WebService.ProcessRequest(eventDetails, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Add, eventRecurringType,
                     Settings.TeamName, Settings.TeamGuid, startDate.ToString(), recur.ToString(), deleting, SeriesUpdateOnly, string.Empty, string.Empty,
-                    executeOnSeries, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash));
+                    executeOnSeries, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash));
 
                 // The progress dialog is dismissed before the toast, whether or not the save
                 // worked.
@@ -1317,7 +1317,7 @@ namespace BrileDex.Android
 
              results = Settings.WebService.ProcessRequest(ev, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Edit, recurTypeObj,
                  Settings.TeamName, Settings.TeamGuid, startDate.ToString(), endDate.ToString(), deleting, edting, string.Empty, string.Empty,
-                 executeOnSeries, SeriesUpdateOnly, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                 executeOnSeries, SeriesUpdateOnly, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             // Success leads to the notify prompt, and both of its answers close the screen. A
             // failure keeps the screen open.
@@ -1346,7 +1346,7 @@ namespace BrileDex.Android
 
             results = Settings.WebService.ProcessRequest(ev, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Delete, recurTypeObj,
                 Settings.TeamName, Settings.TeamGuid, startDate.ToString(), endDate.ToString(), deleting, edting, string.Empty, string.Empty,
-                executeOnSeries, SeriesUpdateOnly, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                executeOnSeries, SeriesUpdateOnly, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             if (Convert.ToInt32(results) > 0)
             {
@@ -1436,7 +1436,7 @@ namespace BrileDex.Android
 
                 int results = Settings.WebService.ProcessRequest(ev, global::BrileDex.Android.TALNEVAN_Webservice.ModifyType.Delete, global::BrileDex.Android.TALNEVAN_Webservice.SchedulerRecurringEventType.None,
                     Settings.TeamName, Settings.TeamGuid, startDate.ToString(), endDate.ToString(), deleting, SeriesUpdateOnly, string.Empty, string.Empty,
-                    executeOnSeries, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    executeOnSeries, edting, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 if (Convert.ToInt32(results) > 0)
                 {
@@ -1537,13 +1537,13 @@ namespace BrileDex.Android
                 }
 
 
-                int attendanceResult = Settings.WebService.AttendanceGetStatusV2(role, _ID, PersonID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                int attendanceResult = Settings.WebService.AttendanceGetStatusV2(role, _ID, PersonID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
                 // A status of 0 means this person is not listed. "No" (2) is written to the server
                 // straight away.
                 if (attendanceResult == 0) // not listed; set to No
                 {
-                    bool ich = Settings.WebService.AttendanceSetStatus(role, 2, _ID, teamID, PersonID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    bool ich = Settings.WebService.AttendanceSetStatus(role, 2, _ID, teamID, PersonID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                     eventAttendingButton.State = ThreeChoice.ThreeChoiceButtonState.Right;
                     _attending = 2;
                 }
@@ -1626,7 +1626,7 @@ namespace BrileDex.Android
                 _attending = 2;
                 eventAttendingButton.RightText = "No";
             }
-            bool result = Settings.WebService.AttendanceSetStatus(role, _attending, _ID, teamID, PersonID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash); 
+            bool result = Settings.WebService.AttendanceSetStatus(role, _attending, _ID, teamID, PersonID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash); 
             
             // Both flags are cleared after the save, whatever the result was.
             inStateChange = false;

@@ -54,7 +54,7 @@ namespace BrileDex.Android
 
         public static bool IsLoggedIn { get; set; }
         public static string LoggedInUserName { get; set; }
-        public static string LoggedInFissure { get; set; }
+        public static string LoggedInPassword { get; set; }
 
         public static bool IsUpdate { get; set; }
         public static int CurrentPracticeListingID { get; set; }

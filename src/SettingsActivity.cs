@@ -44,7 +44,7 @@ namespace BrileDex.Android
 			// returns.
 			System.Threading.ThreadPool.QueueUserWorkItem(state =>
 			{
-				DataSet ds_Team = Settings.WebService.SelectTeamDetail(id, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet ds_Team = Settings.WebService.SelectTeamDetail(id, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				Teams team = new Teams(ds_Team);
 				Settings.TeamGuid = team.TeamGuid.ToString();
 			});

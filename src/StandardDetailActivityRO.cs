@@ -86,7 +86,7 @@ namespace BrileDex.Android
 				// The call runs inside OnCreate, so the view fields below are filled only after it
 				// returns. The user name, Fissure and VerifyHash values from Settings go with
 				// every request.
-				DataSet _resultset = Settings.WebService.SelectUserAssistantCoachDetails(_assistantCoachID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet _resultset = Settings.WebService.SelectUserAssistantCoachDetails(_assistantCoachID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				_assistantCoach = new AssistantCoach(_resultset);
 			}
 			else
@@ -257,7 +257,7 @@ namespace BrileDex.Android
 				
 			if (isThisForRosterView)
 			{
-				DataSet _resultset = Settings.WebService.SelectUserCoachDetails(_coachID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet _resultset = Settings.WebService.SelectUserCoachDetails(_coachID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				_coach = new Coach(_resultset);
 			}
 			else
@@ -413,7 +413,7 @@ namespace BrileDex.Android
 
 			if (isThisForRosterView)
 			{
-				DataSet _resultset = Settings.WebService.SelectUserManagerDetails(_managerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet _resultset = Settings.WebService.SelectUserManagerDetails(_managerID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				_manager = new Manager(_resultset);
 			}
 			else
@@ -569,7 +569,7 @@ namespace BrileDex.Android
 
 			if (isThisForRosterView)
 			{
-				DataSet _resultset = Settings.WebService.SelectUserParentDetails(_parentID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet _resultset = Settings.WebService.SelectUserParentDetails(_parentID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				_parent = new Parent(_resultset);
 			}
 			else
@@ -707,7 +707,7 @@ namespace BrileDex.Android
 
 			if (isThisForRosterView)
 			{
-				DataSet _resultset = Settings.WebService.SelectUserTeamFanDetails(_teamFanID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+				DataSet _resultset = Settings.WebService.SelectUserTeamFanDetails(_teamFanID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 				_teamFan = new TeamFan(_resultset);
 			}
 			else

@@ -102,7 +102,7 @@ namespace BrileDex.Android
 			else if(Settings._CurrentUserRole == "Parent"){ _teamID = Settings._CurrentlyLoggedInParent.TeamID; }
 			else if(Settings._CurrentUserRole == "TeamFan"){ _teamID = Settings._CurrentlyLoggedInTeamFan.TeamID; }
 
-			_teamDetailDS = Settings.WebService.SelectTeamDetail(_teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			_teamDetailDS = Settings.WebService.SelectTeamDetail(_teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			_team = new Teams(_teamDetailDS);
 
 			if(teamNameTextEdit != null) { teamNameTextEdit.Text = _team.TeamName; }
@@ -120,11 +120,11 @@ namespace BrileDex.Android
 			_photoImageView.SetImageBitmap(BitmapHelpers.ConvertBytesToBitmap(_photobyteImage));
 
 			//select age level text
-			DataSet ds_team = Settings.WebService.GetTeamAgeLevel(_teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			DataSet ds_team = Settings.WebService.GetTeamAgeLevel(_teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			// Expects at least one row; an empty table throws before the progress dialog is
 			// dismissed.
 			int AgeLevelID = (int)ds_team.Tables[0].Rows[0]["AgeLevelID"];
-			DataSet ds_agelevel = Settings.WebService.SelectAgeLevelText(AgeLevelID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			DataSet ds_agelevel = Settings.WebService.SelectAgeLevelText(AgeLevelID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			teamAgeLevelTextEdit.Text = ds_agelevel.Tables[0].Rows[0]["Title"].ToString();
 			teamAgeLevelTextEdit.Enabled = false;
 
@@ -253,7 +253,7 @@ namespace BrileDex.Android
 
 			// Both image arrays are sent as held, so an unchanged logo or photo is re-sent with
 			// its loaded bytes.
-			result = Settings.WebService.UpdateTeamMobileVersion(id, teamNameTextEdit.Text, teamWebsiteTextEdit.Text, teamWebsiteTextEdit.Text, _logobyteImage, _photobyteImage, 1, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			result = Settings.WebService.UpdateTeamMobileVersion(id, teamNameTextEdit.Text, teamWebsiteTextEdit.Text, teamWebsiteTextEdit.Text, _logobyteImage, _photobyteImage, 1, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 					
 			progress.Dismiss();
 

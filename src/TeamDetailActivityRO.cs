@@ -114,7 +114,7 @@ namespace BrileDex.Android
             }
             // These web calls run on the UI thread, so the spinner shown above may not animate
             // until OnCreate returns.
-            _teamDetailDS = Settings.WebService.SelectTeamDetail (_teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+            _teamDetailDS = Settings.WebService.SelectTeamDetail (_teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
         	_team = new Teams (_teamDetailDS);
 
             if (teamNameTextEdit != null)
@@ -156,11 +156,11 @@ namespace BrileDex.Android
 			_photobyteImage = _team.TeamPhoto;
 			_photoImageView.SetImageBitmap(BitmapHelpers.ConvertBytesToBitmap(_photobyteImage));
     				
-	    	var ds = Settings.WebService.GetTeamAgeLevel (_teamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+	    	var ds = Settings.WebService.GetTeamAgeLevel (_teamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
 	    	// Assumes at least one row; an empty result throws and the spinner is left open.
 	    	int _ageLevelID = (int)ds.Tables [0].Rows [0] ["AgeLevelID"];
 	    	
-	    	var ageds = Settings.WebService.SelectAgeLevelText (_ageLevelID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+	    	var ageds = Settings.WebService.SelectAgeLevelText (_ageLevelID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
 	    	teamAgeLevelTextEdit.Text = ageds.Tables [0].Rows [0] ["Title"].ToString ();
 	    	teamAgeLevelTextEdit.Enabled = false;
 
@@ -217,11 +217,11 @@ namespace BrileDex.Android
                     
 	            	// lookup the logged in coach from server
 	            	int _coachID = _prefs.GetInt("CoachID", 0);
-	            	var ds = Settings.WebService.SelectUserCoachDetails (_coachID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+	            	var ds = Settings.WebService.SelectUserCoachDetails (_coachID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
 	                Settings._CurrentlyLoggedInCoach = new Coach(ds);
                 	Settings._CurrentlyLoggedInCoach.TeamID = this._teamID;
                 	forRoleID = Settings._CurrentlyLoggedInCoach.CoachID;
-                	progresult = Settings.WebService.UpdateCoachActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                	progresult = Settings.WebService.UpdateCoachActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 	                prefTeamID = Settings._CurrentlyLoggedInCoach.TeamID;
                 }
                 else if (Settings.SwitchAskedForRole == "Player")
@@ -232,12 +232,12 @@ namespace BrileDex.Android
 			        
                 	// lookup the logged in player from server
                 	int _playerID = _prefs.GetInt("PlayerID", 0);
-                	var ds = Settings.WebService.SelectUserPlayerDetails (_playerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+                	var ds = Settings.WebService.SelectUserPlayerDetails (_playerID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
                 	Settings._CurrentlyLoggedInPlayer = new Player(ds);
                 	Settings._CurrentlyLoggedInPlayer.TeamID = this._teamID;
    	                prefTeamID = Settings._CurrentlyLoggedInPlayer.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInPlayer.PlayerID;
-                	progresult = Settings.WebService.UpdatePlayerActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                	progresult = Settings.WebService.UpdatePlayerActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.SwitchAskedForRole == "Manager")
                 {
@@ -247,12 +247,12 @@ namespace BrileDex.Android
                     
 		            // lookup the logged in manager from server
 		            int _managerID = _prefs.GetInt("ManagerID", 0);
-		            var ds = Settings.WebService.SelectUserManagerDetails (_managerID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+		            var ds = Settings.WebService.SelectUserManagerDetails (_managerID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
 		            Settings._CurrentlyLoggedInManager = new Manager(ds);
                 	Settings._CurrentlyLoggedInManager.TeamID = this._teamID;
                 	prefTeamID = Settings._CurrentlyLoggedInManager.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInManager.ManagerID;
-                	progresult = Settings.WebService.UpdateManagerActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                	progresult = Settings.WebService.UpdateManagerActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.SwitchAskedForRole == "AssistantCoach")
                 {
@@ -262,12 +262,12 @@ namespace BrileDex.Android
                     Utils.SetStringStoredValue("keyRole", Settings._CurrentUserRole, this);
 			                
             	    int _assistantCoachID = _prefs.GetInt("AssistantCoachID", 0);
-            	    var ds = Settings.WebService.SelectUserAssistantCoachDetails (_assistantCoachID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+            	    var ds = Settings.WebService.SelectUserAssistantCoachDetails (_assistantCoachID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
             	    Settings._CurrentlyLoggedInAssistantCoach = new AssistantCoach(ds);
                 	Settings._CurrentlyLoggedInAssistantCoach.TeamID = this._teamID;
                 	prefTeamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInAssistantCoach.AssistantCoachID;
-                	progresult = Settings.WebService.UpdateAssistantCoachActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                	progresult = Settings.WebService.UpdateAssistantCoachActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.SwitchAskedForRole == "Parent")
                 {
@@ -277,16 +277,16 @@ namespace BrileDex.Android
 				        
             	    // lookup the logged in parent from server
             	    int _parentID = _prefs.GetInt("ParentID", 0);
-            	    var ds = Settings.WebService.SelectUserParentDetails (_parentID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+            	    var ds = Settings.WebService.SelectUserParentDetails (_parentID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
             	    Settings._CurrentlyLoggedInParent = new Parent(ds);
                 	Settings._CurrentlyLoggedInParent.TeamID = this._teamID;
                 	prefTeamID = Settings._CurrentlyLoggedInParent.TeamID;
                     Settings._CurrentlyLoggedInParent.PlayerID = Settings.ParentPlayerModePlayerID;
                 	forRoleID = Settings._CurrentlyLoggedInParent.ParentID;
-                	progresult = Settings.WebService.UpdateParentActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                	progresult = Settings.WebService.UpdateParentActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                     // The player chosen on the team list (or 0 when the row was not role 6)
                     // becomes the parent's active player.
-                    Settings.WebService.UpdateParentActivePlayer (Settings.ParentPlayerModePlayerID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    Settings.WebService.UpdateParentActivePlayer (Settings.ParentPlayerModePlayerID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings.SwitchAskedForRole == "TeamFan")
                 {
@@ -296,16 +296,16 @@ namespace BrileDex.Android
                         
 	                // lookup the logged in team fan from server
 	                int _teamFanID = _prefs.GetInt("TeamFanID", 0);
-	                var ds = Settings.WebService.SelectUserTeamFanDetails (_teamFanID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+	                var ds = Settings.WebService.SelectUserTeamFanDetails (_teamFanID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 	                Settings._CurrentlyLoggedInTeamFan = new TeamFan(ds);
                 	Settings._CurrentlyLoggedInTeamFan.TeamID = this._teamID;
                 	prefTeamID = Settings._CurrentlyLoggedInTeamFan.TeamID;
                 	forRoleID = Settings._CurrentlyLoggedInTeamFan.TeamFanID;
-                	progresult = Settings.WebService.UpdateTeamFanActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                	progresult = Settings.WebService.UpdateTeamFanActiveTeam (_teamID, forRoleID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 
                 // once we have the team, we can set settings from it such as sportid, teamname
-                var teamds = Settings.WebService.SelectTeamDetail (prefTeamID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash );
+                var teamds = Settings.WebService.SelectTeamDetail (prefTeamID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash );
         	    var team = new Teams (teamds);
         	    
         		Settings.TeamGuid = team.TeamGuid.ToString();

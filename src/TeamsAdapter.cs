@@ -36,37 +36,37 @@ namespace BrileDex.Android
                     userGuid = Settings._CurrentlyLoggedInCoach.UserId;
                     // Every role uses the same lookup with the fixed 1003 argument; only the
                     // source of the user GUID differs.
-                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings._CurrentUserRole == "Manager")
                 {
                     userId = Settings._CurrentlyLoggedInManager.ManagerID;
                     userGuid = Settings._CurrentlyLoggedInManager.UserId;
-                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings._CurrentUserRole == "Player")
                 {
                     userId = Settings._CurrentlyLoggedInPlayer.PlayerID;
                     userGuid = Settings._CurrentlyLoggedInPlayer.UserId;
-                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings._CurrentUserRole == "AssistantCoach")
                 {
                     userId = Settings._CurrentlyLoggedInAssistantCoach.AssistantCoachID;
                     userGuid = Settings._CurrentlyLoggedInAssistantCoach.UserId;
-                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings._CurrentUserRole == "TeamFan")
                 {
                     userId = Settings._CurrentlyLoggedInTeamFan.TeamFanID;
                     userGuid = Settings._CurrentlyLoggedInTeamFan.UserId;
-                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
                 else if (Settings._CurrentUserRole == "Parent")
                 {
                     userId = Settings._CurrentlyLoggedInParent.ParentID;
                     userGuid = Settings._CurrentlyLoggedInParent.UserId;
-                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                    teams = Settings.WebService.SelectAllUsersRoles(userGuid.ToString(), 1003, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 }
 
                 // The list is rebuilt on every call; a failure partway through keeps only the rows

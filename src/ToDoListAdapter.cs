@@ -60,7 +60,7 @@ namespace BrileDex.Android
                     UserId = Settings._CurrentlyLoggedInTeamFan.UserId.ToString();
                 }
 
-                System.Data.DataSet ds = Settings.WebService.SelectAllTasksForUser(UserId, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+                System.Data.DataSet ds = Settings.WebService.SelectAllTasksForUser(UserId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
                 _toDoList = new List<Task>();
                 for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
                 {

@@ -169,7 +169,7 @@ namespace BrileDex.Android
 		}
 		Task SelectTaskDataRecord(int taskID)
 		{
-			var task = Settings.WebService.SelectTaskDetails(taskID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			var task = Settings.WebService.SelectTaskDetails(taskID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			Task _task = new Task(task);
 			return _task;
 		}
@@ -227,7 +227,7 @@ namespace BrileDex.Android
 
 			new System.Threading.Thread(new System.Threading.ThreadStart(() =>
 				{
-					bool result = Settings.WebService.UpdateTask(_taskID, nameTextEdit.Text, descriptionTextEdit.Text, membershipUserID, status, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+					bool result = Settings.WebService.UpdateTask(_taskID, nameTextEdit.Text, descriptionTextEdit.Text, membershipUserID, status, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 					RunOnUiThread(() =>
 						{
 							progress.Dismiss();
@@ -288,7 +288,7 @@ namespace BrileDex.Android
 			// saved with status 1.
 			int status = completeToggle.Checked ? 2 : 1;
 
-			int result = Settings.WebService.SaveTask(nameTextEdit.Text, descriptionTextEdit.Text, membershipUserID, status, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			int result = Settings.WebService.SaveTask(nameTextEdit.Text, descriptionTextEdit.Text, membershipUserID, status, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			progress.Dismiss();
 			// SaveTask returns an int; only a positive value counts as success.
 			if(result > 0)
@@ -304,7 +304,7 @@ namespace BrileDex.Android
 		/// </summary>
 		void DeleteTaskDataRecord()
 		{
-			bool result = Settings.WebService.DeleteTask(_taskID, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+			bool result = Settings.WebService.DeleteTask(_taskID, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 			if(result)
 				Toast.MakeText (this, "Deleted!", ToastLength.Short).Show();
 			else

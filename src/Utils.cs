@@ -57,7 +57,7 @@ namespace BrileDex.Android
             } else if (Settings._CurrentUserRole == "AssistantCoach") {
                 teamID = Settings._CurrentlyLoggedInAssistantCoach.TeamID;
             }
-            var events = Settings.WebService.GetEventForTeamyByTypeAndDate(0, eventType, teamID, year, month, day, Settings.LoggedInUserName, Settings.LoggedInFissure, Settings.VerifyHash);
+            var events = Settings.WebService.GetEventForTeamyByTypeAndDate(0, eventType, teamID, year, month, day, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
             return events != null && events.Tables.Count > 0 && events.Tables[0].Rows.Count > 0;
         }
     }
