@@ -37,7 +37,7 @@ namespace BrileDex.Android
 			var eventTrackDictionary = new Dictionary<string, string>();
 			foreach (var key in dictionary.Keys)
 			{
-				eventTrackDictionary.Add(key.ToString(), dictionary[key].ToString());
+				eventTrackDictionary.Add(key, dictionary[key]);
 			}
 
 			Settings.GATracker.Send(eventTrackDictionary);

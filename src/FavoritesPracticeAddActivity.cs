@@ -356,7 +356,7 @@ namespace BrileDex.Android
 			var eventDuration = Convert.ToInt32(_eventDuration);
 
 			// Date Start
-			DateTime startDate = DateTime.Parse(_eventDateTextEdit.Text.ToString() + " " + _eventTime);
+			DateTime startDate = DateTime.Parse(_eventDateTextEdit.Text + " " + _eventTime);
 			Settings.CurrentEventStartDate = startDate;
 			Settings.CurrentEventDuration = eventDuration;
 
@@ -364,7 +364,7 @@ namespace BrileDex.Android
 			var helper = new Utils();
 			// The duplicate check compares only year, month and day of the chosen date, not the
 			// time.
-			if (helper.CheckIfEventExists(Settings.EventTypeForAdd, DateTime.Parse(_eventDateTextEdit.Text.ToString()).Year, DateTime.Parse(_eventDateTextEdit.Text.ToString()).Month, DateTime.Parse(_eventDateTextEdit.Text.ToString()).Day))
+			if (helper.CheckIfEventExists(Settings.EventTypeForAdd, DateTime.Parse(_eventDateTextEdit.Text).Year, DateTime.Parse(_eventDateTextEdit.Text).Month, DateTime.Parse(_eventDateTextEdit.Text).Day))
 			{
 				this.RunOnUiThread(() =>
 				{

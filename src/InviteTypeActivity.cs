@@ -36,7 +36,7 @@ namespace BrileDex.Android
             Dictionary<string, string> hit = new Dictionary<string, string>();
             foreach (string key in built.Keys)
             {
-                hit.Add(key.ToString(), built[key].ToString());
+                hit.Add(key, built[key]);
             }
             Settings.GATracker.Send(hit);
 

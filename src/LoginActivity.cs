@@ -67,7 +67,7 @@ namespace BrileDex.Android
                     var dict = new Dictionary<string, string>();
                     foreach (var key in d.Keys)
                     {
-                        dict.Add(key.ToString(), d[key].ToString());
+                        dict.Add(key, d[key]);
                     }
                     Settings.GATracker.Send(dict);
                 }

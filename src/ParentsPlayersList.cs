@@ -38,7 +38,7 @@ namespace BrileDex.Android
             Dictionary<string, string> dict = new Dictionary<string, string>();            
             foreach (string key in d.Keys)
             {
-                dict.Add(key.ToString(), d[key].ToString());                
+                dict.Add(key, d[key]);                
             }
             Settings.GATracker.Send(dict);
 

@@ -37,7 +37,7 @@ namespace BrileDex.Android
 			Dictionary<string, string> ga_parameters = new Dictionary<string, string>();
 
 			foreach(String key in parameters.Keys) {
-				ga_parameters.Add(key.ToString(), parameters[key].ToString());
+				ga_parameters.Add(key, parameters[key]);
 			}
 
 			Settings.GATracker.Send(ga_parameters);

@@ -40,7 +40,7 @@ namespace BrileDex.Android
             Dictionary<string, string> hitData = new Dictionary<string, string>();
             foreach (string key in hit.Keys)
             {
-                hitData.Add(key.ToString(), hit[key].ToString());
+                hitData.Add(key, hit[key]);
             }
             Settings.GATracker.Send(hitData);
             SetContentView(Resource.Layout.RosterCoach);
@@ -125,7 +125,7 @@ namespace BrileDex.Android
             Dictionary<string, string> hitData = new Dictionary<string, string>();
             foreach (string key in hit.Keys)
             {
-                hitData.Add(key.ToString(), hit[key].ToString());
+                hitData.Add(key, hit[key]);
             }
             Settings.GATracker.Send(hitData);
             SetContentView(Resource.Layout.RosterParents);
@@ -190,7 +190,7 @@ namespace BrileDex.Android
             Dictionary<string, string> hitData = new Dictionary<string, string>();
             foreach (string key in hit.Keys)
             {
-                hitData.Add(key.ToString(), hit[key].ToString());
+                hitData.Add(key, hit[key]);
             }
             Settings.GATracker.Send(hitData);
             SetContentView(Resource.Layout.RosterPlayers);
@@ -256,7 +256,7 @@ namespace BrileDex.Android
             Dictionary<string, string> hitData = new Dictionary<string, string>();
             foreach (string key in hit.Keys)
             {
-                hitData.Add(key.ToString(), hit[key].ToString());
+                hitData.Add(key, hit[key]);
             }
             Settings.GATracker.Send(hitData);
             SetContentView(Resource.Layout.RosterAssistantCoaches);
@@ -321,7 +321,7 @@ namespace BrileDex.Android
             Dictionary<string, string> hitData = new Dictionary<string, string>();
             foreach (string key in hit.Keys)
             {
-                hitData.Add(key.ToString(), hit[key].ToString());
+                hitData.Add(key, hit[key]);
             }
             Settings.GATracker.Send(hitData);
             SetContentView(Resource.Layout.RosterManagers);

@@ -43,7 +43,7 @@ namespace BrileDex.Android
 
             foreach (String key in parameters.Keys)
             {
-                ga_parameters.Add(key.ToString(), parameters[key].ToString());
+                ga_parameters.Add(key, parameters[key]);
             }
 
             Settings.GATracker.Send(ga_parameters);

@@ -696,7 +696,7 @@ namespace BrileDex.Android
                 DateTime endDate = startDate.AddMinutes(duration);
                 DateTime seriesEndDate = DateTime.Parse(_eventRecurringDateEndTextEdit.Text);
                 Settings.IsEventUpdateMessage = true;
-                Save(duration, startDate, endDate, string.Empty, Settings.EventTypeForAdd, _teamLocation, notesTextEdit.Text.ToString(), eventRecurringType, seriesEndDate);
+                Save(duration, startDate, endDate, string.Empty, Settings.EventTypeForAdd, _teamLocation, notesTextEdit.Text, eventRecurringType, seriesEndDate);
             };
             #endregion
 
@@ -1195,7 +1195,7 @@ namespace BrileDex.Android
                 eventDetails.EventType = Settings.EventTypeForAdd;
                 eventDetails.FavoriteText = string.Empty;
                 eventDetails.Location = _teamLocation;
-                eventDetails.Notes = notesTextEdit.Text.ToString();
+                eventDetails.Notes = notesTextEdit.Text;
                 eventDetails.RecurringEventID = null;
                 eventDetails.RecurringEventSeq = 0;
                 eventDetails.RecurringTypeDetached = 0;
