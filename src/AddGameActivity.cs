@@ -634,7 +634,7 @@ namespace BrileDex.Android
                 // current culture, while the event object carries the same instants as DateTime
                 // values. The result is read as an integer, and a value greater than zero is taken
                 // as the new listing ID.
-                int practiceSuccessValue = Convert.ToInt32(Settings.WebService.ProcessRequest(_event, 1, rt, Settings.TeamName, Settings.TeamGuid, _startDate.ToString(), pushDate.ToString(), _insUpdate, _refreshRecurring, string.Empty, string.Empty,
+                int practiceSuccessValue = Convert.ToInt32(Settings.WebService.ProcessRequest(_event, TALNEVAN_Webservice.ModifyType.Add, rt, Settings.TeamName, Settings.TeamGuid, _startDate.ToString(), pushDate.ToString(), _insUpdate, _refreshRecurring, string.Empty, string.Empty,
                                                                                                 _processAllChildren, _detachFromParent, Settings.TimeZoneDisplayName, Settings.LoggedInUserName,
                                                                                                 Settings.LoggedInPassword, Settings.VerifyHash));
 

@@ -659,7 +659,7 @@ namespace BrileDex.Android
                 // success and anything else as failure. The call is made on the UI thread, so the
                 // screen stays blocked until it returns.
                 _practiceListingID = Convert.ToInt32(Settings.WebService.ProcessRequest(schedulerEvent,
-                    1,
+                    TALNEVAN_Webservice.ModifyType.Add,
                     recEventType,
                     Settings.TeamName,
                     Settings.TeamGuid,

@@ -697,7 +697,7 @@ namespace BrileDex.Android
                 // service replies. Both dates are sent as strings in the current culture's default
                 // format. The reply is converted to an int record ID, and a value of zero or less
                 // counts as a failed save below.
-                officialProgramRecordID = Convert.ToInt32(Settings.WebService.ProcessRequest(newSchedulerEvent, 1, recurType, Settings.TeamName, Settings.TeamGuid, eventStartDate.ToString(), originalRecurDayStartDt.ToString(), verifyCheckNeeded, richTextManualOverride, string.Empty, string.Empty, checkTeamLocationForConflict, isASingleEventModify, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash));
+                officialProgramRecordID = Convert.ToInt32(Settings.WebService.ProcessRequest(newSchedulerEvent, TALNEVAN_Webservice.ModifyType.Add, recurType, Settings.TeamName, Settings.TeamGuid, eventStartDate.ToString(), originalRecurDayStartDt.ToString(), verifyCheckNeeded, richTextManualOverride, string.Empty, string.Empty, checkTeamLocationForConflict, isASingleEventModify, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash));
                 this.progress.Dismiss();
                 // This is set whether or not the save succeeded.
                 Settings.NoDrillsEmail = true;

@@ -375,7 +375,7 @@ namespace BrileDex.Android
         int result;
         try
         {
-        result = Convert.ToInt32(Settings.WebService.ProcessRequest(schedulerEvent, 1, reoccuringType,
+        result = Convert.ToInt32(Settings.WebService.ProcessRequest(schedulerEvent, TALNEVAN_Webservice.ModifyType.Add, reoccuringType,
                                                                         Settings.TeamName, Settings.TeamGuid,
                                                                         startDateTime.ToUniversalTime().ToString(), recurringMaxDate.ToString(),
 

@@ -447,7 +447,7 @@ namespace BrileDex.Android
 
 				// The scheduler call returns the created event id, which the favourite listing is
 				// then linked to.
-				int eventMasterIDFromEvent = Convert.ToInt32(Settings.WebService.ProcessRequest(sEvent, 1, schedulerRecurringEventType, Settings.TeamName, Settings.TeamGuid, startDate.ToString(), (schedulerRecurringEventType != TALNEVAN_Webservice.SchedulerRecurringEventType.None ? recEndDate : endDatetime).ToString(), overrideVenue, isBulkScheduler, string.Empty, string.Empty, sendNotifications, doEvent, Settings.TimeZoneDisplayName,Settings.LoggedInUserName,Settings.LoggedInPassword,Settings.VerifyHash));
+				int eventMasterIDFromEvent = Convert.ToInt32(Settings.WebService.ProcessRequest(sEvent, TALNEVAN_Webservice.ModifyType.Add, schedulerRecurringEventType, Settings.TeamName, Settings.TeamGuid, startDate.ToString(), (schedulerRecurringEventType != TALNEVAN_Webservice.SchedulerRecurringEventType.None ? recEndDate : endDatetime).ToString(), overrideVenue, isBulkScheduler, string.Empty, string.Empty, sendNotifications, doEvent, Settings.TimeZoneDisplayName,Settings.LoggedInUserName,Settings.LoggedInPassword,Settings.VerifyHash));
 				int PracticeListingID = Settings.WebService.SaveFavoriteToTeamPractice(teamID, Settings.CurrentPracticeListingID, eventMasterIDFromEvent, startDate, eventDetailName.Text, _teamLocation, _teamLocationID, notesTextEdit.Text, Settings.TimeZoneDisplayName.ToString(),Settings.LoggedInUserName,Settings.LoggedInPassword,Settings.VerifyHash);
 				// The new listing id replaces the one from the intent so later screens use the
 				// saved listing.

@@ -370,7 +370,7 @@ namespace BrileDex.Android
 				}
 				// The service returns the new calendar event id as text; Convert.ToInt32 throws if
 				// it is not numeric, so nothing after this runs on a bad reply.
-				int schEventID = System.Convert.ToInt32(Settings.WebService.ProcessRequest(schEvent, 1, recurringType, Settings.TeamName, Settings.TeamGuid, dateStart.ToString(), qDateEnd.ToString(), isPrivate, updateRecurringSeries, string.Empty, string.Empty, updateDetachedOccurrence, false, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash));
+				int schEventID = System.Convert.ToInt32(Settings.WebService.ProcessRequest(schEvent, TALNEVAN_Webservice.ModifyType.Add, recurringType, Settings.TeamName, Settings.TeamGuid, dateStart.ToString(), qDateEnd.ToString(), isPrivate, updateRecurringSeries, string.Empty, string.Empty, updateDetachedOccurrence, false, Settings.TimeZoneDisplayName, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash));
 				// Links the chosen prebuilt plan to the calendar event just created; a result of
 				// zero or less is treated as not saved below.
 				int tmpSchEventID = Settings.WebService.SavePreBuiltPracticeToTeamPractice(teamId, Settings.CurrentPracticeListingID, schEventID, dateStart, eventDetailName.Text, this._teamLocation, this._teamLocationID, notesTextEdit.Text, Settings.TimeZoneDisplayName.ToString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
