@@ -129,8 +129,6 @@ namespace BrileDex.Android
                 }
             }
 
-            dobTextEdit.Text = _player.DateOfBirth.ToShortDateString();
-
             if (emailTextEdit != null)
             {
                 emailTextEdit.Text = _player.Email1;
