@@ -243,17 +243,17 @@ namespace BrileDex.Android
 			teamWebsiteTextEdit = FindViewById<EditText> (Resource.Id.teamWebsite_edittext);
 
 			int result;
-			int id = 0;
-			// Saves to the user's own team, not _teamID, so changes to a team opened by ID go to
-			// the home team.
-			if(Settings._CurrentUserRole == "Coach"){ id = Settings._CurrentlyLoggedInCoach.TeamID; }
+			int id = _teamID;
+			// Saves to the team on screen (_teamID, the user's own team when none was passed).
+			if(id > 0){}
+			else if(Settings._CurrentUserRole == "Coach"){ id = Settings._CurrentlyLoggedInCoach.TeamID; }
 			else if(Settings._CurrentUserRole == "Player"){ id = Settings._CurrentlyLoggedInPlayer.TeamID; }
 			else if(Settings._CurrentUserRole == "Manager"){ id = Settings._CurrentlyLoggedInManager.TeamID; }
 			else if(Settings._CurrentUserRole == "AssistantCoach"){ id = Settings._CurrentlyLoggedInAssistantCoach.TeamID; }
 
 			// Both image arrays are sent as held, so an unchanged logo or photo is re-sent with
-			// its loaded bytes.
-			result = Settings.WebService.UpdateTeamMobileVersion(id, teamNameTextEdit.Text, teamWebsiteTextEdit.Text, teamWebsiteTextEdit.Text, _logobyteImage, _photobyteImage, 1, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
+			// its loaded bytes, and the league website, which the screen does not show, as loaded.
+			result = Settings.WebService.UpdateTeamMobileVersion(id, teamNameTextEdit.Text, teamWebsiteTextEdit.Text, _team.LeagueWebsite, _logobyteImage, _photobyteImage, 1, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 					
 			progress.Dismiss();
 
