@@ -449,15 +449,16 @@ namespace BrileDex.Android
 				// then linked to.
 				int eventMasterIDFromEvent = Convert.ToInt32(Settings.WebService.ProcessRequest(sEvent, TALNEVAN_Webservice.ModifyType.Add, schedulerRecurringEventType, Settings.TeamName, Settings.TeamGuid, startDate.ToString(), (schedulerRecurringEventType != TALNEVAN_Webservice.SchedulerRecurringEventType.None ? recEndDate : endDatetime).ToString(), overrideVenue, isBulkScheduler, string.Empty, string.Empty, sendNotifications, doEvent, Settings.TimeZoneDisplayName,Settings.LoggedInUserName,Settings.LoggedInPassword,Settings.VerifyHash));
 				int PracticeListingID = Settings.WebService.SaveFavoriteToTeamPractice(teamID, Settings.CurrentPracticeListingID, eventMasterIDFromEvent, startDate, eventDetailName.Text, _teamLocation, _teamLocationID, notesTextEdit.Text, Settings.TimeZoneDisplayName.ToString(),Settings.LoggedInUserName,Settings.LoggedInPassword,Settings.VerifyHash);
-				// The new listing id replaces the one from the intent so later screens use the
-				// saved listing.
-				Settings.CurrentPracticeListingID = PracticeListingID;
 				Settings.NoDrillsEmail = false;
 				progress.Dismiss();
 
-				// A non-positive listing id is treated as a failed save and the screen stays open.
+				// A non-positive listing id is treated as a failed save and the screen stays open,
+				// with the favourite's id kept for another Save.
 				if(PracticeListingID > 0)
 				{
+					// The new listing id replaces the one from the intent so later screens use the
+					// saved listing.
+					Settings.CurrentPracticeListingID = PracticeListingID;
 					Toast.MakeText(this, "Saved!", ToastLength.Short).Show();
 					var showEmail = new Intent(this, typeof(CoachSendEventEmailActivity));
 					StartActivity (showEmail);

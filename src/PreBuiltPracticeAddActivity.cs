@@ -374,15 +374,15 @@ namespace BrileDex.Android
 				// Links the chosen prebuilt plan to the calendar event just created; a result of
 				// zero or less is treated as not saved below.
 				int tmpSchEventID = Settings.WebService.SavePreBuiltPracticeToTeamPractice(teamId, Settings.CurrentPracticeListingID, schEventID, dateStart, eventDetailName.Text, this._teamLocation, this._teamLocationID, notesTextEdit.Text, Settings.TimeZoneDisplayName.ToString(), Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
-				// From here on this setting holds the id returned by the link call, not the
-				// prebuilt plan id set in OnCreate, and the email screen opened next runs after
-				// this change.
-				Settings.CurrentPracticeListingID = tmpSchEventID;
 				Settings.NoDrillsEmail = false;
 				
 				this.progress.Dismiss();
 				if (tmpSchEventID > 0)
 				{
+					// From here on this setting holds the id returned by the link call, not the
+					// prebuilt plan id set in OnCreate, and the email screen opened next runs after
+					// this change. A failed link keeps the plan id for another Save.
+					Settings.CurrentPracticeListingID = tmpSchEventID;
 					Toast.MakeText(this, "Saved!", ToastLength.Short).Show();
 					var intent = new Intent(this, typeof(CoachSendEventEmailActivity));
 					this.StartActivity(intent);
