@@ -371,9 +371,11 @@ namespace BrileDex.Android
             catch (Exception)
             {
                 // On any exception, all default shared preferences are wiped, not only role data,
-                // and the spinner is left open.
+                // and the failure is shown.
                 _editor.Clear();
                 _editor.Commit();
+                progress.Dismiss();
+                Toast.MakeText(this, "Team Not Set As Active!", ToastLength.Short).Show();
             }
 
             return success;
