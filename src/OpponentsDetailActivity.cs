@@ -146,11 +146,11 @@ namespace BrileDex.Android
 
                 SaveUserData();
 
+                // Finish runs even when the toast says "Not Saved!"; the update path finishes
+                // once its call returns.
+                Finish();
+
             }
-
-
-            // Finish runs after either path, even when the toast says "Not Saved!".
-            Finish();
 
         }
 
@@ -214,28 +214,38 @@ namespace BrileDex.Android
             }
 
             // Unlike the venue screen, opponents use the plain Update and Insert calls, not the
-            // Mobile variants. The two literal 1 values are fixed.
-            int retValue = Settings.WebService.TeamOpponentUpdate(_teamOpponentID,
-                                    nameTextEdit.Text,
-                                    notesTextEdit.Text,
-                                    1,
-                                    1,
-                                    teamID,
-                                    Settings.LoggedInUserName,
-                                    Settings.LoggedInPassword,
-                                    Settings.VerifyHash);
-
-            progress.Dismiss();
-
-            // A positive return counts as saved, and anything else as not saved.
-            if (retValue > 0)
+            // Mobile variants. The two literal 1 values are fixed. The call runs off the UI
+            // thread, and the result is shown on it.
+            string name = nameTextEdit.Text;
+            string notes = notesTextEdit.Text;
+            new System.Threading.Thread(new System.Threading.ThreadStart(() =>
             {
-                Toast.MakeText(this, "Saved!", ToastLength.Short).Show();
-            }
-            else
-            {
-                Toast.MakeText(this, "Not Saved!", ToastLength.Short).Show();
-            }
+                int retValue = Settings.WebService.TeamOpponentUpdate(_teamOpponentID,
+                                        name,
+                                        notes,
+                                        1,
+                                        1,
+                                        teamID,
+                                        Settings.LoggedInUserName,
+                                        Settings.LoggedInPassword,
+                                        Settings.VerifyHash);
+
+                RunOnUiThread(() =>
+                {
+                    progress.Dismiss();
+
+                    // A positive return counts as saved, and anything else as not saved.
+                    if (retValue > 0)
+                    {
+                        Toast.MakeText(this, "Saved!", ToastLength.Short).Show();
+                    }
+                    else
+                    {
+                        Toast.MakeText(this, "Not Saved!", ToastLength.Short).Show();
+                    }
+                    Finish();
+                });
+            })).Start();
 
 
         }
