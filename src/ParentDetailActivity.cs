@@ -220,6 +220,7 @@ namespace BrileDex.Android
             Settings._CurrentlyLoggedInParent.FirstName = firstNameTextEdit.Text;
             Settings._CurrentlyLoggedInParent.LastName = lastNameTextEdit.Text;
             Settings._CurrentlyLoggedInParent.Email = emailTextEdit.Text;
+            Settings._CurrentlyLoggedInParent.Phone = phoneTextEdit.Text;
             success = Settings.WebService.UpdateParentMobileVersion(teamId, firstNameTextEdit.Text, lastNameTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, parentId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             progress.Dismiss();

@@ -227,6 +227,7 @@ namespace BrileDex.Android
             Settings._CurrentlyLoggedInTeamFan.FirstName = firstNameTextEdit.Text;
             Settings._CurrentlyLoggedInTeamFan.LastName = lastNameTextEdit.Text;
             Settings._CurrentlyLoggedInTeamFan.Email = emailTextEdit.Text;
+            Settings._CurrentlyLoggedInTeamFan.Phone = phoneTextEdit.Text;
             success = Settings.WebService.UpdateTeamFanMobileVersion(teamId, firstNameTextEdit.Text, lastNameTextEdit.Text, emailTextEdit.Text, phoneTextEdit.Text, teamFanId, Settings.LoggedInUserName, Settings.LoggedInPassword, Settings.VerifyHash);
 
             progress.Dismiss();

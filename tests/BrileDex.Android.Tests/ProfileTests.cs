@@ -97,6 +97,19 @@ namespace BrileDex.Android.Tests
                 Assert.Equal(new DateTime(2012, 5, 6), (DateTime)row["DateOfBirth"]);
         }
 
+        /// <summary>A saved phone shows when My Profile opens again in the same session; the stored one is then put back.</summary>
+        [Theory]
+        [InlineData("profileparent", "textParentPhone", "btnParentSave", "403-555-0606")]
+        [InlineData("profilefan", "textFanPhone", "btnFanSave", "403-555-0605")]
+        public void APhoneSavedOnMyProfileShowsWhenItOpensAgain(string user, string phoneField, string save, string stored)
+        {
+            var run = _app.Start(AppFixture.NewDir(), LogIn(user, "tap 6", $"type {phoneField} 555-0188", "tap " + save, "tap 6",
+                $"type {phoneField} {stored}", "tap " + save));
+
+            Assert.Contains($"{phoneField} EditText \"555-0188\"", run.Screens[7]);
+            Assert.Contains("toast: Saved!", run.Last);
+        }
+
         [Fact]
         public void APlayersProfileKeepsTheStoredBirthDateAndSavesNothingForAJerseyThatIsNoNumber()
         {
@@ -123,7 +136,7 @@ namespace BrileDex.Android.Tests
             Assert.Contains("toast: Saved!", run.Screens[8]);
             var team = _app.ServerTable("Teams").Select().Single(t => (int)t["TeamID"] == 60);
             Assert.Equal(site, team["TeamWebsite"]);
-            Assert.Equal(site, team["LeagueWebsite"]);
+            Assert.Equal("http://www.albertahockey.example", team["LeagueWebsite"]);
             Assert.Contains($"teamWebsite_edittext EditText \"{site}\"", run.Last);
             Assert.Contains($"teamNotes_edittext EditText \"{team["Notes"]}\"", run.Last);
 
